@@ -1,0 +1,17 @@
+namespace Brimeto.TJ.CommonApi.Common
+{
+	/// <summary>
+	/// Instrument axes
+	/// </summary>
+	public enum InstrumentAxis
+	{
+		/// <summary> only horizontal axis </summary>
+		Horizontal = 0x01,
+
+		/// <summary> only vertical axis </summary>
+		Vertical = 0x02,
+
+		/// <summary> both axes </summary>
+		Both = Horizontal | Vertical
+	}
+}

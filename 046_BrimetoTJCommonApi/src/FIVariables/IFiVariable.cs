@@ -1,0 +1,13 @@
+namespace Brimeto.TJ.CommonApi.FIVariables
+{
+	/// <summary>
+	/// Wraps one unit variable addressed by VariableId.
+	/// </summary>
+	public interface IFiVariable<TVariable>
+	{
+		ushort VariableId { get; }
+
+		TVariable Value { get; set; }
+		TVariable PersistentValue { set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Brimeto.TJ.THFiWrapper.IM
+{
+    public enum EShootInc : Int32
+    {
+        /// <summary>
+        /// This enum is 32 bits wide; only 0 and 1 are defined.
+        /// </summary>
+        INC0 = 0,
+        INC1 = 1
+    }
+}

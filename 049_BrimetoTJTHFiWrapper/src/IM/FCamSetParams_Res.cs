@@ -1,0 +1,20 @@
+using SNPMasterMCPP;
+using Brimeto.TJ.Common.FiWrapper.Common;
+
+namespace Brimeto.TJ.THFiWrapper.IM
+{
+    /// <summary>
+    /// Reply to setting camera parameters. It carries only the status byte.
+    /// </summary>
+    public class FCamSetParams_Res : SNPFIMsg, ISnpResponse
+    {
+        public FCamSetParams_Res(SNPFIMsg Msg)
+            : base(Msg)
+        {
+        }
+
+        #region Properties
+        public FI_STATE Status { get { return (FI_STATE)Payload[0]; } }
+        #endregion
+    }
+}

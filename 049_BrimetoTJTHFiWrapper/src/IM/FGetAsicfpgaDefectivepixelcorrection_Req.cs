@@ -1,0 +1,11 @@
+using SNPMasterMCPP;
+using Brimeto.TJ.Common.FiWrapper.Common;
+
+namespace Brimeto.TJ.THFiWrapper.IM {
+	/// <summary>
+	/// Carries no payload; only the message id selects the query.
+	/// </summary>
+	public class FGetAsicfpgaDefectivepixelcorrection_Req : SNPFIMsg {
+		public FGetAsicfpgaDefectivepixelcorrection_Req() : base((SNPFIMsg.EMsgType)FMsgType.F_TYPE, FMsgId.FGET_ASICFPGA_DEFECTIVEPIXELCORRECTION) { }
+	}
+}

@@ -1,0 +1,29 @@
+using SNPMasterMCPP;
+using Brimeto.TJ.Common.FiWrapper.Common;
+
+namespace Brimeto.TJ.THFiWrapper.IM
+{
+    /// <summary>
+    /// This class represents the response of the SetAsicFPGAAutoExposureRel request.
+    /// </summary>
+    public class FSetAsicFPGAAutoExposureRel_Res : SNPFIMsg
+    {
+        /// <summary>
+        /// This constructor initializes the instance of FSetAsicFPGAAutoExposureRel_Res class.
+        /// </summary>
+        /// <param name="Msg">The instance of the SNPFI Message Passed.</param>
+        public FSetAsicFPGAAutoExposureRel_Res(SNPFIMsg Msg) : base(Msg)
+        {
+        }
+
+        /// <summary>
+        /// Current status of the SetAsicFPGAAutoExposureRel response command. 
+        /// </summary>
+        public FI_STATE Status
+        {
+            // The status is the first payload byte, cast to FI_STATE. The payload must hold at
+            // least one byte.
+            get { return (FI_STATE)Payload[0]; }
+        }
+}
+}

@@ -1,0 +1,18 @@
+using SNPMasterMCPP;
+using Brimeto.TJ.Common.FiWrapper.Common;
+
+namespace Brimeto.TJ.THFiWrapper.IM
+{
+    public class FSetHAOmega_Res : SNPFIMsg, ISnpResponse
+    {
+        public FSetHAOmega_Res(SNPFIMsg Msg) : base(Msg)
+        {
+        }
+
+        public FI_STATE Status
+        {
+            // Only the status byte is read from this response.
+            get { return (FI_STATE)this.Payload[0]; }
+        }
+    }
+}

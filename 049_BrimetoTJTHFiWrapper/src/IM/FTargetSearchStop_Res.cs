@@ -1,0 +1,29 @@
+using SNPMasterMCPP;
+using Brimeto.TJ.Common.FiWrapper.Common;
+
+namespace Brimeto.TJ.THFiWrapper.IM
+{
+    /// <summary>
+    /// This class represents the response of the ftargetsearch stop request.
+    /// </summary>
+    public class FTargetSearchStop_Res : SNPFIMsg, ISnpResponse
+	{
+        /// <summary>
+        /// This constructor initializes the instance of FTargetSearchStop_Res class.
+        /// </summary>
+        /// <param name="Msg">The instance of the SNPFI Message Passed.</param>
+		public FTargetSearchStop_Res(SNPFIMsg Msg):base(Msg)
+		{
+		}
+
+        /// <summary>
+        /// Current status of ftargetsearch stop command.
+        /// </summary>
+		public FI_STATE Status
+		{
+			// The status is the first payload byte, cast to FI_STATE. An empty payload cannot be
+			// read.
+			get { return (FI_STATE)Payload[0]; }
+		}
+	}
+}

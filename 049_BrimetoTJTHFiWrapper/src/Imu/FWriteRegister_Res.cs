@@ -1,0 +1,17 @@
+using SNPMasterMCPP;
+using Brimeto.TJ.Common.FiWrapper.Common;
+
+namespace Brimeto.TJ.THFiWrapper.Imu
+{
+    /// <summary>
+    /// This message is sent from the F_IMU API implementation to the caller
+    /// </summary>
+    public class FWriteRegister_Res : SNPFIMsg, ISnpResponse
+    {
+        /// <summary>
+        /// Wraps a received reply whose payload holds only the status byte at index zero.
+        /// </summary>
+        public FWriteRegister_Res(SNPFIMsg Msg) : base(Msg) { }
+        public FI_STATE Status { get { return (FI_STATE)Payload[0]; } }
+    }
+}

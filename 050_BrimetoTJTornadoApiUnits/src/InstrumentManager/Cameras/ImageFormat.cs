@@ -1,0 +1,9 @@
+namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager.Cameras
+{
+    public enum ImageFormat
+    {
+        Jpg,
+
+        Bmp
+    }
+}

@@ -1,0 +1,8 @@
+namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager.Cameras
+{
+    public enum ImageTransferProtocol
+    {
+        Ftp,
+        Snp
+    }
+}

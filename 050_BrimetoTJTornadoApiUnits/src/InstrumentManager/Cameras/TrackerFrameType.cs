@@ -1,0 +1,11 @@
+namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager.Cameras
+{
+    public enum TrackerFrameType
+    {
+        Difference,
+
+        Positive,
+
+        Negative
+    }
+}

@@ -1,0 +1,8 @@
+namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
+{
+    public enum TrackerInputImageType : byte
+    {
+        Diff,
+        Positive,
+    }
+}

@@ -1,0 +1,20 @@
+using SNPMasterMCPP;
+using Brimeto.TJ.CommonApi.Common;
+using Brimeto.TJ.CommonApi.FiNames;
+using Brimeto.TJ.CommonApi.FIEvents;
+using Brimeto.TJ.CommonApi.NetworkHandling;
+using Brimeto.TJ.CommonApi.Tools;
+using Brimeto.TJ.TornadoFiWrapper.Mems;
+
+namespace Brimeto.TJ.TornadoApi.Units.Mems
+{
+    /// <summary>
+    /// Motion-sensor unit on the alidate; its unit name makes MemsBase set Location to Base.
+    /// </summary>
+    public class MemsAlidate : MemsBase<FIMemsAlidate>
+    {
+        public MemsAlidate(INetwork network, FIWrapper.FIWrapper masterFiWrapper, ulong deviceSerialNumber, uint deviceLocalAddress) : base (network, masterFiWrapper, deviceSerialNumber, deviceLocalAddress, FiName.TornadoMemsAlidate)
+        {
+        }
+    }
+}
