@@ -8,16 +8,6 @@ using System.Windows.Forms;
 
 namespace Brimeto.TJ.FileTransferWrapper
 {
-    public interface IFileTransferBase
-    {
-        bool ConnectionEstablished { get; set;}
-        string Username { get; set; }
-        string UserPassword { get; set; }
-        string IPAddress { get; set; }
-        Stream Stream { get; set; }
-        DateTime TransferStartTime  { get; set; }
-    }
-
     /// <summary>
     /// Holds the connection settings and the status, progress and completion events shared by the
     /// transfer classes. It also provides static image and stream helpers that need no instance.
