@@ -196,26 +196,26 @@ namespace Brimeto.TJ.FileTransferWrapper
                     for (int x = 0, x1 = 0; x < w; ++x, x1 += 3)
                     {
                         dp[y * scanline1 + x] =
-                            (byte)(0.299f * sp[y * scanline + x1] +
+                            (byte)(0.114f * sp[y * scanline + x1] +
                                     0.587f * sp[y * scanline + x1 + 1] +
-                                    0.114f * sp[y * scanline + x1 + 2]);
+                                    0.299f * sp[y * scanline + x1 + 2]);
                     }
                 }
             }
             else // 32 bits per pixel
             {
-                // The first byte of each 4-byte pixel divided by 255 scales the weighted sum of
-                // the next three bytes. With the first byte at 255 and the other three at 100, the
-                // result is 100. The weights add to 1, so the result never exceeds 255.
+                // A pixel's bytes are blue, green, red and alpha. The alpha byte divided by 255
+                // scales the weighted sum of the other three. With alpha at 255 and the other three
+                // at 100, the result is 100. The weights add to 1, so the result never exceeds 255.
                 for (int y = 0; y < h; ++y)
                 {
                     for (int x = 0, x1 = 0; x < w; ++x, x1 += 4)
                     {
                         dp[y * scanline1 + x] =
-                            (byte)((sp[y * scanline + x1] / 255.0f) *
-                            (0.299f * sp[y * scanline + x1 + 1] +
-                             0.587f * sp[y * scanline + x1 + 2] +
-                             0.114f * sp[y * scanline + x1 + 3]));
+                            (byte)((sp[y * scanline + x1 + 3] / 255.0f) *
+                            (0.114f * sp[y * scanline + x1] +
+                             0.587f * sp[y * scanline + x1 + 1] +
+                             0.299f * sp[y * scanline + x1 + 2]));
                     }
                 }
             }

@@ -354,8 +354,8 @@ namespace Brimeto.TJ.FileTransferWrapper
                 {
                     // Filter certain file names using string contains. If the string list is empty, 
                     // it will not filter and continues
-                    foreach (var remotefile in (from name in (SFTPClient.ListDirectory(RemotePath) as IEnumerable<string>)
-                                                join exclude in IgnoreStrings on name equals exclude
+                    foreach (var remotefile in (from name in SFTPClient.ListDirectory(RemotePath).Select(f => f.Name)
+                                                where name != "." && name != ".." && !(IgnoreStrings ?? new string[0]).Any(name.Contains)
                                                 select name).ToList())
                     {
                         using (var outputFile = File.OpenWrite(GetLocalFilePath(LocalPath, remotefile)))
@@ -649,7 +649,7 @@ namespace Brimeto.TJ.FileTransferWrapper
 
                 TransferStartTime = DateTime.Now;
                 SFTPClient.BeginDownloadFile(RemoteFileToDownloadIncludingPath, Stream,
-                                             OnFileDownloadFinishedCallback, OnFileTransferProgress);
+                                             OnFileDownloadFinishedCallback, null, OnFileTransferProgress);
 
                 if (!WD.WaitOne(WDTimeOut))
                 {
