@@ -1,0 +1,10 @@
+namespace Brimeto.Sally.InstrumentManager
+{
+    /// <summary>
+    /// The mode in which slope distances are streamed to the cameras.
+    /// </summary>
+    public enum VideoDistanceMode
+    {
+        PointsDistance = 0,
+    }
+}

@@ -1,0 +1,33 @@
+using System.IO;
+using Brimeto.Types;
+using Brimeto.Types.Devices;
+
+namespace Brimeto.Sally.Tilt
+{
+    /// <summary>
+    /// The tilt sensor's factory calibration (Var_TiltFactoryCalibration). No file names its fields, so it carries none: it
+    /// writes no bytes, and all instances are equal.
+    /// </summary>
+    [Data]
+    public class TiltFactoryCalibration : DeviceValueType
+    {
+        public override bool Equals(object obj)
+        {
+            return obj != null && obj.GetType() == typeof(TiltFactoryCalibration);
+        }
+
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+
+        public override void ToBinaryStream(BinaryWriter writer)
+        {
+        }
+
+        public override void ParseBinaryStream(BinaryReader reader, int count)
+        {
+            Parsed = ParsedStatus.Parsed;
+        }
+    }
+}
