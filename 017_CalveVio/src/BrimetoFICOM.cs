@@ -339,9 +339,9 @@ namespace CalveVio
 
     public void Dispose()
     {
-      // Runs the Finalize cleanup directly, then suppresses finalization so the garbage collector
+      // Runs the Finalize cleanup through reflection, then suppresses finalization so the garbage collector
       // doesn't run the same cleanup a second time.
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
 
@@ -407,11 +407,11 @@ namespace CalveVio
     #region "Operation ReferenceNumber 16"
 
     /// <summary>
-    /// Calls Finalize directly and then suppresses it, so the cleanup runs once.
+    /// Calls Finalize through reflection and then suppresses it, so the cleanup runs once.
     /// </summary>
     public void Dispose()
     {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
 
@@ -584,7 +584,7 @@ namespace CalveVio
 
     public void Dispose()
     {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
 
@@ -652,7 +652,7 @@ namespace CalveVio
 
     public void Dispose()
     {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
 
@@ -716,7 +716,7 @@ namespace CalveVio
 
     public void Dispose()
     {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
 
@@ -780,7 +780,7 @@ namespace CalveVio
 
     public void Dispose()
     {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
 
@@ -897,11 +897,11 @@ namespace CalveVio
     #region "Operation ReferenceNumber 35"
 
     /// <summary>
-    /// Calls Finalize directly and then suppresses it, so the cleanup doesn't run twice.
+    /// Calls Finalize through reflection and then suppresses it, so the cleanup doesn't run twice.
     /// </summary>
     public void Dispose()
     {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
 

@@ -42,7 +42,7 @@ namespace CalveVio
         /// sink. Adding the same delegate twice advises twice, and it then takes two removes to
         /// detach both.
         /// </summary>
-        public void add_EvIMPowerStatusEvent(_IFIPowerDrvEvents_EvIMPowerStatusEventEventHandler value)
+        public event _IFIPowerDrvEvents_EvIMPowerStatusEventEventHandler EvIMPowerStatusEvent { add
         {
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
             int cookie;
@@ -74,7 +74,7 @@ namespace CalveVio
         /// compares target and method, so an equivalent new delegate also matches. If nothing
         /// matches, or nothing was ever added, nothing happens.
         /// </summary>
-        public void remove_EvIMPowerStatusEvent(_IFIPowerDrvEvents_EvIMPowerStatusEventEventHandler value)
+        remove
         {
             int count, index;
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
@@ -114,12 +114,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Same pattern as add_EvIMPowerStatusEvent: one sink helper and one cookie per handler,
         /// with lazy Init on the first add.
         /// </summary>
-        public void add_EvIMPowerOffEvent(_IFIPowerDrvEvents_EvIMPowerOffEventEventHandler value)
+        public event _IFIPowerDrvEvents_EvIMPowerOffEventEventHandler EvIMPowerOffEvent { add
         {
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
             int cookie;
@@ -140,7 +141,7 @@ namespace CalveVio
         /// Same pattern as remove_EvIMPowerStatusEvent. The match is on the power-off delegate
         /// only, and the connection point is released when the last helper of any kind goes.
         /// </summary>
-        public void remove_EvIMPowerOffEvent(_IFIPowerDrvEvents_EvIMPowerOffEventEventHandler value)
+        remove
         {
             int count, index;
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
@@ -168,11 +169,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Same pattern as add_EvIMPowerStatusEvent, with the suspend delegate set on a new helper.
         /// </summary>
-        public void add_EvIMPowerSuspendEvent(_IFIPowerDrvEvents_EvIMPowerSuspendEventEventHandler value)
+        public event _IFIPowerDrvEvents_EvIMPowerSuspendEventEventHandler EvIMPowerSuspendEvent { add
         {
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
             int cookie;
@@ -192,7 +194,7 @@ namespace CalveVio
         /// <summary>
         /// Same pattern as remove_EvIMPowerStatusEvent, matching the suspend delegate.
         /// </summary>
-        public void remove_EvIMPowerSuspendEvent(_IFIPowerDrvEvents_EvIMPowerSuspendEventEventHandler value)
+        remove
         {
             int count, index;
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
@@ -220,12 +222,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Same pattern as add_EvIMPowerStatusEvent, with the standby-timeout delegate set on a new
         /// helper.
         /// </summary>
-        public void add_EvSetStandbyTimeoutEvent(_IFIPowerDrvEvents_EvSetStandbyTimeoutEventEventHandler value)
+        public event _IFIPowerDrvEvents_EvSetStandbyTimeoutEventEventHandler EvSetStandbyTimeoutEvent { add
         {
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
             int cookie;
@@ -245,7 +248,7 @@ namespace CalveVio
         /// <summary>
         /// Same pattern as remove_EvIMPowerStatusEvent, matching the standby-timeout delegate.
         /// </summary>
-        public void remove_EvSetStandbyTimeoutEvent(_IFIPowerDrvEvents_EvSetStandbyTimeoutEventEventHandler value)
+        remove
         {
             int count, index;
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
@@ -273,12 +276,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Same pattern as add_EvIMPowerStatusEvent, with the power-source delegate set on a new
         /// helper.
         /// </summary>
-        public void add_EvIMPowerSourceEvent(_IFIPowerDrvEvents_EvIMPowerSourceEventEventHandler value)
+        public event _IFIPowerDrvEvents_EvIMPowerSourceEventEventHandler EvIMPowerSourceEvent { add
         {
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
             int cookie;
@@ -298,7 +302,7 @@ namespace CalveVio
         /// <summary>
         /// Same pattern as remove_EvIMPowerStatusEvent, matching the power-source delegate.
         /// </summary>
-        public void remove_EvIMPowerSourceEvent(_IFIPowerDrvEvents_EvIMPowerSourceEventEventHandler value)
+        remove
         {
             int count, index;
             _IFIPowerDrvEvents_SinkHelper sinkHelper;
@@ -326,6 +330,7 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// The target must implement IConnectionPointContainer, or this cast throws
@@ -338,7 +343,7 @@ namespace CalveVio
 
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -223,6 +223,17 @@ namespace CalveVio
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFIDistSiriusDrvEvents_EvMeasureEventHandler EvMeasure;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvGWInPositionEventHandler EvGWInPosition;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvSHDataEventHandler EvSHData;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvAPDBreakpointEventHandler EvAPDBreakpoint;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvSearchEventHandler EvSearch;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvLaserStatusEventHandler EvLaserStatus;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvVerifyGwFunctionEventHandler EvVerifyGwFunction;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvSetTargetModeEventHandler EvSetTargetMode;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvStdMeasureEventHandler EvStdMeasure;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvDADiffMeasuredEventHandler EvDADiffMeasured;
+        public virtual extern event _IFIDistSiriusDrvEvents_EvMeasure2EventHandler EvMeasure2;
     }
     
     /// <summary>

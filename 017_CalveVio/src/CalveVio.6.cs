@@ -157,6 +157,7 @@ namespace CalveVio
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Dispose();
+		public virtual extern event _IFIOpticalTransmitterDrvEvents_EvOpttCompleteEventHandler EvOpttComplete;
 	}
 
 	[ComImport]
@@ -208,6 +209,12 @@ namespace CalveVio
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Dispose();
+		public virtual extern event _IFIPSMBaseDrvEvents_EvGetIntbattRawdataEventHandler EvGetIntbattRawdata;
+		public virtual extern event _IFIPSMBaseDrvEvents_EvGetExtbattRawdataEventHandler EvGetExtbattRawdata;
+		public virtual extern event _IFIPSMBaseDrvEvents_EvGetIntvbusRawdataEventHandler EvGetIntvbusRawdata;
+		public virtual extern event _IFIPSMBaseDrvEvents_EvGetStBatteryStateEventHandler EvGetStBatteryState;
+		public virtual extern event _IFIPSMBaseDrvEvents_EvGetExBatteryStateEventHandler EvGetExBatteryState;
+		public virtual extern event _IFIPSMBaseDrvEvents_EvSetPowerSourceEventHandler EvSetPowerSource;
 	}
 
 	[ComImport]
@@ -327,6 +334,11 @@ namespace CalveVio
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Dispose();
+		public virtual extern event _IFIPowerDrvEvents_EvIMPowerStatusEventEventHandler EvIMPowerStatusEvent;
+		public virtual extern event _IFIPowerDrvEvents_EvIMPowerOffEventEventHandler EvIMPowerOffEvent;
+		public virtual extern event _IFIPowerDrvEvents_EvIMPowerSuspendEventEventHandler EvIMPowerSuspendEvent;
+		public virtual extern event _IFIPowerDrvEvents_EvSetStandbyTimeoutEventEventHandler EvSetStandbyTimeoutEvent;
+		public virtual extern event _IFIPowerDrvEvents_EvIMPowerSourceEventEventHandler EvIMPowerSourceEvent;
 	}
 
 	[ComImport]
@@ -415,6 +427,7 @@ namespace CalveVio
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Dispose();
+		public virtual extern event _IFISNPLogEvents_EvSNPMessageEventHandler EvSNPMessage;
 	}
 
 }

@@ -340,6 +340,9 @@ namespace CalveVio
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void Dispose();
+        public virtual extern event _ICalrivoFICameraDrvEvents_EvImageBlockEventHandler EvImageBlock;
+        public virtual extern event _ICalrivoFICameraDrvEvents_EvImageEventHandler EvImage;
+        public virtual extern event _ICalrivoFICameraDrvEvents_EvSingleBlockEventHandler EvSingleBlock;
 	}
 
 	[System.Runtime.InteropServices.Guid("E3E0E995-9906-422D-B3FC-C220E600F1C7")]

@@ -61,7 +61,7 @@ namespace CalveVio
         /// Each call advises one new sink that carries only this handler. Adding the same handler
         /// twice advises twice, and it takes two removes to undo.
         /// </summary>
-        public void add_EvError(CalveVio._IFIBaseDrvEvents_EvErrorEventHandler handler)
+        public event CalveVio._IFIBaseDrvEvents_EvErrorEventHandler EvError { add
         {
             bool lockTaken = false;
             try
@@ -81,7 +81,7 @@ namespace CalveVio
                 // The cookie identifies this one advise for the later Unadvise. If Advise throws,
                 // the sink never reaches the list, so nothing is left to remove.
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvErrorDelegate = handler;
+                sinkHelper.m_EvErrorDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -97,7 +97,7 @@ namespace CalveVio
         /// Removes only the first sink whose EvError delegate equals the handler. A handler that
         /// was never added is ignored.
         /// </summary>
-        public void remove_EvError(CalveVio._IFIBaseDrvEvents_EvErrorEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -118,7 +118,7 @@ namespace CalveVio
                         // null, so this check skips sinks for other events. Delegate Equals
                         // compares target and method, so a newly built delegate for the same
                         // method still matches.
-                        if (sinkHelper.m_EvErrorDelegate != null && sinkHelper.m_EvErrorDelegate.Equals(handler))
+                        if (sinkHelper.m_EvErrorDelegate != null && sinkHelper.m_EvErrorDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -150,12 +150,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Same pattern as add_EvError: one sink and one advise cookie per call, with the delegate
         /// stored in the sink's EvLongError slot.
         /// </summary>
-        public void add_EvLongError(CalveVio._IFIBaseDrvEvents_EvLongErrorEventHandler handler)
+        public event CalveVio._IFIBaseDrvEvents_EvLongErrorEventHandler EvLongError { add
         {
             bool lockTaken = false;
             try
@@ -167,7 +168,7 @@ namespace CalveVio
                 }
                 CalveVio._IFIBaseDrvEvents_SinkHelper sinkHelper = new CalveVio._IFIBaseDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvLongErrorDelegate = handler;
+                sinkHelper.m_EvLongErrorDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -183,7 +184,7 @@ namespace CalveVio
         /// Removes the first sink whose EvLongError delegate matches. The last removal releases the
         /// connection point.
         /// </summary>
-        public void remove_EvLongError(CalveVio._IFIBaseDrvEvents_EvLongErrorEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -198,7 +199,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFIBaseDrvEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvLongErrorDelegate != null && sinkHelper.m_EvLongErrorDelegate.Equals(handler))
+                        if (sinkHelper.m_EvLongErrorDelegate != null && sinkHelper.m_EvLongErrorDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -222,11 +223,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvPowerStateSet handler.
         /// </summary>
-        public void add_EvPowerStateSet(CalveVio._IFIBaseDrvEvents_EvPowerStateSetEventHandler handler)
+        public event CalveVio._IFIBaseDrvEvents_EvPowerStateSetEventHandler EvPowerStateSet { add
         {
             bool lockTaken = false;
             try
@@ -238,7 +240,7 @@ namespace CalveVio
                 }
                 CalveVio._IFIBaseDrvEvents_SinkHelper sinkHelper = new CalveVio._IFIBaseDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvPowerStateSetDelegate = handler;
+                sinkHelper.m_EvPowerStateSetDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -254,7 +256,7 @@ namespace CalveVio
         /// Removes the first matching EvPowerStateSet sink. A second identical subscription stays
         /// advised.
         /// </summary>
-        public void remove_EvPowerStateSet(CalveVio._IFIBaseDrvEvents_EvPowerStateSetEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -269,7 +271,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFIBaseDrvEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvPowerStateSetDelegate != null && sinkHelper.m_EvPowerStateSetDelegate.Equals(handler))
+                        if (sinkHelper.m_EvPowerStateSetDelegate != null && sinkHelper.m_EvPowerStateSetDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -294,11 +296,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvStoreVariable handler.
         /// </summary>
-        public void add_EvStoreVariable(CalveVio._IFIBaseDrvEvents_EvStoreVariableEventHandler handler)
+        public event CalveVio._IFIBaseDrvEvents_EvStoreVariableEventHandler EvStoreVariable { add
         {
             bool lockTaken = false;
             try
@@ -310,7 +313,7 @@ namespace CalveVio
                 }
                 CalveVio._IFIBaseDrvEvents_SinkHelper sinkHelper = new CalveVio._IFIBaseDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvStoreVariableDelegate = handler;
+                sinkHelper.m_EvStoreVariableDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -325,7 +328,7 @@ namespace CalveVio
         /// <summary>
         /// Removes the first matching EvStoreVariable sink and unadvises its cookie.
         /// </summary>
-        public void remove_EvStoreVariable(CalveVio._IFIBaseDrvEvents_EvStoreVariableEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -340,7 +343,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFIBaseDrvEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvStoreVariableDelegate != null && sinkHelper.m_EvStoreVariableDelegate.Equals(handler))
+                        if (sinkHelper.m_EvStoreVariableDelegate != null && sinkHelper.m_EvStoreVariableDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -363,11 +366,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvClearErrorLog handler.
         /// </summary>
-        public void add_EvClearErrorLog(CalveVio._IFIBaseDrvEvents_EvClearErrorLogEventHandler handler)
+        public event CalveVio._IFIBaseDrvEvents_EvClearErrorLogEventHandler EvClearErrorLog { add
         {
             bool lockTaken = false;
             try
@@ -379,7 +383,7 @@ namespace CalveVio
                 }
                 CalveVio._IFIBaseDrvEvents_SinkHelper sinkHelper = new CalveVio._IFIBaseDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvClearErrorLogDelegate = handler;
+                sinkHelper.m_EvClearErrorLogDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -395,7 +399,7 @@ namespace CalveVio
         /// Removes the first matching EvClearErrorLog sink. Calling it with an unknown handler
         /// changes nothing.
         /// </summary>
-        public void remove_EvClearErrorLog(CalveVio._IFIBaseDrvEvents_EvClearErrorLogEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -410,7 +414,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFIBaseDrvEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvClearErrorLogDelegate != null && sinkHelper.m_EvClearErrorLogDelegate.Equals(handler))
+                        if (sinkHelper.m_EvClearErrorLogDelegate != null && sinkHelper.m_EvClearErrorLogDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -433,11 +437,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvRawData handler.
         /// </summary>
-        public void add_EvRawData(CalveVio._IFIBaseDrvEvents_EvRawDataEventHandler handler)
+        public event CalveVio._IFIBaseDrvEvents_EvRawDataEventHandler EvRawData { add
         {
             bool lockTaken = false;
             try
@@ -449,7 +454,7 @@ namespace CalveVio
                 }
                 CalveVio._IFIBaseDrvEvents_SinkHelper sinkHelper = new CalveVio._IFIBaseDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvRawDataDelegate = handler;
+                sinkHelper.m_EvRawDataDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -465,7 +470,7 @@ namespace CalveVio
         /// Removes the first matching EvRawData sink. Sinks for other events of this interface are
         /// never touched here.
         /// </summary>
-        public void remove_EvRawData(CalveVio._IFIBaseDrvEvents_EvRawDataEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -480,7 +485,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFIBaseDrvEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvRawDataDelegate != null && sinkHelper.m_EvRawDataDelegate.Equals(handler))
+                        if (sinkHelper.m_EvRawDataDelegate != null && sinkHelper.m_EvRawDataDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -502,6 +507,7 @@ namespace CalveVio
                     System.Threading.Monitor.Exit(this);
                 }
             }
+        }
         }
         /// <summary>
         /// The driver object must expose connection points, or the cast throws. Subscriptions
@@ -543,7 +549,7 @@ namespace CalveVio
         /// <summary>
         /// One sink and one advise cookie per call, holding the EvTraceString handler.
         /// </summary>
-        public void add_EvTraceString(CalveVio._IFITraceEvents_EvTraceStringEventHandler handler)
+        public event CalveVio._IFITraceEvents_EvTraceStringEventHandler EvTraceString { add
         {
             bool lockTaken = false;
             try
@@ -557,7 +563,7 @@ namespace CalveVio
                 }
                 CalveVio._IFITraceEvents_SinkHelper sinkHelper = new CalveVio._IFITraceEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvTraceStringDelegate = handler;
+                sinkHelper.m_EvTraceStringDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -573,7 +579,7 @@ namespace CalveVio
         /// Removes the first matching EvTraceString sink. The list being null means nothing is
         /// subscribed.
         /// </summary>
-        public void remove_EvTraceString(CalveVio._IFITraceEvents_EvTraceStringEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -588,7 +594,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFITraceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvTraceStringDelegate != null && sinkHelper.m_EvTraceStringDelegate.Equals(handler))
+                        if (sinkHelper.m_EvTraceStringDelegate != null && sinkHelper.m_EvTraceStringDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -615,11 +621,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvTraceBinary handler.
         /// </summary>
-        public void add_EvTraceBinary(CalveVio._IFITraceEvents_EvTraceBinaryEventHandler handler)
+        public event CalveVio._IFITraceEvents_EvTraceBinaryEventHandler EvTraceBinary { add
         {
             bool lockTaken = false;
             try
@@ -631,7 +638,7 @@ namespace CalveVio
                 }
                 CalveVio._IFITraceEvents_SinkHelper sinkHelper = new CalveVio._IFITraceEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvTraceBinaryDelegate = handler;
+                sinkHelper.m_EvTraceBinaryDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -646,7 +653,7 @@ namespace CalveVio
         /// <summary>
         /// Removes the first matching EvTraceBinary sink and unadvises it.
         /// </summary>
-        public void remove_EvTraceBinary(CalveVio._IFITraceEvents_EvTraceBinaryEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -661,7 +668,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFITraceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvTraceBinaryDelegate != null && sinkHelper.m_EvTraceBinaryDelegate.Equals(handler))
+                        if (sinkHelper.m_EvTraceBinaryDelegate != null && sinkHelper.m_EvTraceBinaryDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -684,11 +691,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvTraceByte handler.
         /// </summary>
-        public void add_EvTraceByte(CalveVio._IFITraceEvents_EvTraceByteEventHandler handler)
+        public event CalveVio._IFITraceEvents_EvTraceByteEventHandler EvTraceByte { add
         {
             bool lockTaken = false;
             try
@@ -700,7 +708,7 @@ namespace CalveVio
                 }
                 CalveVio._IFITraceEvents_SinkHelper sinkHelper = new CalveVio._IFITraceEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvTraceByteDelegate = handler;
+                sinkHelper.m_EvTraceByteDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -716,7 +724,7 @@ namespace CalveVio
         /// Removes the first matching EvTraceByte sink. A duplicate subscription needs a second
         /// call.
         /// </summary>
-        public void remove_EvTraceByte(CalveVio._IFITraceEvents_EvTraceByteEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -731,7 +739,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFITraceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvTraceByteDelegate != null && sinkHelper.m_EvTraceByteDelegate.Equals(handler))
+                        if (sinkHelper.m_EvTraceByteDelegate != null && sinkHelper.m_EvTraceByteDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -754,11 +762,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvTraceMisc handler.
         /// </summary>
-        public void add_EvTraceMisc(CalveVio._IFITraceEvents_EvTraceMiscEventHandler handler)
+        public event CalveVio._IFITraceEvents_EvTraceMiscEventHandler EvTraceMisc { add
         {
             bool lockTaken = false;
             try
@@ -770,7 +779,7 @@ namespace CalveVio
                 }
                 CalveVio._IFITraceEvents_SinkHelper sinkHelper = new CalveVio._IFITraceEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvTraceMiscDelegate = handler;
+                sinkHelper.m_EvTraceMiscDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -785,7 +794,7 @@ namespace CalveVio
         /// <summary>
         /// Removes the first matching EvTraceMisc sink.
         /// </summary>
-        public void remove_EvTraceMisc(CalveVio._IFITraceEvents_EvTraceMiscEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -800,7 +809,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFITraceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvTraceMiscDelegate != null && sinkHelper.m_EvTraceMiscDelegate.Equals(handler))
+                        if (sinkHelper.m_EvTraceMiscDelegate != null && sinkHelper.m_EvTraceMiscDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -823,11 +832,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One sink and one advise per call, holding the EvTraceService handler.
         /// </summary>
-        public void add_EvTraceService(CalveVio._IFITraceEvents_EvTraceServiceEventHandler handler)
+        public event CalveVio._IFITraceEvents_EvTraceServiceEventHandler EvTraceService { add
         {
             bool lockTaken = false;
             try
@@ -839,7 +849,7 @@ namespace CalveVio
                 }
                 CalveVio._IFITraceEvents_SinkHelper sinkHelper = new CalveVio._IFITraceEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_EvTraceServiceDelegate = handler;
+                sinkHelper.m_EvTraceServiceDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -855,7 +865,7 @@ namespace CalveVio
         /// Removes the first matching EvTraceService sink. The last removal releases the trace
         /// connection point.
         /// </summary>
-        public void remove_EvTraceService(CalveVio._IFITraceEvents_EvTraceServiceEventHandler handler)
+        remove
         {
             bool lockTaken = false;
             try
@@ -870,7 +880,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         sinkHelper = (CalveVio._IFITraceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_EvTraceServiceDelegate != null && sinkHelper.m_EvTraceServiceDelegate.Equals(handler))
+                        if (sinkHelper.m_EvTraceServiceDelegate != null && sinkHelper.m_EvTraceServiceDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -892,6 +902,7 @@ namespace CalveVio
                     System.Threading.Monitor.Exit(this);
                 }
             }
+        }
         }
         /// <summary>
         /// The cast throws InvalidCastException if the driver object has no connection points. Init

@@ -186,4 +186,18 @@ public class FIAngleDrvClass : IFIAngleDrv, FIAngleDrv, _IFIAngleDrvEvents_Event
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Dispose();
+    public virtual extern event _IFIAngleDrvEvents_EvAngleMeasureEventHandler EvAngleMeasure;
+    public virtual extern event _IFIAngleDrvEvents_EvFindTiltOffsetFinishedEventHandler EvFindTiltOffsetFinished;
+    public virtual extern event _IFIAngleDrvEvents_EvGetSensorLineEventHandler EvGetSensorLine;
+    public virtual extern event _IFIAngleDrvEvents_EvSelfTestEventHandler EvSelfTest;
+    public virtual extern event _IFIAngleDrvEvents_EvGetSensorOffsetEventHandler EvGetSensorOffset;
+    public virtual extern event _IFIAngleDrvEvents_EvSetProdCollErrEventHandler EvSetProdCollErr;
+    public virtual extern event _IFIAngleDrvEvents_EvSetUserCollErrEventHandler EvSetUserCollErr;
+    public virtual extern event _IFIAngleDrvEvents_EvSetProdTrunnAxisErrEventHandler EvSetProdTrunnAxisErr;
+    public virtual extern event _IFIAngleDrvEvents_EvSetUserTrunnAxisErrEventHandler EvSetUserTrunnAxisErr;
+    public virtual extern event _IFIAngleDrvEvents_EvSetUserTrackerCollErrEventHandler EvSetUserTrackerCollErr;
+    public virtual extern event _IFIAngleDrvEvents_EvSetVerticalReferenceAngleEventHandler EvSetVerticalReferenceAngle;
+    public virtual extern event _IFIAngleDrvEvents_EvSetVerticalTrackerReferenceAngleEventHandler EvSetVerticalTrackerReferenceAngle;
+    public virtual extern event _IFIAngleDrvEvents_EvFindTiltOffsetEventHandler EvFindTiltOffset;
+    public virtual extern event _IFIAngleDrvEvents_EvSetProdTrackerCollErrEventHandler EvSetProdTrackerCollErr;
 }

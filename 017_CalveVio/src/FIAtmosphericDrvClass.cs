@@ -30,4 +30,6 @@ public class FIAtmosphericDrvClass : IFIAtmosphericDrv, FIAtmosphericDrv, _IFIAt
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Dispose();
+    public virtual extern event _IFIAtmosphericDrvEvents_EvGetStAtmosphericEventHandler EvGetStAtmospheric;
+    public virtual extern event _IFIAtmosphericDrvEvents_EvGetExAtmosphericEventHandler EvGetExAtmospheric;
 }

@@ -109,4 +109,10 @@ public class FIBaseDrvClass : IFIBaseDrv, FIBaseDrv, _IFIBaseDrvEvents_Event, ID
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Dispose();
+    public virtual extern event _IFIBaseDrvEvents_EvErrorEventHandler EvError;
+    public virtual extern event _IFIBaseDrvEvents_EvLongErrorEventHandler EvLongError;
+    public virtual extern event _IFIBaseDrvEvents_EvPowerStateSetEventHandler EvPowerStateSet;
+    public virtual extern event _IFIBaseDrvEvents_EvStoreVariableEventHandler EvStoreVariable;
+    public virtual extern event _IFIBaseDrvEvents_EvClearErrorLogEventHandler EvClearErrorLog;
+    public virtual extern event _IFIBaseDrvEvents_EvRawDataEventHandler EvRawData;
 }

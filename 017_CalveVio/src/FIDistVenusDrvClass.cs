@@ -242,5 +242,12 @@ namespace CalveVio {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFIDistVenusDrvEvents_EvMeasureEventHandler EvMeasure;
+        public virtual extern event _IFIDistVenusDrvEvents_EvSelfTestEventHandler EvSelfTest;
+        public virtual extern event _IFIDistVenusDrvEvents_EvMeasIntIntEventHandler EvMeasIntInt;
+        public virtual extern event _IFIDistVenusDrvEvents_EvAdjustEventHandler EvAdjust;
+        public virtual extern event _IFIDistVenusDrvEvents_EvLaserStatusEventHandler EvLaserStatus;
+        public virtual extern event _IFIDistVenusDrvEvents_EvGwTest2EventHandler EvGwTest2;
+        public virtual extern event _IFIDistVenusDrvEvents_EvGwFindOffsetEventHandler EvGwFindOffset;
     }
 }

@@ -62,7 +62,7 @@ namespace CalveVio
         {
             // Runs the cleanup now, then suppresses finalization so the garbage collector does not
             // run it a second time.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -349,7 +349,7 @@ namespace CalveVio
         public void Dispose()
         {
             // Runs the cleanup now, then suppresses finalization so it is not repeated later.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -459,7 +459,7 @@ namespace CalveVio
         public void Dispose()
         {
             // Runs the cleanup now, then suppresses finalization so it is not repeated later.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -204,6 +204,11 @@ namespace CalveVio
         public virtual extern FIStatus GetGplLaserSafetyData(out int SerialNo, out int lowLevel, out int highLevel);
         [DispId(0x93), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern FIStatus ReadLaserSafetyDataFromGpl(out int SerialNo, out int lowLevel, out int highLevel);
+        public virtual extern event _IFITrackerDrvEvents_EvScanChannelEventHandler EvScanChannel;
+        public virtual extern event _IFITrackerDrvEvents_EvSelfTestLaserEventHandler EvSelfTestLaser;
+        public virtual extern event _IFITrackerDrvEvents_EvAdSignalsEventHandler EvAdSignals;
+        public virtual extern event _IFITrackerDrvEvents_EvFollowDataEventHandler EvFollowData;
+        public virtual extern event _IFITrackerDrvEvents_EvBinaryEventHandler EvBinary;
     }
 
     /// <summary>
@@ -281,6 +286,8 @@ namespace CalveVio
         public virtual extern void SetExp([In] object ExpTime);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFITiltDrvEvents_EvMeasureEventHandler EvMeasure;
+        public virtual extern event _IFITiltDrvEvents_EvReadframeEventHandler EvReadframe;
     }
 
     /// <summary>
@@ -299,6 +306,11 @@ namespace CalveVio
         public virtual extern void StopTrace();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFITraceEvents_EvTraceStringEventHandler EvTraceString;
+        public virtual extern event _IFITraceEvents_EvTraceBinaryEventHandler EvTraceBinary;
+        public virtual extern event _IFITraceEvents_EvTraceByteEventHandler EvTraceByte;
+        public virtual extern event _IFITraceEvents_EvTraceMiscEventHandler EvTraceMisc;
+        public virtual extern event _IFITraceEvents_EvTraceServiceEventHandler EvTraceService;
     }
 
     /// <summary>

@@ -59,7 +59,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvAngleMeasure event.
         /// </summary>
-        public void add_EvAngleMeasure(_IFIAngleDrvEvents_EvAngleMeasureEventHandler handler)
+        public event _IFIAngleDrvEvents_EvAngleMeasureEventHandler EvAngleMeasure { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -89,7 +89,7 @@ namespace CalveVio
                 sinkHelper.m_dwCookie = theCookie;
                 // The sink is already advised before this assignment, so a call the driver makes
                 // in between finds no delegate set.
-                sinkHelper.m_EvAngleMeasureDelegate = handler;
+                sinkHelper.m_EvAngleMeasureDelegate = value;
                 // The helper is listed only after Advise returned. If Advise throws, nothing is
                 // added and the lock is still released by the finally block.
                 this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -108,7 +108,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvAngleMeasure event.
         /// </summary>
-        public void remove_EvAngleMeasure(_IFIAngleDrvEvents_EvAngleMeasureEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -135,7 +135,7 @@ namespace CalveVio
                         // Equals compares target and method, so a new delegate built from the same
                         // method and target still matches. Only the first match is removed.
                         if (((sinkHelper.m_EvAngleMeasureDelegate != null) 
-                                    && sinkHelper.m_EvAngleMeasureDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvAngleMeasureDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -174,11 +174,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvFindTiltOffsetFinished event.
         /// </summary>
-        public void add_EvFindTiltOffsetFinished(_IFIAngleDrvEvents_EvFindTiltOffsetFinishedEventHandler handler)
+        public event _IFIAngleDrvEvents_EvFindTiltOffsetFinishedEventHandler EvFindTiltOffsetFinished { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -197,7 +198,7 @@ namespace CalveVio
                 // sink counts toward the total that keeps the connection point alive.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvFindTiltOffsetFinishedDelegate = handler;
+                sinkHelper.m_EvFindTiltOffsetFinishedDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -212,7 +213,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvFindTiltOffsetFinished event.
         /// </summary>
-        public void remove_EvFindTiltOffsetFinished(_IFIAngleDrvEvents_EvFindTiltOffsetFinishedEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -230,7 +231,7 @@ namespace CalveVio
                         // Matches only helpers created by add_EvFindTiltOffsetFinished. Helpers
                         // for the other events are skipped by the null check.
                         if (((sinkHelper.m_EvFindTiltOffsetFinishedDelegate != null) 
-                                    && sinkHelper.m_EvFindTiltOffsetFinishedDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvFindTiltOffsetFinishedDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -257,11 +258,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvGetSensorLine event.
         /// </summary>
-        public void add_EvGetSensorLine(_IFIAngleDrvEvents_EvGetSensorLineEventHandler handler)
+        public event _IFIAngleDrvEvents_EvGetSensorLineEventHandler EvGetSensorLine { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -280,7 +282,7 @@ namespace CalveVio
                 // each subscribed handler through its own sink.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvGetSensorLineDelegate = handler;
+                sinkHelper.m_EvGetSensorLineDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -295,7 +297,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvGetSensorLine event.
         /// </summary>
-        public void remove_EvGetSensorLine(_IFIAngleDrvEvents_EvGetSensorLineEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -313,7 +315,7 @@ namespace CalveVio
                         // Only the first helper holding an equal EvGetSensorLine delegate is
                         // removed, and the loop then stops.
                         if (((sinkHelper.m_EvGetSensorLineDelegate != null) 
-                                    && sinkHelper.m_EvGetSensorLineDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvGetSensorLineDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -340,11 +342,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSelfTest event.
         /// </summary>
-        public void add_EvSelfTest(_IFIAngleDrvEvents_EvSelfTestEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSelfTestEventHandler EvSelfTest { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -363,7 +366,7 @@ namespace CalveVio
                 // this sink later.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSelfTestDelegate = handler;
+                sinkHelper.m_EvSelfTestDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -378,7 +381,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSelfTest event.
         /// </summary>
-        public void remove_EvSelfTest(_IFIAngleDrvEvents_EvSelfTestEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -396,7 +399,7 @@ namespace CalveVio
                         // A handler never added for EvSelfTest matches nothing, and the call
                         // returns without changes.
                         if (((sinkHelper.m_EvSelfTestDelegate != null) 
-                                    && sinkHelper.m_EvSelfTestDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSelfTestDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -423,11 +426,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvGetSensorOffset event.
         /// </summary>
-        public void add_EvGetSensorOffset(_IFIAngleDrvEvents_EvGetSensorOffsetEventHandler handler)
+        public event _IFIAngleDrvEvents_EvGetSensorOffsetEventHandler EvGetSensorOffset { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -446,7 +450,7 @@ namespace CalveVio
                 // sink.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvGetSensorOffsetDelegate = handler;
+                sinkHelper.m_EvGetSensorOffsetDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -461,7 +465,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvGetSensorOffset event.
         /// </summary>
-        public void remove_EvGetSensorOffset(_IFIAngleDrvEvents_EvGetSensorOffsetEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -479,7 +483,7 @@ namespace CalveVio
                         // Helpers created for other events carry a null EvGetSensorOffset delegate
                         // and are skipped here.
                         if (((sinkHelper.m_EvGetSensorOffsetDelegate != null) 
-                                    && sinkHelper.m_EvGetSensorOffsetDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvGetSensorOffsetDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -506,11 +510,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetProdCollErr event.
         /// </summary>
-        public void add_EvSetProdCollErr(_IFIAngleDrvEvents_EvSetProdCollErrEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetProdCollErrEventHandler EvSetProdCollErr { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -529,7 +534,7 @@ namespace CalveVio
                 // each remove takes away only one.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetProdCollErrDelegate = handler;
+                sinkHelper.m_EvSetProdCollErrDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -544,7 +549,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetProdCollErr event.
         /// </summary>
-        public void remove_EvSetProdCollErr(_IFIAngleDrvEvents_EvSetProdCollErrEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -562,7 +567,7 @@ namespace CalveVio
                         // Equality is by delegate value, so the caller may pass a new delegate
                         // built from the same method and target.
                         if (((sinkHelper.m_EvSetProdCollErrDelegate != null) 
-                                    && sinkHelper.m_EvSetProdCollErrDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetProdCollErrDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -589,11 +594,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetUserCollErr event.
         /// </summary>
-        public void add_EvSetUserCollErr(_IFIAngleDrvEvents_EvSetUserCollErrEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetUserCollErrEventHandler EvSetUserCollErr { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -611,7 +617,7 @@ namespace CalveVio
                 // If this Advise throws, the helper is not listed, so no remove can find it.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetUserCollErrDelegate = handler;
+                sinkHelper.m_EvSetUserCollErrDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -626,7 +632,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetUserCollErr event.
         /// </summary>
-        public void remove_EvSetUserCollErr(_IFIAngleDrvEvents_EvSetUserCollErrEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -644,7 +650,7 @@ namespace CalveVio
                         // The loop stops at the first EvSetUserCollErr match, leaving any
                         // duplicates advised.
                         if (((sinkHelper.m_EvSetUserCollErrDelegate != null) 
-                                    && sinkHelper.m_EvSetUserCollErrDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetUserCollErrDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -671,11 +677,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetProdTrunnAxisErr event.
         /// </summary>
-        public void add_EvSetProdTrunnAxisErr(_IFIAngleDrvEvents_EvSetProdTrunnAxisErrEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetProdTrunnAxisErrEventHandler EvSetProdTrunnAxisErr { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -694,7 +701,7 @@ namespace CalveVio
                 // EvSetProdTrunnAxisErr handler set.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetProdTrunnAxisErrDelegate = handler;
+                sinkHelper.m_EvSetProdTrunnAxisErrDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -709,7 +716,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetProdTrunnAxisErr event.
         /// </summary>
-        public void remove_EvSetProdTrunnAxisErr(_IFIAngleDrvEvents_EvSetProdTrunnAxisErrEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -726,7 +733,7 @@ namespace CalveVio
                         _IFIAngleDrvEvents_SinkHelper sinkHelper = ((_IFIAngleDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         // Only helpers created by add_EvSetProdTrunnAxisErr carry this delegate.
                         if (((sinkHelper.m_EvSetProdTrunnAxisErrDelegate != null) 
-                                    && sinkHelper.m_EvSetProdTrunnAxisErrDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetProdTrunnAxisErrDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -753,11 +760,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetUserTrunnAxisErr event.
         /// </summary>
-        public void add_EvSetUserTrunnAxisErr(_IFIAngleDrvEvents_EvSetUserTrunnAxisErrEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetUserTrunnAxisErrEventHandler EvSetUserTrunnAxisErr { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -775,7 +783,7 @@ namespace CalveVio
                 // Each EvSetUserTrunnAxisErr subscription costs one Advise and one cookie.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetUserTrunnAxisErrDelegate = handler;
+                sinkHelper.m_EvSetUserTrunnAxisErrDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -790,7 +798,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetUserTrunnAxisErr event.
         /// </summary>
-        public void remove_EvSetUserTrunnAxisErr(_IFIAngleDrvEvents_EvSetUserTrunnAxisErrEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -808,7 +816,7 @@ namespace CalveVio
                         // A null EvSetUserTrunnAxisErr delegate marks a helper that belongs to
                         // another event.
                         if (((sinkHelper.m_EvSetUserTrunnAxisErrDelegate != null) 
-                                    && sinkHelper.m_EvSetUserTrunnAxisErrDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetUserTrunnAxisErrDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -834,11 +842,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetUserTrackerCollErr event.
         /// </summary>
-        public void add_EvSetUserTrackerCollErr(_IFIAngleDrvEvents_EvSetUserTrackerCollErrEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetUserTrackerCollErrEventHandler EvSetUserTrackerCollErr { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -857,7 +866,7 @@ namespace CalveVio
                 // Unadvise.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetUserTrackerCollErrDelegate = handler;
+                sinkHelper.m_EvSetUserTrackerCollErrDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -872,7 +881,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetUserTrackerCollErr event.
         /// </summary>
-        public void remove_EvSetUserTrackerCollErr(_IFIAngleDrvEvents_EvSetUserTrackerCollErrEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -890,7 +899,7 @@ namespace CalveVio
                         // Duplicates of the same EvSetUserTrackerCollErr handler are removed one
                         // per call.
                         if (((sinkHelper.m_EvSetUserTrackerCollErrDelegate != null) 
-                                    && sinkHelper.m_EvSetUserTrackerCollErrDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetUserTrackerCollErrDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -917,11 +926,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetVerticalReferenceAngle event.
         /// </summary>
-        public void add_EvSetVerticalReferenceAngle(_IFIAngleDrvEvents_EvSetVerticalReferenceAngleEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetVerticalReferenceAngleEventHandler EvSetVerticalReferenceAngle { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -940,7 +950,7 @@ namespace CalveVio
                 // all other events.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetVerticalReferenceAngleDelegate = handler;
+                sinkHelper.m_EvSetVerticalReferenceAngleDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -955,7 +965,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetVerticalReferenceAngle event.
         /// </summary>
-        public void remove_EvSetVerticalReferenceAngle(_IFIAngleDrvEvents_EvSetVerticalReferenceAngleEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -973,7 +983,7 @@ namespace CalveVio
                         // Matching by Equals lets an equivalent delegate instance remove the
                         // handler.
                         if (((sinkHelper.m_EvSetVerticalReferenceAngleDelegate != null) 
-                                    && sinkHelper.m_EvSetVerticalReferenceAngleDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetVerticalReferenceAngleDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -999,11 +1009,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetVerticalTrackerReferenceAngle event.
         /// </summary>
-        public void add_EvSetVerticalTrackerReferenceAngle(_IFIAngleDrvEvents_EvSetVerticalTrackerReferenceAngleEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetVerticalTrackerReferenceAngleEventHandler EvSetVerticalTrackerReferenceAngle { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -1021,7 +1032,7 @@ namespace CalveVio
                 // If Init threw above, this line is never reached, and the lock is still released.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetVerticalTrackerReferenceAngleDelegate = handler;
+                sinkHelper.m_EvSetVerticalTrackerReferenceAngleDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1036,7 +1047,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetVerticalTrackerReferenceAngle event.
         /// </summary>
-        public void remove_EvSetVerticalTrackerReferenceAngle(_IFIAngleDrvEvents_EvSetVerticalTrackerReferenceAngleEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -1053,7 +1064,7 @@ namespace CalveVio
                         _IFIAngleDrvEvents_SinkHelper sinkHelper = ((_IFIAngleDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         // Helpers for other events have this delegate null and never match.
                         if (((sinkHelper.m_EvSetVerticalTrackerReferenceAngleDelegate != null) 
-                                    && sinkHelper.m_EvSetVerticalTrackerReferenceAngleDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetVerticalTrackerReferenceAngleDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -1080,11 +1091,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvFindTiltOffset event.
         /// </summary>
-        public void add_EvFindTiltOffset(_IFIAngleDrvEvents_EvFindTiltOffsetEventHandler handler)
+        public event _IFIAngleDrvEvents_EvFindTiltOffsetEventHandler EvFindTiltOffset { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -1102,7 +1114,7 @@ namespace CalveVio
                 // Every EvFindTiltOffset handler gets its own sink and cookie from this Advise.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvFindTiltOffsetDelegate = handler;
+                sinkHelper.m_EvFindTiltOffsetDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1117,7 +1129,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvFindTiltOffset event.
         /// </summary>
-        public void remove_EvFindTiltOffset(_IFIAngleDrvEvents_EvFindTiltOffsetEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -1135,7 +1147,7 @@ namespace CalveVio
                         // Only the first helper holding an equal EvFindTiltOffset delegate is
                         // taken out.
                         if (((sinkHelper.m_EvFindTiltOffsetDelegate != null) 
-                                    && sinkHelper.m_EvFindTiltOffsetDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvFindTiltOffsetDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -1162,11 +1174,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         
         /// <summary>
         /// Advises a new event sink holding the passed delegate for the EvSetProdTrackerCollErr event.
         /// </summary>
-        public void add_EvSetProdTrackerCollErr(_IFIAngleDrvEvents_EvSetProdTrackerCollErrEventHandler handler)
+        public event _IFIAngleDrvEvents_EvSetProdTrackerCollErrEventHandler EvSetProdTrackerCollErr { add
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -1184,7 +1197,7 @@ namespace CalveVio
                 // As with the other events, the sink is advised before its delegate is set.
                 this.m_ConnectionPoint.Advise(sinkHelper, out theCookie);
                 sinkHelper.m_dwCookie = theCookie;
-                sinkHelper.m_EvSetProdTrackerCollErrDelegate = handler;
+                sinkHelper.m_EvSetProdTrackerCollErrDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1199,7 +1212,7 @@ namespace CalveVio
         /// <summary>
         /// Unadvises the event sink holding the passed delegate for the EvSetProdTrackerCollErr event.
         /// </summary>
-        public void remove_EvSetProdTrackerCollErr(_IFIAngleDrvEvents_EvSetProdTrackerCollErrEventHandler handler)
+        remove
         {
             // set once the monitor lock is taken
             bool shouldInitialize = false;
@@ -1217,7 +1230,7 @@ namespace CalveVio
                         // A handler never added for EvSetProdTrackerCollErr leaves the list and
                         // connection point unchanged.
                         if (((sinkHelper.m_EvSetProdTrackerCollErrDelegate != null) 
-                                    && sinkHelper.m_EvSetProdTrackerCollErrDelegate.Equals(handler)))
+                                    && sinkHelper.m_EvSetProdTrackerCollErrDelegate.Equals(value)))
                         {
                             // call Unadvise - remove the sink object
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -1243,6 +1256,7 @@ namespace CalveVio
                     System.Threading.Monitor.Exit(this);
                 }
             }
+        }
         }
         
         /// <summary>

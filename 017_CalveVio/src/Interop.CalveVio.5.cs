@@ -282,6 +282,10 @@ namespace CalveVio {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RemovePort([In()] SNPMode SNPMode, [In()] LinkLayerNames eLinkName, [In()][MarshalAs(UnmanagedType.LPWStr)] string lpComPortName);
+        public virtual extern event _IDriverManagerEvents_EvSNPNetworkEventEventHandler EvSNPNetworkEvent;
+        public virtual extern event _IDriverManagerEvents_EvSNPMessageEventHandler EvSNPMessage;
+        public virtual extern event _IDriverManagerEvents_EvUserCmdEventHandler EvUserCmd;
+        public virtual extern event _IDriverManagerEvents_EvErrorEventHandler EvError;
     }
 
     public enum EraseVariableAreaType {

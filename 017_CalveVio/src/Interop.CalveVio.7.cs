@@ -754,5 +754,40 @@ namespace CalveVio {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFIIMDrvEvents_EvDataEventHandler EvData;
+        public virtual extern event _IFIIMDrvEvents_EvPositionCompleteEventHandler EvPositionComplete;
+        public virtual extern event _IFIIMDrvEvents_EvButtonEventHandler EvButton;
+        public virtual extern event _IFIIMDrvEvents_EvSwitchFaceEventHandler EvSwitchFace;
+        public virtual extern event _IFIIMDrvEvents_EvCorrectionEventHandler EvCorrection;
+        public virtual extern event _IFIIMDrvEvents_EvInstrumentBalancedEventHandler EvInstrumentBalanced;
+        public virtual extern event _IFIIMDrvEvents_EvFindTiltOffsetFinishedEventHandler EvFindTiltOffsetFinished;
+        public virtual extern event _IFIIMDrvEvents_EvMeasureCorrectionEventHandler EvMeasureCorrection;
+        public virtual extern event _IFIIMDrvEvents_EvFindTiltOffsetEventHandler EvFindTiltOffset;
+        public virtual extern event _IFIIMDrvEvents_EvStoreCorrectionEventHandler EvStoreCorrection;
+        public virtual extern event _IFIIMDrvEvents_EvStartCorrectionEventHandler EvStartCorrection;
+        public virtual extern event _IFIIMDrvEvents_EvWriteRadioCmdEventHandler EvWriteRadioCmd;
+        public virtual extern event _IFIIMDrvEvents_EvSetInstrNameEventHandler EvSetInstrName;
+        public virtual extern event _IFIIMDrvEvents_EvRunTrackerCollimationEventHandler EvRunTrackerCollimation;
+        public virtual extern event _IFIIMDrvEvents_EvSetRadioParamEventHandler EvSetRadioParam;
+        public virtual extern event _IFIIMDrvEvents_EvSetInstrModeEventHandler EvSetInstrMode;
+        public virtual extern event _IFIIMDrvEvents_EvScanTrackerChannelEventHandler EvScanTrackerChannel;
+        public virtual extern event _IFIIMDrvEvents_EvServoAngleTestDoneEventHandler EvServoAngleTestDone;
+        public virtual extern event _IFIIMDrvEvents_EvServoMotorTestDoneEventHandler EvServoMotorTestDone;
+        public virtual extern event _IFIIMDrvEvents_EvServoAccTestDoneEventHandler EvServoAccTestDone;
+        public virtual extern event _IFIIMDrvEvents_EvWriteBluetoothCmdEventHandler EvWriteBluetoothCmd;
+        public virtual extern event _IFIIMDrvEvents_EvRunTrackerCollimationWithTiltValuesEventHandler EvRunTrackerCollimationWithTiltValues;
+        public virtual extern event _IFIIMDrvEvents_EvATSDataEventHandler EvATSData;
+        public virtual extern event _IFIIMDrvEvents_EvScanPointEventHandler EvScanPoint;
+        public virtual extern event _IFIIMDrvEvents_EvRadioChannelBusyWarningEventHandler EvRadioChannelBusyWarning;
+        public virtual extern event _IFIIMDrvEvents_EvSetBluetoothModeEventHandler EvSetBluetoothMode;
+        public virtual extern event _IFIIMDrvEvents_EvMeasureTrackerCollimationEventHandler EvMeasureTrackerCollimation;
+        public virtual extern event _IFIIMDrvEvents_EvTargetSearchDataEventHandler EvTargetSearchData;
+        public virtual extern event _IFIIMDrvEvents_EvAveragedTrackingEventHandler EvAveragedTracking;
+        public virtual extern event _IFIIMDrvEvents_EvGreenPointingLaserOverheatWarningEventHandler EvGreenPointingLaserOverheatWarning;
+        public virtual extern event _IFIIMDrvEvents_EvGreenPointingLaserOverheatProtectionEventHandler EvGreenPointingLaserOverheatProtection;
+        public virtual extern event _IFIIMDrvEvents_EvGreenPointingLaserServiceWarningEventHandler EvGreenPointingLaserServiceWarning;
+        public virtual extern event _IFIIMDrvEvents_EvGreenPointingLaserDataEventEventHandler EvGreenPointingLaserDataEvent;
+        public virtual extern event _IFIIMDrvEvents_EvCalibrateGplFocusEventHandler EvCalibrateGplFocus;
+        public virtual extern event _IFIIMDrvEvents_EvMoveSfcDistanceToGplEventHandler EvMoveSfcDistanceToGpl;
     }
 }

@@ -450,6 +450,10 @@ namespace CalveVio
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFIIMTestDrvEvents_EvRadioTraceEventHandler EvRadioTrace;
+        public virtual extern event _IFIIMTestDrvEvents_EvUpdateVariablesR4EventHandler EvUpdateVariablesR4;
+        public virtual extern event _IFIIMTestDrvEvents_EvUpdateVariablesR5EventHandler EvUpdateVariablesR5;
+        public virtual extern event _IFIIMTestDrvEvents_EvGetOsStatisticsEventHandler EvGetOsStatistics;
     }
 
     /// <summary>
@@ -485,6 +489,7 @@ namespace CalveVio
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFIKnobsServoDrvEvents_EvKnobdataEventHandler EvKnobdata;
     }
 }
 #pragma warning restore 1591

@@ -58,6 +58,7 @@ namespace CalveVio
         public virtual extern object Capabilities();
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+        public virtual extern event _IFIServoFocusDrvEvents_EvStepperStoppedEventHandler EvStepperStopped;
     }
 
     /// <summary>

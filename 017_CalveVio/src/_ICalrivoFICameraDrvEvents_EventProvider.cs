@@ -55,7 +55,7 @@ namespace CalveVio
         /// Every call advises its own sink helper and cookie, so duplicate adds of one delegate
         /// each need their own remove.
         /// </summary>
-        public void add_EvImageBlock(_ICalrivoFICameraDrvEvents_EvImageBlockEventHandler cb)
+        public event _ICalrivoFICameraDrvEvents_EvImageBlockEventHandler EvImageBlock { add
 		{
 
 			lock (this)
@@ -70,7 +70,7 @@ namespace CalveVio
 				// If Advise throws, the helper is not added to the list.
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvImageBlockDelegate = cb;
+				eventSinkHelper.m_EvImageBlockDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -79,7 +79,7 @@ namespace CalveVio
         /// Removes only the first helper whose image block delegate equals cb. A null delegate, or
         /// one that was never added, changes nothing.
         /// </summary>
-        public void remove_EvImageBlock(_ICalrivoFICameraDrvEvents_EvImageBlockEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -97,7 +97,7 @@ namespace CalveVio
 					{
 						// Delegate equality compares target and method, so an equivalent delegate
 						// instance also matches.
-						if (eventSinkHelper.m_EvImageBlockDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvImageBlockDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -115,11 +115,12 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
         /// <summary>
         /// Same pattern as add_EvImageBlock, using the helper's image field.
         /// </summary>
-        public void add_EvImage(_ICalrivoFICameraDrvEvents_EvImageEventHandler cb)
+        public event _ICalrivoFICameraDrvEvents_EvImageEventHandler EvImage { add
 		{
 
 			lock (this)
@@ -131,7 +132,7 @@ namespace CalveVio
 
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvImageDelegate = cb;
+				eventSinkHelper.m_EvImageDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -139,7 +140,7 @@ namespace CalveVio
         /// <summary>
         /// Matches only helpers whose image delegate equals cb and removes the first one found.
         /// </summary>
-        public void remove_EvImage(_ICalrivoFICameraDrvEvents_EvImageEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -153,7 +154,7 @@ namespace CalveVio
                             (_ICalrivoFICameraDrvEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (eventSinkHelper.m_EvImageDelegate != null)
 					{
-						if (eventSinkHelper.m_EvImageDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvImageDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -169,11 +170,12 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
         /// <summary>
         /// Same pattern as add_EvImageBlock, using the helper's single block field.
         /// </summary>
-        public void add_EvSingleBlock(_ICalrivoFICameraDrvEvents_EvSingleBlockEventHandler cb)
+        public event _ICalrivoFICameraDrvEvents_EvSingleBlockEventHandler EvSingleBlock { add
 		{
 
 			lock (this)
@@ -185,7 +187,7 @@ namespace CalveVio
 
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvSingleBlockDelegate = cb;
+				eventSinkHelper.m_EvSingleBlockDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -194,7 +196,7 @@ namespace CalveVio
         /// Matches only helpers whose single block delegate equals cb and removes the first one
         /// found.
         /// </summary>
-        public void remove_EvSingleBlock(_ICalrivoFICameraDrvEvents_EvSingleBlockEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -208,7 +210,7 @@ namespace CalveVio
                             (_ICalrivoFICameraDrvEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (eventSinkHelper.m_EvSingleBlockDelegate != null)
 					{
-						if (eventSinkHelper.m_EvSingleBlockDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvSingleBlockDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -224,13 +226,14 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
 		/// <summary>
 		/// Cleans up all connectionpoints and eventsinks.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Keeps the finalizer from repeating the cleanup that the explicit call has just done.
 			GC.SuppressFinalize(this);
 		}

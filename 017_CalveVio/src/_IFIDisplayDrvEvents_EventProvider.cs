@@ -41,7 +41,7 @@ namespace CalveVio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

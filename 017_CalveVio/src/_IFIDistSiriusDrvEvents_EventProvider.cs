@@ -68,7 +68,7 @@ namespace CalveVio
         /// is already registered. Adding the same handler twice gives two connections and two
         /// callbacks per event.
         /// </summary>
-        public void add_EvMeasure(_IFIDistSiriusDrvEvents_EvMeasureEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvMeasureEventHandler EvMeasure { add
         {
             // One lock on this object serializes every add and remove for all events. Init, the
             // shared helper list and the count check in remove therefore see a consistent state.
@@ -90,7 +90,7 @@ namespace CalveVio
                 // The cookie is the only handle Unadvise accepts, so it must stay with the helper
                 // that was advised.
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvMeasureDelegate = eventSink;
+                eventSinkHelper.m_EvMeasureDelegate = value;
                 // Duplicates are kept as separate entries, in the order they were added.
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -101,7 +101,7 @@ namespace CalveVio
         /// handler is ignored, and so is any call while the list is null, whether before the first
         /// add or after the last removal.
         /// </summary>
-        public void remove_EvMeasure(_IFIDistSiriusDrvEvents_EvMeasureEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -120,7 +120,7 @@ namespace CalveVio
                             // delegate instance also matches. Helpers registered for other events
                             // have null here and are skipped.
                             if (((eventSinkHelper.m_EvMeasureDelegate != null) 
-                                        && eventSinkHelper.m_EvMeasureDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvMeasureDelegate.Equals(value)))
                             {
                                 // The entry leaves the list before Unadvise runs. If Unadvise
                                 // throws, the helper is already gone from the list.
@@ -150,11 +150,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// Follows the add_EvMeasure pattern, storing the handler in m_EvGWInPositionDelegate on a
         /// new, separately advised helper.
         /// </summary>
-        public void add_EvGWInPosition(_IFIDistSiriusDrvEvents_EvGWInPositionEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvGWInPositionEventHandler EvGWInPosition { add
         {
             lock (this)
             {
@@ -166,7 +167,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvGWInPositionDelegate = eventSink;
+                eventSinkHelper.m_EvGWInPositionDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -175,7 +176,7 @@ namespace CalveVio
         /// Matches only helpers whose m_EvGWInPositionDelegate is set. Removing the last helper of
         /// any event releases the shared connection point.
         /// </summary>
-        public void remove_EvGWInPosition(_IFIDistSiriusDrvEvents_EvGWInPositionEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -189,7 +190,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvGWInPositionDelegate != null) 
-                                        && eventSinkHelper.m_EvGWInPositionDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvGWInPositionDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -208,11 +209,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// A new helper and connection are created per call, with the handler kept in
         /// m_EvSHDataDelegate.
         /// </summary>
-        public void add_EvSHData(_IFIDistSiriusDrvEvents_EvSHDataEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvSHDataEventHandler EvSHData { add
         {
             lock (this)
             {
@@ -224,7 +226,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvSHDataDelegate = eventSink;
+                eventSinkHelper.m_EvSHDataDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -233,7 +235,7 @@ namespace CalveVio
         /// Looks at m_EvSHDataDelegate only. A no-op when the handler was never added or the list
         /// is null.
         /// </summary>
-        public void remove_EvSHData(_IFIDistSiriusDrvEvents_EvSHDataEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -247,7 +249,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvSHDataDelegate != null) 
-                                        && eventSinkHelper.m_EvSHDataDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvSHDataDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -266,11 +268,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// A separate Advise is made per handler, with the handler stored in
         /// m_EvAPDBreakpointDelegate.
         /// </summary>
-        public void add_EvAPDBreakpoint(_IFIDistSiriusDrvEvents_EvAPDBreakpointEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvAPDBreakpointEventHandler EvAPDBreakpoint { add
         {
             lock (this)
             {
@@ -282,7 +285,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvAPDBreakpointDelegate = eventSink;
+                eventSinkHelper.m_EvAPDBreakpointDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -291,7 +294,7 @@ namespace CalveVio
         /// Removes the first helper holding this handler in m_EvAPDBreakpointDelegate, then
         /// unadvises its cookie.
         /// </summary>
-        public void remove_EvAPDBreakpoint(_IFIDistSiriusDrvEvents_EvAPDBreakpointEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -305,7 +308,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvAPDBreakpointDelegate != null) 
-                                        && eventSinkHelper.m_EvAPDBreakpointDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvAPDBreakpointDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -324,10 +327,11 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// Registers through its own helper, with the handler kept in m_EvSearchDelegate.
         /// </summary>
-        public void add_EvSearch(_IFIDistSiriusDrvEvents_EvSearchEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvSearchEventHandler EvSearch { add
         {
             lock (this)
             {
@@ -339,7 +343,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvSearchDelegate = eventSink;
+                eventSinkHelper.m_EvSearchDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -348,7 +352,7 @@ namespace CalveVio
         /// Matches by m_EvSearchDelegate. The connection point survives as long as helpers of other
         /// events remain.
         /// </summary>
-        public void remove_EvSearch(_IFIDistSiriusDrvEvents_EvSearchEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -362,7 +366,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvSearchDelegate != null) 
-                                        && eventSinkHelper.m_EvSearchDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvSearchDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -381,11 +385,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// Each call adds one helper and one connection, holding the handler in
         /// m_EvLaserStatusDelegate.
         /// </summary>
-        public void add_EvLaserStatus(_IFIDistSiriusDrvEvents_EvLaserStatusEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvLaserStatusEventHandler EvLaserStatus { add
         {
             lock (this)
             {
@@ -397,7 +402,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvLaserStatusDelegate = eventSink;
+                eventSinkHelper.m_EvLaserStatusDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -405,7 +410,7 @@ namespace CalveVio
         /// <summary>
         /// Removes one match per call by m_EvLaserStatusDelegate. Later duplicates stay connected.
         /// </summary>
-        public void remove_EvLaserStatus(_IFIDistSiriusDrvEvents_EvLaserStatusEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -419,7 +424,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvLaserStatusDelegate != null) 
-                                        && eventSinkHelper.m_EvLaserStatusDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvLaserStatusDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -438,10 +443,11 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// Stores the handler in m_EvVerifyGwFunctionDelegate on a freshly advised helper.
         /// </summary>
-        public void add_EvVerifyGwFunction(_IFIDistSiriusDrvEvents_EvVerifyGwFunctionEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvVerifyGwFunctionEventHandler EvVerifyGwFunction { add
         {
             lock (this)
             {
@@ -453,7 +459,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvVerifyGwFunctionDelegate = eventSink;
+                eventSinkHelper.m_EvVerifyGwFunctionDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -462,7 +468,7 @@ namespace CalveVio
         /// Compares only m_EvVerifyGwFunctionDelegate. Helpers of other events are skipped even if
         /// they wrap the same method.
         /// </summary>
-        public void remove_EvVerifyGwFunction(_IFIDistSiriusDrvEvents_EvVerifyGwFunctionEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -476,7 +482,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvVerifyGwFunctionDelegate != null) 
-                                        && eventSinkHelper.m_EvVerifyGwFunctionDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvVerifyGwFunctionDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -495,11 +501,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// Opens a connection for this handler, with m_EvSetTargetModeDelegate set on the new
         /// helper.
         /// </summary>
-        public void add_EvSetTargetMode(_IFIDistSiriusDrvEvents_EvSetTargetModeEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvSetTargetModeEventHandler EvSetTargetMode { add
         {
             lock (this)
             {
@@ -511,7 +518,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvSetTargetModeDelegate = eventSink;
+                eventSinkHelper.m_EvSetTargetModeDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -520,7 +527,7 @@ namespace CalveVio
         /// Removes by m_EvSetTargetModeDelegate. The last removal overall nulls the list and
         /// releases the connection point.
         /// </summary>
-        public void remove_EvSetTargetMode(_IFIDistSiriusDrvEvents_EvSetTargetModeEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -534,7 +541,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvSetTargetModeDelegate != null) 
-                                        && eventSinkHelper.m_EvSetTargetModeDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvSetTargetModeDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -553,10 +560,11 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// Adds a helper whose m_EvStdMeasureDelegate holds the handler, using its own cookie.
         /// </summary>
-        public void add_EvStdMeasure(_IFIDistSiriusDrvEvents_EvStdMeasureEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvStdMeasureEventHandler EvStdMeasure { add
         {
             lock (this)
             {
@@ -568,7 +576,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvStdMeasureDelegate = eventSink;
+                eventSinkHelper.m_EvStdMeasureDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -577,7 +585,7 @@ namespace CalveVio
         /// Unadvises the first helper whose m_EvStdMeasureDelegate equals the handler. Unknown
         /// handlers change nothing.
         /// </summary>
-        public void remove_EvStdMeasure(_IFIDistSiriusDrvEvents_EvStdMeasureEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -591,7 +599,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvStdMeasureDelegate != null) 
-                                        && eventSinkHelper.m_EvStdMeasureDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvStdMeasureDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -610,10 +618,11 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// One helper per call, with m_EvDADiffMeasuredDelegate holding the handler.
         /// </summary>
-        public void add_EvDADiffMeasured(_IFIDistSiriusDrvEvents_EvDADiffMeasuredEventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvDADiffMeasuredEventHandler EvDADiffMeasured { add
         {
             lock (this)
             {
@@ -625,7 +634,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvDADiffMeasuredDelegate = eventSink;
+                eventSinkHelper.m_EvDADiffMeasuredDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -634,7 +643,7 @@ namespace CalveVio
         /// Matches on m_EvDADiffMeasuredDelegate only, using the same release rule as the other
         /// remove methods.
         /// </summary>
-        public void remove_EvDADiffMeasured(_IFIDistSiriusDrvEvents_EvDADiffMeasuredEventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -648,7 +657,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvDADiffMeasuredDelegate != null) 
-                                        && eventSinkHelper.m_EvDADiffMeasuredDelegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvDADiffMeasuredDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -667,11 +676,12 @@ namespace CalveVio
                 }
             }
         }
+        }
         /// <summary>
         /// Registers through a new helper whose m_EvMeasure2Delegate holds the handler. This is
         /// separate from the EvMeasure handlers.
         /// </summary>
-        public void add_EvMeasure2(_IFIDistSiriusDrvEvents_EvMeasure2EventHandler eventSink)
+        public event _IFIDistSiriusDrvEvents_EvMeasure2EventHandler EvMeasure2 { add
         {
             lock (this)
             {
@@ -683,7 +693,7 @@ namespace CalveVio
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvMeasure2Delegate = eventSink;
+                eventSinkHelper.m_EvMeasure2Delegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -691,7 +701,7 @@ namespace CalveVio
         /// <summary>
         /// Looks only at m_EvMeasure2Delegate, so EvMeasure handlers are never removed here.
         /// </summary>
-        public void remove_EvMeasure2(_IFIDistSiriusDrvEvents_EvMeasure2EventHandler eventSink)
+        remove
         {
             lock (this)
             {
@@ -705,7 +715,7 @@ namespace CalveVio
                         {
                             _IFIDistSiriusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistSiriusDrvEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvMeasure2Delegate != null) 
-                                        && eventSinkHelper.m_EvMeasure2Delegate.Equals(eventSink)))
+                                        && eventSinkHelper.m_EvMeasure2Delegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -723,6 +733,7 @@ namespace CalveVio
                     }
                 }
             }
+        }
         }
         
         /// <summary>
@@ -738,7 +749,7 @@ namespace CalveVio
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -51,7 +51,7 @@ namespace CalveVio
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Keeps the finalizer from repeating the cleanup that the explicit call has just done.
 			GC.SuppressFinalize(this);
 		}

@@ -47,7 +47,7 @@ namespace CalveVio {
         /// Each handler gets its own sink helper and its own Advise, so two handlers make two
         /// connections with two cookies.
         /// </summary>
-        public void add_EvMeasure(_IFIDistVenusDrvEvents_EvMeasureEventHandler eventHandler) {
+        public event _IFIDistVenusDrvEvents_EvMeasureEventHandler EvMeasure { add {
             int cookie;
             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper;
             // Locking on this serializes add and remove for every event of this provider, because
@@ -64,7 +64,7 @@ namespace CalveVio {
                 eventSinkHelper.m_dwCookie = cookie;
                 // Only this delegate is set on the helper. The other event delegates stay null,
                 // which lets each remove_ method skip helpers that belong to other events.
-                eventSinkHelper.m_EvMeasureDelegate = eventHandler;
+                eventSinkHelper.m_EvMeasureDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -73,7 +73,7 @@ namespace CalveVio {
         /// Removes only the first helper whose delegate equals the handler, so a handler added
         /// twice needs two removals. An unknown handler, or a call before any add, does nothing.
         /// </summary>
-        public void remove_EvMeasure(_IFIDistVenusDrvEvents_EvMeasureEventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     // count is read before RemoveAt, so it still includes the helper being
@@ -84,7 +84,7 @@ namespace CalveVio {
                         do {
                             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistVenusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvMeasureDelegate != null) 
-                                        && eventSinkHelper.m_EvMeasureDelegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvMeasureDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 // If more than one helper existed, other subscriptions, possibly
@@ -110,11 +110,12 @@ namespace CalveVio {
                 }
             }
         }
+        }
         
         /// <summary>
         /// Same scheme as add_EvMeasure; the helper carries only the self-test delegate.
         /// </summary>
-        public void add_EvSelfTest(_IFIDistVenusDrvEvents_EvSelfTestEventHandler eventHandler) {
+        public event _IFIDistVenusDrvEvents_EvSelfTestEventHandler EvSelfTest { add {
             int cookie;
             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper;
             lock(this) {
@@ -125,7 +126,7 @@ namespace CalveVio {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvSelfTestDelegate = eventHandler;
+                eventSinkHelper.m_EvSelfTestDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -133,7 +134,7 @@ namespace CalveVio {
         /// <summary>
         /// Same as remove_EvMeasure, matching on the self-test delegate.
         /// </summary>
-        public void remove_EvSelfTest(_IFIDistVenusDrvEvents_EvSelfTestEventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -142,7 +143,7 @@ namespace CalveVio {
                         do {
                             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistVenusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvSelfTestDelegate != null) 
-                                        && eventSinkHelper.m_EvSelfTestDelegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvSelfTestDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((count > 1)) {
@@ -160,11 +161,12 @@ namespace CalveVio {
                 }
             }
         }
+        }
         
         /// <summary>
         /// Same scheme as add_EvMeasure; the helper carries only the EvMeasIntInt delegate.
         /// </summary>
-        public void add_EvMeasIntInt(_IFIDistVenusDrvEvents_EvMeasIntIntEventHandler eventHandler) {
+        public event _IFIDistVenusDrvEvents_EvMeasIntIntEventHandler EvMeasIntInt { add {
             int cookie;
             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper;
             lock(this) {
@@ -175,7 +177,7 @@ namespace CalveVio {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvMeasIntIntDelegate = eventHandler;
+                eventSinkHelper.m_EvMeasIntIntDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -183,7 +185,7 @@ namespace CalveVio {
         /// <summary>
         /// Same as remove_EvMeasure, matching on the EvMeasIntInt delegate.
         /// </summary>
-        public void remove_EvMeasIntInt(_IFIDistVenusDrvEvents_EvMeasIntIntEventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -192,7 +194,7 @@ namespace CalveVio {
                         do {
                             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistVenusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvMeasIntIntDelegate != null) 
-                                        && eventSinkHelper.m_EvMeasIntIntDelegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvMeasIntIntDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((count > 1)) {
@@ -210,11 +212,12 @@ namespace CalveVio {
                 }
             }
         }
+        }
         
         /// <summary>
         /// Same scheme as add_EvMeasure; the helper carries only the adjust delegate.
         /// </summary>
-        public void add_EvAdjust(_IFIDistVenusDrvEvents_EvAdjustEventHandler eventHandler) {
+        public event _IFIDistVenusDrvEvents_EvAdjustEventHandler EvAdjust { add {
             int cookie;
             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper;
             lock(this) {
@@ -225,7 +228,7 @@ namespace CalveVio {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvAdjustDelegate = eventHandler;
+                eventSinkHelper.m_EvAdjustDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -233,7 +236,7 @@ namespace CalveVio {
         /// <summary>
         /// Same as remove_EvMeasure, matching on the adjust delegate.
         /// </summary>
-        public void remove_EvAdjust(_IFIDistVenusDrvEvents_EvAdjustEventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -242,7 +245,7 @@ namespace CalveVio {
                         do {
                             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistVenusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvAdjustDelegate != null) 
-                                        && eventSinkHelper.m_EvAdjustDelegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvAdjustDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((count > 1)) {
@@ -260,11 +263,12 @@ namespace CalveVio {
                 }
             }
         }
+        }
         
         /// <summary>
         /// Same scheme as add_EvMeasure; the helper carries only the laser status delegate.
         /// </summary>
-        public void add_EvLaserStatus(_IFIDistVenusDrvEvents_EvLaserStatusEventHandler eventHandler) {
+        public event _IFIDistVenusDrvEvents_EvLaserStatusEventHandler EvLaserStatus { add {
             int cookie;
             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper;
             lock(this) {
@@ -275,7 +279,7 @@ namespace CalveVio {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvLaserStatusDelegate = eventHandler;
+                eventSinkHelper.m_EvLaserStatusDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -283,7 +287,7 @@ namespace CalveVio {
         /// <summary>
         /// Same as remove_EvMeasure, matching on the laser status delegate.
         /// </summary>
-        public void remove_EvLaserStatus(_IFIDistVenusDrvEvents_EvLaserStatusEventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -292,7 +296,7 @@ namespace CalveVio {
                         do {
                             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistVenusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvLaserStatusDelegate != null) 
-                                        && eventSinkHelper.m_EvLaserStatusDelegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvLaserStatusDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((count > 1)) {
@@ -310,11 +314,12 @@ namespace CalveVio {
                 }
             }
         }
+        }
         
         /// <summary>
         /// Same scheme as add_EvMeasure; the helper carries only the EvGwTest2 delegate.
         /// </summary>
-        public void add_EvGwTest2(_IFIDistVenusDrvEvents_EvGwTest2EventHandler eventHandler) {
+        public event _IFIDistVenusDrvEvents_EvGwTest2EventHandler EvGwTest2 { add {
             int cookie;
             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper;
             lock(this) {
@@ -325,7 +330,7 @@ namespace CalveVio {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvGwTest2Delegate = eventHandler;
+                eventSinkHelper.m_EvGwTest2Delegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -333,7 +338,7 @@ namespace CalveVio {
         /// <summary>
         /// Same as remove_EvMeasure, matching on the EvGwTest2 delegate.
         /// </summary>
-        public void remove_EvGwTest2(_IFIDistVenusDrvEvents_EvGwTest2EventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -342,7 +347,7 @@ namespace CalveVio {
                         do {
                             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistVenusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvGwTest2Delegate != null) 
-                                        && eventSinkHelper.m_EvGwTest2Delegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvGwTest2Delegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((count > 1)) {
@@ -360,11 +365,12 @@ namespace CalveVio {
                 }
             }
         }
+        }
         
         /// <summary>
         /// Same scheme as add_EvMeasure; the helper carries only the EvGwFindOffset delegate.
         /// </summary>
-        public void add_EvGwFindOffset(_IFIDistVenusDrvEvents_EvGwFindOffsetEventHandler eventHandler) {
+        public event _IFIDistVenusDrvEvents_EvGwFindOffsetEventHandler EvGwFindOffset { add {
             int cookie;
             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper;
             lock(this) {
@@ -375,7 +381,7 @@ namespace CalveVio {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvGwFindOffsetDelegate = eventHandler;
+                eventSinkHelper.m_EvGwFindOffsetDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -383,7 +389,7 @@ namespace CalveVio {
         /// <summary>
         /// Same as remove_EvMeasure, matching on the EvGwFindOffset delegate.
         /// </summary>
-        public void remove_EvGwFindOffset(_IFIDistVenusDrvEvents_EvGwFindOffsetEventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -392,7 +398,7 @@ namespace CalveVio {
                         do {
                             _IFIDistVenusDrvEvents_SinkHelper eventSinkHelper = ((_IFIDistVenusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvGwFindOffsetDelegate != null) 
-                                        && eventSinkHelper.m_EvGwFindOffsetDelegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvGwFindOffsetDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((count > 1)) {
@@ -409,6 +415,7 @@ namespace CalveVio {
                     }
                 }
             }
+        }
         }
         
         /// <summary>
@@ -421,7 +428,7 @@ namespace CalveVio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -57,7 +57,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvData Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvData(_IFIIMDrvEvents_EvDataEventHandler value) {
+        public event _IFIIMDrvEvents_EvDataEventHandler EvData { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -92,7 +92,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvData Listeners list 
         /// </summary> 
-        public void remove_EvData(_IFIIMDrvEvents_EvDataEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -139,6 +139,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvData
 
         #region Event _IFIIMDrvEvents::EvPositionComplete
@@ -147,7 +148,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvPositionComplete Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvPositionComplete(_IFIIMDrvEvents_EvPositionCompleteEventHandler value) {
+        public event _IFIIMDrvEvents_EvPositionCompleteEventHandler EvPositionComplete { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -172,7 +173,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvPositionComplete Listeners list 
         /// </summary> 
-        public void remove_EvPositionComplete(_IFIIMDrvEvents_EvPositionCompleteEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -203,6 +204,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvPositionComplete
 
         #region Event _IFIIMDrvEvents::EvButton
@@ -211,7 +213,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvButton Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvButton(_IFIIMDrvEvents_EvButtonEventHandler value) {
+        public event _IFIIMDrvEvents_EvButtonEventHandler EvButton { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -235,7 +237,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvButton Listeners list 
         /// </summary> 
-        public void remove_EvButton(_IFIIMDrvEvents_EvButtonEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -265,6 +267,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvButton
 
         #region Event _IFIIMDrvEvents::EvSwitchFace
@@ -273,7 +276,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvSwitchFace Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvSwitchFace(_IFIIMDrvEvents_EvSwitchFaceEventHandler value) {
+        public event _IFIIMDrvEvents_EvSwitchFaceEventHandler EvSwitchFace { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -297,7 +300,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvSwitchFace Listeners list 
         /// </summary> 
-        public void remove_EvSwitchFace(_IFIIMDrvEvents_EvSwitchFaceEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -327,6 +330,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvSwitchFace
 
         #region Event _IFIIMDrvEvents::EvCorrection
@@ -335,7 +339,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvCorrection Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvCorrection(_IFIIMDrvEvents_EvCorrectionEventHandler value) {
+        public event _IFIIMDrvEvents_EvCorrectionEventHandler EvCorrection { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -360,7 +364,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvCorrection Listeners list 
         /// </summary> 
-        public void remove_EvCorrection(_IFIIMDrvEvents_EvCorrectionEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -389,6 +393,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvCorrection
 
         #region Event _IFIIMDrvEvents::EvInstrumentBalanced
@@ -397,7 +402,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvInstrumentBalanced Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvInstrumentBalanced(_IFIIMDrvEvents_EvInstrumentBalancedEventHandler value) {
+        public event _IFIIMDrvEvents_EvInstrumentBalancedEventHandler EvInstrumentBalanced { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -422,7 +427,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvInstrumentBalanced Listeners list 
         /// </summary> 
-        public void remove_EvInstrumentBalanced(_IFIIMDrvEvents_EvInstrumentBalancedEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -451,6 +456,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvInstrumentBalanced
 
         #region Event _IFIIMDrvEvents::EvFindTiltOffsetFinished
@@ -459,7 +465,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvFindTiltOffsetFinished Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvFindTiltOffsetFinished(_IFIIMDrvEvents_EvFindTiltOffsetFinishedEventHandler value) {
+        public event _IFIIMDrvEvents_EvFindTiltOffsetFinishedEventHandler EvFindTiltOffsetFinished { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -483,7 +489,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvFindTiltOffsetFinished Listeners list 
         /// </summary> 
-        public void remove_EvFindTiltOffsetFinished(_IFIIMDrvEvents_EvFindTiltOffsetFinishedEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -512,6 +518,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvFindTiltOffsetFinished
 
         #region Event _IFIIMDrvEvents::EvMeasureCorrection
@@ -520,7 +527,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvMeasureCorrection Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvMeasureCorrection(_IFIIMDrvEvents_EvMeasureCorrectionEventHandler value) {
+        public event _IFIIMDrvEvents_EvMeasureCorrectionEventHandler EvMeasureCorrection { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -543,7 +550,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvMeasureCorrection Listeners list 
         /// </summary> 
-        public void remove_EvMeasureCorrection(_IFIIMDrvEvents_EvMeasureCorrectionEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -572,6 +579,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvMeasureCorrection
 
         #region Event _IFIIMDrvEvents::EvFindTiltOffset
@@ -580,7 +588,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvFindTiltOffset Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvFindTiltOffset(_IFIIMDrvEvents_EvFindTiltOffsetEventHandler value) {
+        public event _IFIIMDrvEvents_EvFindTiltOffsetEventHandler EvFindTiltOffset { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -603,7 +611,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvFindTiltOffset Listeners list 
         /// </summary> 
-        public void remove_EvFindTiltOffset(_IFIIMDrvEvents_EvFindTiltOffsetEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -632,6 +640,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvFindTiltOffset
 
         #region Event _IFIIMDrvEvents::EvStoreCorrection
@@ -640,7 +649,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvStoreCorrection Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvStoreCorrection(_IFIIMDrvEvents_EvStoreCorrectionEventHandler value) {
+        public event _IFIIMDrvEvents_EvStoreCorrectionEventHandler EvStoreCorrection { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -663,7 +672,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvStoreCorrection Listeners list 
         /// </summary> 
-        public void remove_EvStoreCorrection(_IFIIMDrvEvents_EvStoreCorrectionEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -692,6 +701,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvStoreCorrection
 
         #region Event _IFIIMDrvEvents::EvStartCorrection
@@ -700,7 +710,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvStartCorrection Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvStartCorrection(_IFIIMDrvEvents_EvStartCorrectionEventHandler value) {
+        public event _IFIIMDrvEvents_EvStartCorrectionEventHandler EvStartCorrection { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -722,7 +732,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvStartCorrection Listeners list 
         /// </summary> 
-        public void remove_EvStartCorrection(_IFIIMDrvEvents_EvStartCorrectionEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -751,6 +761,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvStartCorrection
 
         #region Event _IFIIMDrvEvents::EvWriteRadioCmd
@@ -759,7 +770,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvWriteRadioCmd Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvWriteRadioCmd(_IFIIMDrvEvents_EvWriteRadioCmdEventHandler value) {
+        public event _IFIIMDrvEvents_EvWriteRadioCmdEventHandler EvWriteRadioCmd { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -782,7 +793,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvWriteRadioCmd Listeners list 
         /// </summary> 
-        public void remove_EvWriteRadioCmd(_IFIIMDrvEvents_EvWriteRadioCmdEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -810,6 +821,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvWriteRadioCmd
 
         #region Event _IFIIMDrvEvents::EvSetInstrName
@@ -818,7 +830,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvSetInstrName Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvSetInstrName(_IFIIMDrvEvents_EvSetInstrNameEventHandler value) {
+        public event _IFIIMDrvEvents_EvSetInstrNameEventHandler EvSetInstrName { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -840,7 +852,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvSetInstrName Listeners list 
         /// </summary> 
-        public void remove_EvSetInstrName(_IFIIMDrvEvents_EvSetInstrNameEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -869,6 +881,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvSetInstrName
 
         #region Event _IFIIMDrvEvents::EvRunTrackerCollimation
@@ -877,7 +890,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvRunTrackerCollimation Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvRunTrackerCollimation(_IFIIMDrvEvents_EvRunTrackerCollimationEventHandler value) {
+        public event _IFIIMDrvEvents_EvRunTrackerCollimationEventHandler EvRunTrackerCollimation { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -901,7 +914,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvRunTrackerCollimation Listeners list 
         /// </summary> 
-        public void remove_EvRunTrackerCollimation(_IFIIMDrvEvents_EvRunTrackerCollimationEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -928,6 +941,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvRunTrackerCollimation
 
         #region Event _IFIIMDrvEvents::EvSetRadioParam
@@ -936,7 +950,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvSetRadioParam Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvSetRadioParam(_IFIIMDrvEvents_EvSetRadioParamEventHandler value) {
+        public event _IFIIMDrvEvents_EvSetRadioParamEventHandler EvSetRadioParam { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -959,7 +973,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvSetRadioParam Listeners list 
         /// </summary> 
-        public void remove_EvSetRadioParam(_IFIIMDrvEvents_EvSetRadioParamEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -988,6 +1002,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvSetRadioParam
 
         #region Event _IFIIMDrvEvents::EvSetInstrMode
@@ -996,7 +1011,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvSetInstrMode Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvSetInstrMode(_IFIIMDrvEvents_EvSetInstrModeEventHandler value) {
+        public event _IFIIMDrvEvents_EvSetInstrModeEventHandler EvSetInstrMode { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1019,7 +1034,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvSetInstrMode Listeners list 
         /// </summary> 
-        public void remove_EvSetInstrMode(_IFIIMDrvEvents_EvSetInstrModeEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1048,6 +1063,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvSetInstrMode
 
         #region Event _IFIIMDrvEvents::EvScanTrackerChannel
@@ -1056,7 +1072,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvScanTrackerChannel Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvScanTrackerChannel(_IFIIMDrvEvents_EvScanTrackerChannelEventHandler value) {
+        public event _IFIIMDrvEvents_EvScanTrackerChannelEventHandler EvScanTrackerChannel { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1078,7 +1094,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvScanTrackerChannel Listeners list 
         /// </summary> 
-        public void remove_EvScanTrackerChannel(_IFIIMDrvEvents_EvScanTrackerChannelEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1107,6 +1123,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvScanTrackerChannel
 
         #region Event _IFIIMDrvEvents::EvServoAngleTestDone
@@ -1115,7 +1132,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvServoAngleTestDone Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvServoAngleTestDone(_IFIIMDrvEvents_EvServoAngleTestDoneEventHandler value) {
+        public event _IFIIMDrvEvents_EvServoAngleTestDoneEventHandler EvServoAngleTestDone { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1137,7 +1154,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvServoAngleTestDone Listeners list 
         /// </summary> 
-        public void remove_EvServoAngleTestDone(_IFIIMDrvEvents_EvServoAngleTestDoneEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1165,6 +1182,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvServoAngleTestDone
 
         #region Event _IFIIMDrvEvents::EvServoMotorTestDone
@@ -1173,7 +1191,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvServoMotorTestDone Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvServoMotorTestDone(_IFIIMDrvEvents_EvServoMotorTestDoneEventHandler value) {
+        public event _IFIIMDrvEvents_EvServoMotorTestDoneEventHandler EvServoMotorTestDone { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1195,7 +1213,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvServoMotorTestDone Listeners list 
         /// </summary> 
-        public void remove_EvServoMotorTestDone(_IFIIMDrvEvents_EvServoMotorTestDoneEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1224,6 +1242,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvServoMotorTestDone
 
         #region Event _IFIIMDrvEvents::EvServoAccTestDone
@@ -1232,7 +1251,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvServoAccTestDone Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvServoAccTestDone(_IFIIMDrvEvents_EvServoAccTestDoneEventHandler value) {
+        public event _IFIIMDrvEvents_EvServoAccTestDoneEventHandler EvServoAccTestDone { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1254,7 +1273,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvServoAccTestDone Listeners list 
         /// </summary> 
-        public void remove_EvServoAccTestDone(_IFIIMDrvEvents_EvServoAccTestDoneEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1283,6 +1302,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvServoAccTestDone
 
         #region Event _IFIIMDrvEvents::EvWriteBluetoothCmd
@@ -1291,7 +1311,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvWriteBluetoothCmd Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvWriteBluetoothCmd(_IFIIMDrvEvents_EvWriteBluetoothCmdEventHandler value) {
+        public event _IFIIMDrvEvents_EvWriteBluetoothCmdEventHandler EvWriteBluetoothCmd { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1314,7 +1334,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvWriteBluetoothCmd Listeners list 
         /// </summary> 
-        public void remove_EvWriteBluetoothCmd(_IFIIMDrvEvents_EvWriteBluetoothCmdEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1343,6 +1363,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvWriteBluetoothCmd
 
         #region Event _IFIIMDrvEvents::EvRunTrackerCollimationWithTiltValues
@@ -1351,7 +1372,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvRunTrackerCollimationWithTiltValues Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvRunTrackerCollimationWithTiltValues(_IFIIMDrvEvents_EvRunTrackerCollimationWithTiltValuesEventHandler value) {
+        public event _IFIIMDrvEvents_EvRunTrackerCollimationWithTiltValuesEventHandler EvRunTrackerCollimationWithTiltValues { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1373,7 +1394,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvRunTrackerCollimationWithTiltValues Listeners list 
         /// </summary> 
-        public void remove_EvRunTrackerCollimationWithTiltValues(_IFIIMDrvEvents_EvRunTrackerCollimationWithTiltValuesEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1401,6 +1422,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvRunTrackerCollimationWithTiltValues
 
         #region Event _IFIIMDrvEvents::EvATSData
@@ -1409,7 +1431,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvATSData Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvATSData(_IFIIMDrvEvents_EvATSDataEventHandler value) {
+        public event _IFIIMDrvEvents_EvATSDataEventHandler EvATSData { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1431,7 +1453,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvATSData Listeners list 
         /// </summary> 
-        public void remove_EvATSData(_IFIIMDrvEvents_EvATSDataEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1459,6 +1481,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvATSData
 
         #region Event _IFIIMDrvEvents::EvScanPoint
@@ -1467,7 +1490,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvScanPoint Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvScanPoint(_IFIIMDrvEvents_EvScanPointEventHandler value) {
+        public event _IFIIMDrvEvents_EvScanPointEventHandler EvScanPoint { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1490,7 +1513,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvScanPoint Listeners list 
         /// </summary> 
-        public void remove_EvScanPoint(_IFIIMDrvEvents_EvScanPointEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1518,6 +1541,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvScanPoint
 
         #region Event _IFIIMDrvEvents::EvRadioChannelBusyWarning
@@ -1526,7 +1550,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvRadioChannelBusyWarning Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvRadioChannelBusyWarning(_IFIIMDrvEvents_EvRadioChannelBusyWarningEventHandler value) {
+        public event _IFIIMDrvEvents_EvRadioChannelBusyWarningEventHandler EvRadioChannelBusyWarning { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1548,7 +1572,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvRadioChannelBusyWarning Listeners list 
         /// </summary> 
-        public void remove_EvRadioChannelBusyWarning(_IFIIMDrvEvents_EvRadioChannelBusyWarningEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1577,6 +1601,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvRadioChannelBusyWarning
 
         #region Event _IFIIMDrvEvents::EvSetBluetoothMode
@@ -1585,7 +1610,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvSetBluetoothMode Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvSetBluetoothMode(_IFIIMDrvEvents_EvSetBluetoothModeEventHandler value) {
+        public event _IFIIMDrvEvents_EvSetBluetoothModeEventHandler EvSetBluetoothMode { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1608,7 +1633,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvSetBluetoothMode Listeners list 
         /// </summary> 
-        public void remove_EvSetBluetoothMode(_IFIIMDrvEvents_EvSetBluetoothModeEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1636,6 +1661,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvSetBluetoothMode
 
         #region Event _IFIIMDrvEvents::EvMeasureTrackerCollimation
@@ -1644,7 +1670,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvMeasureTrackerCollimation Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvMeasureTrackerCollimation(_IFIIMDrvEvents_EvMeasureTrackerCollimationEventHandler value) {
+        public event _IFIIMDrvEvents_EvMeasureTrackerCollimationEventHandler EvMeasureTrackerCollimation { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1666,7 +1692,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvMeasureTrackerCollimation Listeners list 
         /// </summary> 
-        public void remove_EvMeasureTrackerCollimation(_IFIIMDrvEvents_EvMeasureTrackerCollimationEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1694,6 +1720,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvMeasureTrackerCollimation
 
         #region Event _IFIIMDrvEvents::EvTargetSearchData
@@ -1702,7 +1729,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvTargetSearchData Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvTargetSearchData(_IFIIMDrvEvents_EvTargetSearchDataEventHandler value) {
+        public event _IFIIMDrvEvents_EvTargetSearchDataEventHandler EvTargetSearchData { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1724,7 +1751,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvTargetSearchData Listeners list 
         /// </summary> 
-        public void remove_EvTargetSearchData(_IFIIMDrvEvents_EvTargetSearchDataEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1752,6 +1779,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvTargetSearchData
 
         #region Event _IFIIMDrvEvents::EvAveragedTracking
@@ -1760,7 +1788,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvAveragedTracking Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvAveragedTracking(_IFIIMDrvEvents_EvAveragedTrackingEventHandler value) {
+        public event _IFIIMDrvEvents_EvAveragedTrackingEventHandler EvAveragedTracking { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1782,7 +1810,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvAveragedTracking Listeners list 
         /// </summary> 
-        public void remove_EvAveragedTracking(_IFIIMDrvEvents_EvAveragedTrackingEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1811,6 +1839,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvAveragedTracking
 
         #region Event _IFIIMDrvEvents::EvGreenPointingLaserOverheatWarning
@@ -1819,7 +1848,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvGreenPointingLaserOverheatWarning Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvGreenPointingLaserOverheatWarning(_IFIIMDrvEvents_EvGreenPointingLaserOverheatWarningEventHandler value) {
+        public event _IFIIMDrvEvents_EvGreenPointingLaserOverheatWarningEventHandler EvGreenPointingLaserOverheatWarning { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1842,7 +1871,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvGreenPointingLaserOverheatWarning Listeners list 
         /// </summary> 
-        public void remove_EvGreenPointingLaserOverheatWarning(_IFIIMDrvEvents_EvGreenPointingLaserOverheatWarningEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1871,6 +1900,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvGreenPointingLaserOverheatWarning
 
         #region Event _IFIIMDrvEvents::EvGreenPointingLaserOverheatProtection
@@ -1879,7 +1909,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvGreenPointingLaserOverheatProtection Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvGreenPointingLaserOverheatProtection(_IFIIMDrvEvents_EvGreenPointingLaserOverheatProtectionEventHandler value) {
+        public event _IFIIMDrvEvents_EvGreenPointingLaserOverheatProtectionEventHandler EvGreenPointingLaserOverheatProtection { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1901,7 +1931,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvGreenPointingLaserOverheatProtection Listeners list 
         /// </summary> 
-        public void remove_EvGreenPointingLaserOverheatProtection(_IFIIMDrvEvents_EvGreenPointingLaserOverheatProtectionEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1929,6 +1959,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvGreenPointingLaserOverheatProtection
 
         #region Event _IFIIMDrvEvents::EvGreenPointingLaserServiceWarning
@@ -1937,7 +1968,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvGreenPointingLaserServiceWarning Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvGreenPointingLaserServiceWarning(_IFIIMDrvEvents_EvGreenPointingLaserServiceWarningEventHandler value) {
+        public event _IFIIMDrvEvents_EvGreenPointingLaserServiceWarningEventHandler EvGreenPointingLaserServiceWarning { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -1959,7 +1990,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvGreenPointingLaserServiceWarning Listeners list 
         /// </summary> 
-        public void remove_EvGreenPointingLaserServiceWarning(_IFIIMDrvEvents_EvGreenPointingLaserServiceWarningEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -1987,6 +2018,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvGreenPointingLaserServiceWarning
 
         #region Event _IFIIMDrvEvents::EvGreenPointingLaserDataEvent
@@ -1995,7 +2027,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvGreenPointingLaserDataEvent Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvGreenPointingLaserDataEvent(_IFIIMDrvEvents_EvGreenPointingLaserDataEventEventHandler value) {
+        public event _IFIIMDrvEvents_EvGreenPointingLaserDataEventEventHandler EvGreenPointingLaserDataEvent { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -2017,7 +2049,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvGreenPointingLaserDataEvent Listeners list 
         /// </summary> 
-        public void remove_EvGreenPointingLaserDataEvent(_IFIIMDrvEvents_EvGreenPointingLaserDataEventEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -2045,6 +2077,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvGreenPointingLaserDataEvent
 
         #region Event _IFIIMDrvEvents::EvCalibrateGplFocus
@@ -2053,7 +2086,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvCalibrateGplFocus Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvCalibrateGplFocus(_IFIIMDrvEvents_EvCalibrateGplFocusEventHandler value) {
+        public event _IFIIMDrvEvents_EvCalibrateGplFocusEventHandler EvCalibrateGplFocus { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -2076,7 +2109,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvCalibrateGplFocus Listeners list 
         /// </summary> 
-        public void remove_EvCalibrateGplFocus(_IFIIMDrvEvents_EvCalibrateGplFocusEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -2106,6 +2139,7 @@ namespace CalveVio {
                 } // if
             }
         }
+        }
         #endregion Event _IFIIMDrvEvents::EvCalibrateGplFocus
 
         #region Event _IFIIMDrvEvents::EvMoveSfcDistanceToGpl
@@ -2114,7 +2148,7 @@ namespace CalveVio {
         /// Adds a new Sink to the _IFIIMDrvEvents_Event::EvMoveSfcDistanceToGpl Listeners list
         /// Throws an exception if IConnectionPoint.Advise is unsuccessful  
         /// </summary> 
-        public void add_EvMoveSfcDistanceToGpl(_IFIIMDrvEvents_EvMoveSfcDistanceToGplEventHandler value) {
+        public event _IFIIMDrvEvents_EvMoveSfcDistanceToGplEventHandler EvMoveSfcDistanceToGpl { add {
             _IFIIMDrvEvents_SinkHelper oSinkHelper = null;
             int iCookie = 0;
 
@@ -2136,7 +2170,7 @@ namespace CalveVio {
         /// <summary> 
         /// Removes a Sink from the _IFIIMDrvEvents_Event::EvMoveSfcDistanceToGpl Listeners list 
         /// </summary> 
-        public void remove_EvMoveSfcDistanceToGpl(_IFIIMDrvEvents_EvMoveSfcDistanceToGplEventHandler value) {
+        remove {
             int iLast, iIndex;
 
             lock (this) {
@@ -2164,6 +2198,7 @@ namespace CalveVio {
                     } // while
                 } // if
             }
+        }
         }
         #endregion Event _IFIIMDrvEvents::EvMoveSfcDistanceToGpl
 

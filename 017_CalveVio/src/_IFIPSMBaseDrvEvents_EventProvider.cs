@@ -59,7 +59,7 @@ namespace CalveVio
         /// Each call advises a separate sink helper. Adding the same delegate twice gives two
         /// subscriptions with two cookies and takes two removes to undo.
         /// </summary>
-        public void add_EvGetIntbattRawdata(_IFIPSMBaseDrvEvents_EvGetIntbattRawdataEventHandler cb)
+        public event _IFIPSMBaseDrvEvents_EvGetIntbattRawdataEventHandler EvGetIntbattRawdata { add
 		{
 
 			// Serialises lazy initialisation, Advise and the list update against every other add
@@ -79,7 +79,7 @@ namespace CalveVio
 				// The cookie is the only handle Unadvise accepts later, so it has to stay with its
 				// helper.
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGetIntbattRawdataDelegate = cb;
+				eventSinkHelper.m_EvGetIntbattRawdataDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -88,7 +88,7 @@ namespace CalveVio
         /// Undoes one add. Only the first helper whose delegate for this event equals cb is
         /// removed. A null delegate, or one that was never added, leaves everything unchanged.
         /// </summary>
-        public void remove_EvGetIntbattRawdata(_IFIPSMBaseDrvEvents_EvGetIntbattRawdataEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -108,7 +108,7 @@ namespace CalveVio
 					{
 						// Delegate equality compares target and method, so a separately created
 						// delegate for the same handler also matches.
-						if (eventSinkHelper.m_EvGetIntbattRawdataDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvGetIntbattRawdataDelegate.Equals(value))
 						{
 							// Taken out of the list before Unadvise is called, so if Unadvise
 							// throws the helper is already gone from the list.
@@ -129,12 +129,13 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
         /// <summary>
         /// Same pattern as add_EvGetIntbattRawdata; the handler goes into the helper's external
         /// battery field.
         /// </summary>
-        public void add_EvGetExtbattRawdata(_IFIPSMBaseDrvEvents_EvGetExtbattRawdataEventHandler cb)
+        public event _IFIPSMBaseDrvEvents_EvGetExtbattRawdataEventHandler EvGetExtbattRawdata { add
 		{
 
 			lock (this)
@@ -146,7 +147,7 @@ namespace CalveVio
 
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGetExtbattRawdataDelegate = cb;
+				eventSinkHelper.m_EvGetExtbattRawdataDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -155,7 +156,7 @@ namespace CalveVio
         /// Matches only helpers whose external battery delegate equals cb and removes the first one
         /// found.
         /// </summary>
-        public void remove_EvGetExtbattRawdata(_IFIPSMBaseDrvEvents_EvGetExtbattRawdataEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -169,7 +170,7 @@ namespace CalveVio
                             (_IFIPSMBaseDrvEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (eventSinkHelper.m_EvGetExtbattRawdataDelegate != null)
 					{
-						if (eventSinkHelper.m_EvGetExtbattRawdataDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvGetExtbattRawdataDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -185,11 +186,12 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
         /// <summary>
         /// Same pattern as add_EvGetIntbattRawdata, using the helper's Intvbus field.
         /// </summary>
-        public void add_EvGetIntvbusRawdata(_IFIPSMBaseDrvEvents_EvGetIntvbusRawdataEventHandler cb)
+        public event _IFIPSMBaseDrvEvents_EvGetIntvbusRawdataEventHandler EvGetIntvbusRawdata { add
 		{
 
 			lock (this)
@@ -201,7 +203,7 @@ namespace CalveVio
 
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGetIntvbusRawdataDelegate = cb;
+				eventSinkHelper.m_EvGetIntvbusRawdataDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -209,7 +211,7 @@ namespace CalveVio
         /// <summary>
         /// Matches only helpers whose Intvbus delegate equals cb and removes the first one found.
         /// </summary>
-        public void remove_EvGetIntvbusRawdata(_IFIPSMBaseDrvEvents_EvGetIntvbusRawdataEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -223,7 +225,7 @@ namespace CalveVio
                             (_IFIPSMBaseDrvEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (eventSinkHelper.m_EvGetIntvbusRawdataDelegate != null)
 					{
-						if (eventSinkHelper.m_EvGetIntvbusRawdataDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvGetIntvbusRawdataDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -239,11 +241,12 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
         /// <summary>
         /// Same pattern as add_EvGetIntbattRawdata, using the helper's StBatteryState field.
         /// </summary>
-        public void add_EvGetStBatteryState(_IFIPSMBaseDrvEvents_EvGetStBatteryStateEventHandler cb)
+        public event _IFIPSMBaseDrvEvents_EvGetStBatteryStateEventHandler EvGetStBatteryState { add
 		{
 
 			lock (this)
@@ -255,7 +258,7 @@ namespace CalveVio
 
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGetStBatteryStateDelegate = cb;
+				eventSinkHelper.m_EvGetStBatteryStateDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -264,7 +267,7 @@ namespace CalveVio
         /// Matches only helpers whose StBatteryState delegate equals cb and removes the first one
         /// found.
         /// </summary>
-        public void remove_EvGetStBatteryState(_IFIPSMBaseDrvEvents_EvGetStBatteryStateEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -278,7 +281,7 @@ namespace CalveVio
                             (_IFIPSMBaseDrvEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (eventSinkHelper.m_EvGetStBatteryStateDelegate != null)
 					{
-						if (eventSinkHelper.m_EvGetStBatteryStateDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvGetStBatteryStateDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -294,11 +297,12 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
         /// <summary>
         /// Same pattern as add_EvGetIntbattRawdata, using the helper's ExBatteryState field.
         /// </summary>
-        public void add_EvGetExBatteryState(_IFIPSMBaseDrvEvents_EvGetExBatteryStateEventHandler cb)
+        public event _IFIPSMBaseDrvEvents_EvGetExBatteryStateEventHandler EvGetExBatteryState { add
 		{
 
 			lock (this)
@@ -310,7 +314,7 @@ namespace CalveVio
 
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGetExBatteryStateDelegate = cb;
+				eventSinkHelper.m_EvGetExBatteryStateDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -319,7 +323,7 @@ namespace CalveVio
         /// Matches only helpers whose ExBatteryState delegate equals cb and removes the first one
         /// found.
         /// </summary>
-        public void remove_EvGetExBatteryState(_IFIPSMBaseDrvEvents_EvGetExBatteryStateEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -333,7 +337,7 @@ namespace CalveVio
                             (_IFIPSMBaseDrvEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (eventSinkHelper.m_EvGetExBatteryStateDelegate != null)
 					{
-						if (eventSinkHelper.m_EvGetExBatteryStateDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvGetExBatteryStateDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -349,11 +353,12 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
         /// <summary>
         /// Same pattern as add_EvGetIntbattRawdata, using the helper's power source field.
         /// </summary>
-        public void add_EvSetPowerSource(_IFIPSMBaseDrvEvents_EvSetPowerSourceEventHandler cb)
+        public event _IFIPSMBaseDrvEvents_EvSetPowerSourceEventHandler EvSetPowerSource { add
 		{
 
 			lock (this)
@@ -365,7 +370,7 @@ namespace CalveVio
 
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvSetPowerSourceDelegate = cb;
+				eventSinkHelper.m_EvSetPowerSourceDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
@@ -374,7 +379,7 @@ namespace CalveVio
         /// Matches only helpers whose power source delegate equals cb and removes the first one
         /// found.
         /// </summary>
-        public void remove_EvSetPowerSource(_IFIPSMBaseDrvEvents_EvSetPowerSourceEventHandler cb)
+        remove
 		{
 			lock (this)
 			{
@@ -388,7 +393,7 @@ namespace CalveVio
                             (_IFIPSMBaseDrvEvents_SinkHelper)m_aEventSinkHelpers[i];
 					if (eventSinkHelper.m_EvSetPowerSourceDelegate != null)
 					{
-						if (eventSinkHelper.m_EvSetPowerSourceDelegate.Equals(cb))
+						if (eventSinkHelper.m_EvSetPowerSourceDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -404,13 +409,14 @@ namespace CalveVio
 				}
 			} // lock(this)
 		}
+        }
 
 		/// <summary>
 		/// Cleans up all connectionpoints and eventsinks.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Suppressing finalization after the explicit call stops the same cleanup from running
 			// a second time from the finalizer.
 			GC.SuppressFinalize(this);

@@ -48,7 +48,7 @@ namespace CalveVio
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Finalize has already done the release work. Suppressing it stops the garbage
             // collector from running that work a second time.
             GC.SuppressFinalize(this);
@@ -83,7 +83,7 @@ namespace CalveVio
         /// Every subscription gets its own sink helper and its own Advise cookie. Adding the same
         /// handler twice creates two independent registrations.
         /// </summary>
-        public void add_EvSNPNetworkEvent(_IDriverManagerEvents_EvSNPNetworkEventEventHandler eventHandler)
+        public event _IDriverManagerEvents_EvSNPNetworkEventEventHandler EvSNPNetworkEvent { add
         {
             // Set by Monitor.Enter only once the lock is held, so finally never exits a lock that
             // was not taken.
@@ -103,7 +103,7 @@ namespace CalveVio
 				m_ConnectionPoint.Advise(helper, out tmp);
                 // The cookie is what Unadvise needs later to detach exactly this helper.
                 helper.m_dwCookie = tmp;
-                helper.m_EvSNPNetworkEventDelegate = eventHandler;
+                helper.m_EvSNPNetworkEventDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -119,7 +119,7 @@ namespace CalveVio
         /// Detaches at most one registration per call, the first helper whose network-event
         /// delegate equals the handler. With no match, nothing changes.
         /// </summary>
-        public void remove_EvSNPNetworkEvent(_IDriverManagerEvents_EvSNPNetworkEventEventHandler eventHandler)
+        remove
         {
 			bool lockTaken = false;
             try
@@ -135,7 +135,7 @@ namespace CalveVio
                         _IDriverManagerEvents_SinkHelper helper = (_IDriverManagerEvents_SinkHelper) m_aEventSinkHelpers[cnt];
                         // Helpers registered for other events leave this delegate null, so they
                         // are skipped even though they share the list.
-                        if ((helper.m_EvSNPNetworkEventDelegate != null) && helper.m_EvSNPNetworkEventDelegate.Equals(eventHandler))
+                        if ((helper.m_EvSNPNetworkEventDelegate != null) && helper.m_EvSNPNetworkEventDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(cnt);
                            	// The cookie is read from the local helper, so it is still valid after
@@ -165,11 +165,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Same pattern as the network event. Only m_EvSNPMessageDelegate is set on the new helper.
         /// </summary>
-        public void add_EvSNPMessage(_IDriverManagerEvents_EvSNPMessageEventHandler eventHandler)
+        public event _IDriverManagerEvents_EvSNPMessageEventHandler EvSNPMessage { add
         {
             bool lockTaken = false;
             try
@@ -182,7 +183,7 @@ namespace CalveVio
                 
 				m_ConnectionPoint.Advise(helper, out tmp);
                 helper.m_dwCookie = tmp;
-                helper.m_EvSNPMessageDelegate = eventHandler;
+                helper.m_EvSNPMessageDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -198,7 +199,7 @@ namespace CalveVio
         /// Matches only helpers whose message delegate equals the handler, and removes the first
         /// one found.
         /// </summary>
-        public void remove_EvSNPMessage(_IDriverManagerEvents_EvSNPMessageEventHandler eventHandler)
+        remove
         {
 			bool lockTaken = false;
             try
@@ -210,7 +211,7 @@ namespace CalveVio
                     for (int cnt = 0; cnt < nCount; cnt++)
                     {
                         _IDriverManagerEvents_SinkHelper helper = (_IDriverManagerEvents_SinkHelper) m_aEventSinkHelpers[cnt];
-                        if ((helper.m_EvSNPMessageDelegate != null) && helper.m_EvSNPMessageDelegate.Equals(eventHandler))
+                        if ((helper.m_EvSNPMessageDelegate != null) && helper.m_EvSNPMessageDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(cnt);
                            	m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -235,11 +236,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// One Advise per handler. The user-command delegate is the only one set on this helper.
         /// </summary>
-        public void add_EvUserCmd(_IDriverManagerEvents_EvUserCmdEventHandler eventHandler)
+        public event _IDriverManagerEvents_EvUserCmdEventHandler EvUserCmd { add
         {
             bool lockTaken = false;
             try
@@ -252,7 +254,7 @@ namespace CalveVio
                 
 				m_ConnectionPoint.Advise(helper, out tmp);
                 helper.m_dwCookie = tmp;
-                helper.m_EvUserCmdDelegate = eventHandler;
+                helper.m_EvUserCmdDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -268,7 +270,7 @@ namespace CalveVio
         /// Same rule as the other removers: first match only, and release when the shared list
         /// empties.
         /// </summary>
-        public void remove_EvUserCmd(_IDriverManagerEvents_EvUserCmdEventHandler eventHandler)
+        remove
         {
 			bool lockTaken = false;
             try
@@ -280,7 +282,7 @@ namespace CalveVio
                     for (int cnt = 0; cnt < nCount; cnt++)
                     {
                         _IDriverManagerEvents_SinkHelper helper = (_IDriverManagerEvents_SinkHelper) m_aEventSinkHelpers[cnt];
-                        if ((helper.m_EvUserCmdDelegate != null) && helper.m_EvUserCmdDelegate.Equals(eventHandler))
+                        if ((helper.m_EvUserCmdDelegate != null) && helper.m_EvUserCmdDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(cnt);
                            	m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -303,11 +305,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Error handlers follow the same lazy-connect and per-handler cookie scheme.
         /// </summary>
-        public void add_EvError(_IDriverManagerEvents_EvErrorEventHandler eventHandler)
+        public event _IDriverManagerEvents_EvErrorEventHandler EvError { add
         {
             bool lockTaken = false;
             try
@@ -320,7 +323,7 @@ namespace CalveVio
                 
 				m_ConnectionPoint.Advise(helper, out tmp);
                 helper.m_dwCookie = tmp;
-                helper.m_EvErrorDelegate = eventHandler;
+                helper.m_EvErrorDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -335,7 +338,7 @@ namespace CalveVio
         /// <summary>
         /// A handler added twice must be removed twice, once per registration.
         /// </summary>
-        public void remove_EvError(_IDriverManagerEvents_EvErrorEventHandler eventHandler)
+        remove
         {
 			bool lockTaken = false;
             try
@@ -347,7 +350,7 @@ namespace CalveVio
                     for (int cnt = 0; cnt < nCount; cnt++)
                     {
                         _IDriverManagerEvents_SinkHelper helper = (_IDriverManagerEvents_SinkHelper) m_aEventSinkHelpers[cnt];
-                        if ((helper.m_EvErrorDelegate != null) && helper.m_EvErrorDelegate.Equals(eventHandler))
+                        if ((helper.m_EvErrorDelegate != null) && helper.m_EvErrorDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(cnt);
                            	m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -370,6 +373,7 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         public _IDriverManagerEvents_EventProvider(object container)
         {
@@ -378,7 +382,7 @@ namespace CalveVio
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -410,7 +414,7 @@ namespace CalveVio
         /// <summary>
         /// Creates a helper carrying only the update delegate and advises it separately.
         /// </summary>
-        public void add_EvUpdate(_IFIUpdateDrvEvents_EvUpdateEventHandler eventHandler)
+        public event _IFIUpdateDrvEvents_EvUpdateEventHandler EvUpdate { add
         {
             bool lockTaken = false;
             try
@@ -423,7 +427,7 @@ namespace CalveVio
                 
 				m_ConnectionPoint.Advise(helper, out tmp);
                 helper.m_dwCookie = tmp;
-                helper.m_EvUpdateDelegate = eventHandler;
+                helper.m_EvUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -439,7 +443,7 @@ namespace CalveVio
         /// Removes the first helper whose update delegate equals the handler. Completion handlers
         /// are never matched here.
         /// </summary>
-        public void remove_EvUpdate(_IFIUpdateDrvEvents_EvUpdateEventHandler eventHandler)
+        remove
         {
 			bool lockTaken = false;
             try
@@ -451,7 +455,7 @@ namespace CalveVio
                     for (int cnt = 0; cnt < nCount; cnt++)
                     {
                         _IFIUpdateDrvEvents_SinkHelper helper = (_IFIUpdateDrvEvents_SinkHelper) m_aEventSinkHelpers[cnt];
-                        if ((helper.m_EvUpdateDelegate != null) && helper.m_EvUpdateDelegate.Equals(eventHandler))
+                        if ((helper.m_EvUpdateDelegate != null) && helper.m_EvUpdateDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(cnt);
                            	m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -476,11 +480,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Completion handlers share the list and connection point with update handlers.
         /// </summary>
-        public void add_EvUpdateComplete(_IFIUpdateDrvEvents_EvUpdateCompleteEventHandler eventHandler)
+        public event _IFIUpdateDrvEvents_EvUpdateCompleteEventHandler EvUpdateComplete { add
         {
             bool lockTaken = false;
             try
@@ -493,7 +498,7 @@ namespace CalveVio
                 
 				m_ConnectionPoint.Advise(helper, out tmp);
                 helper.m_dwCookie = tmp;
-                helper.m_EvUpdateCompleteDelegate = eventHandler;
+                helper.m_EvUpdateCompleteDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -508,7 +513,7 @@ namespace CalveVio
         /// <summary>
         /// Stops at the first match, so each call undoes exactly one add_EvUpdateComplete.
         /// </summary>
-        public void remove_EvUpdateComplete(_IFIUpdateDrvEvents_EvUpdateCompleteEventHandler eventHandler)
+        remove
         {
 			bool lockTaken = false;
             try
@@ -520,7 +525,7 @@ namespace CalveVio
                     for (int cnt = 0; cnt < nCount; cnt++)
                     {
                         _IFIUpdateDrvEvents_SinkHelper helper = (_IFIUpdateDrvEvents_SinkHelper) m_aEventSinkHelpers[cnt];
-                        if ((helper.m_EvUpdateCompleteDelegate != null) && helper.m_EvUpdateCompleteDelegate.Equals(eventHandler))
+                        if ((helper.m_EvUpdateCompleteDelegate != null) && helper.m_EvUpdateCompleteDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(cnt);
                            	m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -543,6 +548,7 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         public _IFIUpdateDrvEvents_EventProvider(object container)
         {
@@ -551,7 +557,7 @@ namespace CalveVio
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Keeps the finalizer from repeating the release that Finalize has just performed.
             GC.SuppressFinalize(this);
         }

@@ -61,7 +61,7 @@ namespace CalveVio
         /// ends its advise. A delegate that was never added, or a null argument, matches nothing,
         /// and the call does nothing. A delegate added twice has two helpers and needs two removes.
         /// </summary>
-        public void remove_EvSrvPositioningComplete(_IFIServoDrvEvents_EvSrvPositioningCompleteEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvPositioningCompleteEventHandler EvSrvPositioningComplete { remove
         {
             bool lockTaken;
             int count;
@@ -87,7 +87,7 @@ namespace CalveVio
                         // Delegate equality compares target and method, so a new delegate built
                         // from the same instance and method still matches. The null test skips
                         // helpers that serve other event kinds.
-                        if ((helper.m_EvSrvPositioningCompleteDelegate != null) && helper.m_EvSrvPositioningCompleteDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvPositioningCompleteDelegate != null) && helper.m_EvSrvPositioningCompleteDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the helper is already unlisted.
@@ -130,7 +130,7 @@ namespace CalveVio
         /// call advises again, so adding the same delegate twice makes two separate advises until
         /// it is removed twice.
         /// </summary>
-        public void add_EvSrvPositioningComplete(_IFIServoDrvEvents_EvSrvPositioningCompleteEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -152,7 +152,7 @@ namespace CalveVio
                 helper.m_dwCookie = cookie;
                 // Each helper carries exactly one delegate, and its other delegate fields stay
                 // null; the removes rely on that.
-                helper.m_EvSrvPositioningCompleteDelegate = EventHandlerDelegate;
+                helper.m_EvSrvPositioningCompleteDelegate = value;
                 // The helper is listed last, only after Advise succeeded and its cookie and
                 // delegate are set, so a remove never finds a helper without a cookie.
                 this.m_aEventSinkHelpers.Add(helper);
@@ -165,12 +165,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Follows the same removal rule for aiming delegates. Only helpers created by
         /// add_EvSrvAiming can match, even if the same method is also subscribed to another event.
         /// </summary>
-        public void remove_EvSrvAiming(_IFIServoDrvEvents_EvSrvAimingEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvAimingEventHandler EvSrvAiming { remove
         {
             bool lockTaken;
             int count;
@@ -186,7 +187,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvAimingDelegate != null) && helper.m_EvSrvAimingDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvAimingDelegate != null) && helper.m_EvSrvAimingDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -213,7 +214,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper that holds only the aiming delegate.
         /// </summary>
-        public void add_EvSrvAiming(_IFIServoDrvEvents_EvSrvAimingEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -229,7 +230,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvAimingDelegate = EventHandlerDelegate;
+                helper.m_EvSrvAimingDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -240,12 +241,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one search-complete subscription. The connection point survives while handlers
         /// of other kinds remain.
         /// </summary>
-        public void remove_EvSrvSearchComplete(_IFIServoDrvEvents_EvSrvSearchCompleteEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvSearchCompleteEventHandler EvSrvSearchComplete { remove
         {
             bool lockTaken;
             int count;
@@ -261,7 +263,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvSearchCompleteDelegate != null) && helper.m_EvSrvSearchCompleteDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvSearchCompleteDelegate != null) && helper.m_EvSrvSearchCompleteDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -288,7 +290,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper that holds only the search-complete delegate.
         /// </summary>
-        public void add_EvSrvSearchComplete(_IFIServoDrvEvents_EvSrvSearchCompleteEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -304,7 +306,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvSearchCompleteDelegate = EventHandlerDelegate;
+                helper.m_EvSrvSearchCompleteDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -315,12 +317,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to the vertical commutation angle event; an unknown delegate is
         /// ignored.
         /// </summary>
-        public void remove_EvSrvFindVerticalCommutationAngle(_IFIServoDrvEvents_EvSrvFindVerticalCommutationAngleEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvFindVerticalCommutationAngleEventHandler EvSrvFindVerticalCommutationAngle { remove
         {
             bool lockTaken;
             int count;
@@ -336,7 +339,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvFindVerticalCommutationAngleDelegate != null) && helper.m_EvSrvFindVerticalCommutationAngleDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvFindVerticalCommutationAngleDelegate != null) && helper.m_EvSrvFindVerticalCommutationAngleDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -364,7 +367,7 @@ namespace CalveVio
         /// Advises a new helper for the vertical commutation angle event. The first add of any kind
         /// also performs Init.
         /// </summary>
-        public void add_EvSrvFindVerticalCommutationAngle(_IFIServoDrvEvents_EvSrvFindVerticalCommutationAngleEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -380,7 +383,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvFindVerticalCommutationAngleDelegate = EventHandlerDelegate;
+                helper.m_EvSrvFindVerticalCommutationAngleDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -391,12 +394,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to the horizontal commutation angle event, matched by delegate
         /// equality.
         /// </summary>
-        public void remove_EvSrvFindHorizontalCommutationAngle(_IFIServoDrvEvents_EvSrvFindHorizontalCommutationAngleEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvFindHorizontalCommutationAngleEventHandler EvSrvFindHorizontalCommutationAngle { remove
         {
             bool lockTaken;
             int count;
@@ -412,7 +416,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvFindHorizontalCommutationAngleDelegate != null) && helper.m_EvSrvFindHorizontalCommutationAngleDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvFindHorizontalCommutationAngleDelegate != null) && helper.m_EvSrvFindHorizontalCommutationAngleDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -439,7 +443,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for the horizontal commutation angle event.
         /// </summary>
-        public void add_EvSrvFindHorizontalCommutationAngle(_IFIServoDrvEvents_EvSrvFindHorizontalCommutationAngleEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -455,7 +459,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvFindHorizontalCommutationAngleDelegate = EventHandlerDelegate;
+                helper.m_EvSrvFindHorizontalCommutationAngleDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -466,13 +470,14 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to the combined vertical and horizontal commutation angle
         /// event. This event is separate from the single-axis ones, so their helpers never match
         /// here.
         /// </summary>
-        public void remove_EvSrvFindVerticalAndHorizontalCommutationAngle(_IFIServoDrvEvents_EvSrvFindVerticalAndHorizontalCommutationAngleEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvFindVerticalAndHorizontalCommutationAngleEventHandler EvSrvFindVerticalAndHorizontalCommutationAngle { remove
         {
             bool lockTaken;
             int count;
@@ -488,7 +493,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvFindVerticalAndHorizontalCommutationAngleDelegate != null) && helper.m_EvSrvFindVerticalAndHorizontalCommutationAngleDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvFindVerticalAndHorizontalCommutationAngleDelegate != null) && helper.m_EvSrvFindVerticalAndHorizontalCommutationAngleDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -515,7 +520,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for the combined commutation angle event.
         /// </summary>
-        public void add_EvSrvFindVerticalAndHorizontalCommutationAngle(_IFIServoDrvEvents_EvSrvFindVerticalAndHorizontalCommutationAngleEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -531,7 +536,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvFindVerticalAndHorizontalCommutationAngleDelegate = EventHandlerDelegate;
+                helper.m_EvSrvFindVerticalAndHorizontalCommutationAngleDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -542,12 +547,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to EvSrvRotatevertmotormoment; only the first equal delegate
         /// found is removed.
         /// </summary>
-        public void remove_EvSrvRotatevertmotormoment(_IFIServoDrvEvents_EvSrvRotatevertmotormomentEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvRotatevertmotormomentEventHandler EvSrvRotatevertmotormoment { remove
         {
             bool lockTaken;
             int count;
@@ -563,7 +569,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvRotatevertmotormomentDelegate != null) && helper.m_EvSrvRotatevertmotormomentDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvRotatevertmotormomentDelegate != null) && helper.m_EvSrvRotatevertmotormomentDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -590,7 +596,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for EvSrvRotatevertmotormoment.
         /// </summary>
-        public void add_EvSrvRotatevertmotormoment(_IFIServoDrvEvents_EvSrvRotatevertmotormomentEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -606,7 +612,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvRotatevertmotormomentDelegate = EventHandlerDelegate;
+                helper.m_EvSrvRotatevertmotormomentDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -617,12 +623,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to EvSrvRotatehormotormoment; only the first equal delegate
         /// found is removed.
         /// </summary>
-        public void remove_EvSrvRotatehormotormoment(_IFIServoDrvEvents_EvSrvRotatehormotormomentEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvRotatehormotormomentEventHandler EvSrvRotatehormotormoment { remove
         {
             bool lockTaken;
             int count;
@@ -638,7 +645,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvRotatehormotormomentDelegate != null) && helper.m_EvSrvRotatehormotormomentDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvRotatehormotormomentDelegate != null) && helper.m_EvSrvRotatehormotormomentDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -665,7 +672,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for EvSrvRotatehormotormoment.
         /// </summary>
-        public void add_EvSrvRotatehormotormoment(_IFIServoDrvEvents_EvSrvRotatehormotormomentEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -681,7 +688,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvRotatehormotormomentDelegate = EventHandlerDelegate;
+                helper.m_EvSrvRotatehormotormomentDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -692,12 +699,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one tracker channel subscription. If it was the last helper of any kind, the
         /// connection point is released.
         /// </summary>
-        public void remove_EvTrackerChannel(_IFIServoDrvEvents_EvTrackerChannelEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvTrackerChannelEventHandler EvTrackerChannel { remove
         {
             bool lockTaken;
             int count;
@@ -713,7 +721,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvTrackerChannelDelegate != null) && helper.m_EvTrackerChannelDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvTrackerChannelDelegate != null) && helper.m_EvTrackerChannelDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -740,7 +748,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for tracker channel notifications.
         /// </summary>
-        public void add_EvTrackerChannel(_IFIServoDrvEvents_EvTrackerChannelEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -756,7 +764,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvTrackerChannelDelegate = EventHandlerDelegate;
+                helper.m_EvTrackerChannelDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -767,11 +775,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one target-locked subscription, matched by delegate equality.
         /// </summary>
-        public void remove_EvSrvTargetLocked(_IFIServoDrvEvents_EvSrvTargetLockedEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvTargetLockedEventHandler EvSrvTargetLocked { remove
         {
             bool lockTaken;
             int count;
@@ -787,7 +796,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvTargetLockedDelegate != null) && helper.m_EvSrvTargetLockedDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvTargetLockedDelegate != null) && helper.m_EvSrvTargetLockedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -814,7 +823,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for target-locked notifications.
         /// </summary>
-        public void add_EvSrvTargetLocked(_IFIServoDrvEvents_EvSrvTargetLockedEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -830,7 +839,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvTargetLockedDelegate = EventHandlerDelegate;
+                helper.m_EvSrvTargetLockedDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -841,12 +850,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to the event for calibrating both motors. The per-axis
         /// calibration events have their own helpers and are not affected.
         /// </summary>
-        public void remove_EvSrvCalibrateMotors(_IFIServoDrvEvents_EvSrvCalibrateMotorsEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvCalibrateMotorsEventHandler EvSrvCalibrateMotors { remove
         {
             bool lockTaken;
             int count;
@@ -862,7 +872,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvCalibrateMotorsDelegate != null) && helper.m_EvSrvCalibrateMotorsDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvCalibrateMotorsDelegate != null) && helper.m_EvSrvCalibrateMotorsDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -889,7 +899,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for the calibrate-motors event.
         /// </summary>
-        public void add_EvSrvCalibrateMotors(_IFIServoDrvEvents_EvSrvCalibrateMotorsEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -905,7 +915,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvCalibrateMotorsDelegate = EventHandlerDelegate;
+                helper.m_EvSrvCalibrateMotorsDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -916,12 +926,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to the temporary target loss event. This event is separate from
         /// EvSrvTargetLost.
         /// </summary>
-        public void remove_EvSrvTargetTemporaryLost(_IFIServoDrvEvents_EvSrvTargetTemporaryLostEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvTargetTemporaryLostEventHandler EvSrvTargetTemporaryLost { remove
         {
             bool lockTaken;
             int count;
@@ -937,7 +948,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvTargetTemporaryLostDelegate != null) && helper.m_EvSrvTargetTemporaryLostDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvTargetTemporaryLostDelegate != null) && helper.m_EvSrvTargetTemporaryLostDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -964,7 +975,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for the temporary target loss event.
         /// </summary>
-        public void add_EvSrvTargetTemporaryLost(_IFIServoDrvEvents_EvSrvTargetTemporaryLostEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -980,7 +991,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvTargetTemporaryLostDelegate = EventHandlerDelegate;
+                helper.m_EvSrvTargetTemporaryLostDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -991,11 +1002,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one target-found subscription, matched by delegate equality.
         /// </summary>
-        public void remove_EvSrvTargetFound(_IFIServoDrvEvents_EvSrvTargetFoundEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvTargetFoundEventHandler EvSrvTargetFound { remove
         {
             bool lockTaken;
             int count;
@@ -1011,7 +1023,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvTargetFoundDelegate != null) && helper.m_EvSrvTargetFoundDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvTargetFoundDelegate != null) && helper.m_EvSrvTargetFoundDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1038,7 +1050,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for target-found notifications.
         /// </summary>
-        public void add_EvSrvTargetFound(_IFIServoDrvEvents_EvSrvTargetFoundEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -1054,7 +1066,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvTargetFoundDelegate = EventHandlerDelegate;
+                helper.m_EvSrvTargetFoundDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -1065,11 +1077,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one target-lost subscription; temporary-loss handlers are kept.
         /// </summary>
-        public void remove_EvSrvTargetLost(_IFIServoDrvEvents_EvSrvTargetLostEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvTargetLostEventHandler EvSrvTargetLost { remove
         {
             bool lockTaken;
             int count;
@@ -1085,7 +1098,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvTargetLostDelegate != null) && helper.m_EvSrvTargetLostDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvTargetLostDelegate != null) && helper.m_EvSrvTargetLostDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1112,7 +1125,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for target-lost notifications.
         /// </summary>
-        public void add_EvSrvTargetLost(_IFIServoDrvEvents_EvSrvTargetLostEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -1128,7 +1141,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvTargetLostDelegate = EventHandlerDelegate;
+                helper.m_EvSrvTargetLostDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -1139,11 +1152,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one accelerometer initialisation subscription; an unknown delegate is ignored.
         /// </summary>
-        public void remove_EvInitAccelerometers(_IFIServoDrvEvents_EvInitAccelerometersEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvInitAccelerometersEventHandler EvInitAccelerometers { remove
         {
             bool lockTaken;
             int count;
@@ -1159,7 +1173,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvInitAccelerometersDelegate != null) && helper.m_EvInitAccelerometersDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvInitAccelerometersDelegate != null) && helper.m_EvInitAccelerometersDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1186,7 +1200,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for accelerometer initialisation notifications.
         /// </summary>
-        public void add_EvInitAccelerometers(_IFIServoDrvEvents_EvInitAccelerometersEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -1202,7 +1216,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvInitAccelerometersDelegate = EventHandlerDelegate;
+                helper.m_EvInitAccelerometersDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -1213,11 +1227,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to the vertical motor calibration event.
         /// </summary>
-        public void remove_EvSrvCalibrateVerticalMotor(_IFIServoDrvEvents_EvSrvCalibrateVerticalMotorEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvCalibrateVerticalMotorEventHandler EvSrvCalibrateVerticalMotor { remove
         {
             bool lockTaken;
             int count;
@@ -1233,7 +1248,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvCalibrateVerticalMotorDelegate != null) && helper.m_EvSrvCalibrateVerticalMotorDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvCalibrateVerticalMotorDelegate != null) && helper.m_EvSrvCalibrateVerticalMotorDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1260,7 +1275,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for the vertical motor calibration event.
         /// </summary>
-        public void add_EvSrvCalibrateVerticalMotor(_IFIServoDrvEvents_EvSrvCalibrateVerticalMotorEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -1276,7 +1291,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvCalibrateVerticalMotorDelegate = EventHandlerDelegate;
+                helper.m_EvSrvCalibrateVerticalMotorDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -1287,11 +1302,12 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         /// <summary>
         /// Removes one subscription to the horizontal motor calibration event.
         /// </summary>
-        public void remove_EvSrvCalibrateHorizontalMotor(_IFIServoDrvEvents_EvSrvCalibrateHorizontalMotorEventHandler EventHandlerDelegate)
+        public event _IFIServoDrvEvents_EvSrvCalibrateHorizontalMotorEventHandler EvSrvCalibrateHorizontalMotor { remove
         {
             bool lockTaken;
             int count;
@@ -1307,7 +1323,7 @@ namespace CalveVio
                     for (index = 0; index < count; index++)
                     {
                         helper = (_IFIServoDrvEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((helper.m_EvSrvCalibrateHorizontalMotorDelegate != null) && helper.m_EvSrvCalibrateHorizontalMotorDelegate.Equals(EventHandlerDelegate))
+                        if ((helper.m_EvSrvCalibrateHorizontalMotorDelegate != null) && helper.m_EvSrvCalibrateHorizontalMotorDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1334,7 +1350,7 @@ namespace CalveVio
         /// <summary>
         /// Advises a new helper for the horizontal motor calibration event.
         /// </summary>
-        public void add_EvSrvCalibrateHorizontalMotor(_IFIServoDrvEvents_EvSrvCalibrateHorizontalMotorEventHandler EventHandlerDelegate)
+        add
         {
             bool lockTaken;
             int cookie;
@@ -1350,7 +1366,7 @@ namespace CalveVio
                 helper = new _IFIServoDrvEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EvSrvCalibrateHorizontalMotorDelegate = EventHandlerDelegate;
+                helper.m_EvSrvCalibrateHorizontalMotorDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -1361,12 +1377,13 @@ namespace CalveVio
                 }
             }
         }
+        }
 
         public void Dispose()
         {
             // Finalize runs here, and SuppressFinalize then stops the GC from running it a second
             // time, so the cleanup happens once.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

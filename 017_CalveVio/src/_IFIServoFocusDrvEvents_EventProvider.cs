@@ -32,7 +32,7 @@ namespace CalveVio {
         /// Each call advises a new sink, so the same handler added twice is called twice per event
         /// and needs two removals.
         /// </summary>
-        public void add_EvStepperStopped(_IFIServoFocusDrvEvents_EvStepperStoppedEventHandler eventHandler) {
+        public event _IFIServoFocusDrvEvents_EvStepperStoppedEventHandler EvStepperStopped { add {
             int cookie;
             _IFIServoFocusDrvEvents_SinkHelper eventSinkHelper;
             lock(this) {
@@ -43,7 +43,7 @@ namespace CalveVio {
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_EvStepperStoppedDelegate = eventHandler;
+                eventSinkHelper.m_EvStepperStoppedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -52,7 +52,7 @@ namespace CalveVio {
         /// count includes the helper being removed. If it was the only one, the connection point is
         /// released and Init runs again on the next add.
         /// </summary>
-        public void remove_EvStepperStopped(_IFIServoFocusDrvEvents_EvStepperStoppedEventHandler eventHandler) {
+        remove {
             lock(this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -61,7 +61,7 @@ namespace CalveVio {
                         do {
                             _IFIServoFocusDrvEvents_SinkHelper eventSinkHelper = ((_IFIServoFocusDrvEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_EvStepperStoppedDelegate != null) 
-                                        && eventSinkHelper.m_EvStepperStoppedDelegate.Equals(eventHandler))) {
+                                        && eventSinkHelper.m_EvStepperStoppedDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((count > 1)) {
@@ -79,6 +79,7 @@ namespace CalveVio {
                 }
             }
         }
+        }
         
         /// <summary>
         /// Throws InvalidCastException if the object is not a connection point container. No
@@ -90,7 +91,7 @@ namespace CalveVio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
