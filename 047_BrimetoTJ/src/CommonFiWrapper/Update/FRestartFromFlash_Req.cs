@@ -14,7 +14,7 @@ namespace Brimeto.TJ.CommonFiWrapper.Update
         /// This request has no payload; only the message type and opcode are sent.
         /// </summary>
         public FRestartFromFlash_Req()
-            : base((EMsgType)(EMsgType.FI | EMsgType.REQ), (UInt16)(Opcodes.FIOp_RESTART_FROM_FLASH_REQ)) {
+            : base((EMsgType)(EMsgType.FI | EMsgType.REQ), (UInt16)(FIUpdateFunctionId.F_RESTART_FROM_FLASH)) {
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Brimeto.TJ.CommonFiWrapper.Update
     public class FStartUpdateBootloader_Req : SNPFIMsg
     {
         public FStartUpdateBootloader_Req()
-            : base((EMsgType)(EMsgType.FI|EMsgType.REQ), (UInt16)(Opcodes.FIOp_START_UPDATE1_REQ)) {
+            : base((EMsgType)(EMsgType.FI|EMsgType.REQ), (UInt16)(FICortexMUpdateFunctionId.F_START_UPDATE_BOOTLOADER)) {
             
             // Like the plain start request, this one sends a single zero byte and differs only by
             // opcode.

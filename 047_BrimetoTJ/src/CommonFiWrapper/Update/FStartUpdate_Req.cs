@@ -11,7 +11,7 @@ namespace Brimeto.TJ.CommonFiWrapper.Update
     public class FStartUpdate_Req : SNPFIMsg
     {
         public FStartUpdate_Req()
-            : base((EMsgType)(EMsgType.FI|EMsgType.REQ), (UInt16)(Opcodes.FIOp_START_UPDATE0_REQ)) {
+            : base((EMsgType)(EMsgType.FI|EMsgType.REQ), (UInt16)(FIUpdateFunctionId.F_START_UPDATE)) {
             
             // The request carries one zero byte as its only payload, so the response handler sees
             // a fixed one-byte body.

@@ -11,7 +11,7 @@ namespace Brimeto.TJ.CommonFiWrapper.Update
     public class FUpdateWriteSector_Req : SNPFIMsg
     {
         public FUpdateWriteSector_Req(byte sequence, byte[] data, bool isLastBlock)
-            : base((EMsgType)(EMsgType.FI | EMsgType.REQ), (UInt16)(Opcodes.FIOp_UPDATE_WRITE_SECTOR_REQ)) {
+            : base((EMsgType)(EMsgType.FI | EMsgType.REQ), (UInt16)(FIUpdateFunctionId.F_UPDATE_WRITE_SECTOR)) {
             
             // Field order is fixed: last-block flag, sequence, length, then data. The device reads
             // them in this order.
