@@ -41,6 +41,7 @@ namespace SxForTim
         /// </summary>
         public const int FirmwareUpdateInstrumentInfoTimeout = 30000; // 30 sekunds
         private const string PluginFilename = "FirmwareUpdateWrapper.dll";
+        private const string PluginFolderSetting = "SXFORTIM_PLUGIN_FOLDER";
         private const int HardwareWarrantyCapabilityId = 7095;
         private const int NextServiceDateCapabilityId = 7098;
         private const int HalowConfigurationCapabilityId = 7092;
@@ -643,8 +644,9 @@ namespace SxForTim
         public void InstallFirmware(string firmwareFilename)
         {
             // The plug-in is looked for in an ElnrInstrLoader folder next to the firmware file's
-            // parent folder.
-            var pluginPath = Path.GetDirectoryName(firmwareFilename) + @"\..\ElnrInstrLoader";
+            // parent folder, or in the folder that the setting SXFORTIM_PLUGIN_FOLDER names.
+            var pluginPath = Environment.GetEnvironmentVariable(PluginFolderSetting)
+                ?? Path.GetDirectoryName(firmwareFilename) + @"\..\ElnrInstrLoader";
 
             // Each call composes a new container and subscribes the handlers again. Repeated
             // installs therefore attach duplicate event handlers.

@@ -26,6 +26,7 @@ namespace Brimeto.Types
         protected override void Write(BinaryWriter writer) { writer.Write(Value); }
         protected override ushort Read(BinaryReader reader) { return reader.ReadUInt16(); }
         public static implicit operator TU16(ushort value) { return new TU16(value); }
+        public static explicit operator ushort(TU16 value) { return value.Value; }
     }
 
     public class TU32 : TValue<uint>
@@ -67,6 +68,7 @@ namespace Brimeto.Types
         public TS32(int value) : base(value) { }
         protected override void Write(BinaryWriter writer) { writer.Write(Value); }
         protected override int Read(BinaryReader reader) { return reader.ReadInt32(); }
+        public static implicit operator int(TS32 value) { return value.Value; }
     }
 
     public class TD32 : TValue<float>
@@ -91,6 +93,8 @@ namespace Brimeto.Types
         public TBool(bool value) : base(value) { }
         protected override void Write(BinaryWriter writer) { writer.Write(Value); }
         protected override bool Read(BinaryReader reader) { return reader.ReadBoolean(); }
+        public static implicit operator TBool(bool value) { return new TBool(value); }
+        public static implicit operator bool(TBool value) { return value.Value; }
     }
 
     /// <summary>
@@ -124,6 +128,8 @@ namespace Brimeto.Types
         {
             return Latin1.GetString(Globals.ReadCounted(reader, 1));
         }
+
+        public static implicit operator string(TStringA value) { return value == null ? null : value.Value; }
     }
 
     /// <summary>

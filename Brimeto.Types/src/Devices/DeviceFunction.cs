@@ -32,7 +32,7 @@ namespace Brimeto.Types.Devices
     /// <summary>
     /// The response that a device sends back to a request of the same interface and function id.
     /// </summary>
-    public abstract class DeviceResponse<TSelf> : DeviceFunction
+    public abstract class DeviceResponse<TSelf> : DeviceFunction, IResponseData
     {
         /// <summary>
         /// The default time out in seconds.
