@@ -233,7 +233,7 @@ public class BrimetoDeviceInfoProvider : Device
                         int controller_type = 0;
                         // The native query returns false when no controller answers. In that case
                         // the IsToIos check decides between GenericTablet and Emulator.
-                        if (NativeMethods.GetControllerType(ref controller_type))
+                        if (LicenseManager.IsBrimetoTablet(out controller_type))
                         {
                             switch (controller_type)
                             {
@@ -306,7 +306,7 @@ public class BrimetoDeviceInfoProvider : Device
     /// Yuma, 71G and Emulator are reported as GenericTablet. Every other controller name passes
     /// through unchanged.
     /// </summary>
-    public string TabletType
+    public override string DeviceType
     {
         get
         {
@@ -330,7 +330,7 @@ public class BrimetoDeviceInfoProvider : Device
     /// Only the eleven named models count as Brimeto tablets. GenericTablet and Emulator are both
     /// reported as Windows Computer.
     /// </summary>
-    public string DeviceClass
+    public override string DeviceTypeDisplayName
     {
         get
         {
@@ -364,7 +364,7 @@ public class BrimetoDeviceInfoProvider : Device
         }
     }
 
-    public string BitHelper
+    public override string SerialNumber
     {
         get
         {
@@ -375,7 +375,7 @@ public class BrimetoDeviceInfoProvider : Device
             {
                 try
                 {
-                    m_nSerialNumber = NativeMethods.GetControllerDeviceId();
+                    m_nSerialNumber = LicenseManager.ReadSerialNumber();
                 }
                 catch (LicenseManager.LicenseException e)
                 {
@@ -389,7 +389,7 @@ public class BrimetoDeviceInfoProvider : Device
         }
     }
 
-    public string Profile
+    public override string LicensingMethod
     {
         get
         {
@@ -397,7 +397,7 @@ public class BrimetoDeviceInfoProvider : Device
         }
     }
 
-    public System.Version ReadTargetVersion(string type, string target_version_location, string target_version_additional_registry_path)
+    public override System.Version GetInstalledVersion(string type, string target_version_location, string target_version_additional_registry_path)
     {
         // type selects how target_version_location is read. local_path treats it as a file path,
         // local_registry as a registry value that holds a file path, and local_registry_version as
@@ -825,5 +825,27 @@ public class BrimetoDeviceInfoProvider : Device
         }
 
         return null;
+    }
+
+    private const int SM_TABLETPC = 86;
+
+    [System.Runtime.InteropServices.DllImport("user32.dll")]
+    private static extern int GetSystemMetrics(int nIndex);
+
+    /// <summary>
+    /// Asks Windows whether this computer is a Tablet PC. It decides between GenericTablet and
+    /// Emulator when no controller answers.
+    /// </summary>
+    private static bool IsToIosInternal()
+    {
+        return GetSystemMetrics(SM_TABLETPC) != 0;
+    }
+
+    /// <summary>
+    /// The text of a string value (REG_SZ or REG_EXPAND_SZ); null for any other kind of value.
+    /// </summary>
+    private static string GetRegValueAsString(object reg_value)
+    {
+        return reg_value as string;
     }
 }

@@ -93,15 +93,15 @@ public partial class LicenseManager2 : Device
         }
     }
 
-    public string SerialNumber { get { return _serialNumber; } }
-    public string DeviceType { get { return _deviceType; } }
-    public string DeviceTypeDisplayName { get { return _deviceTypeDisplayName; } }
-    public string LicensingMethod { get { return _licensingMethod; } }
+    public override string SerialNumber { get { return _serialNumber; } }
+    public override string DeviceType { get { return _deviceType; } }
+    public override string DeviceTypeDisplayName { get { return _deviceTypeDisplayName; } }
+    public override string LicensingMethod { get { return _licensingMethod; } }
 
     /// <summary>
     /// This function returns a version based on the arguments. They are concatenated with a pipe and used to look up the registry key.
     /// </summary>
-    public Version GetComponentVersion(String type, String target_version_location, String target_version_additional_registry_path)
+    public override Version GetInstalledVersion(String type, String target_version_location, String target_version_additional_registry_path)
     {
         // Unknown or empty locations report version 0.0.0 instead of null.
         String joinedValue = ComponentInfo.BuildLocationKey(type, target_version_location, target_version_additional_registry_path);

@@ -101,6 +101,14 @@ public class NotifierForm : Form
         ResumeLayout(false);
     }
 
+    /// <summary>
+    /// This assembly's version, e.g. "1.0.0.0".
+    /// </summary>
+    public static string ApplicationVersionToString
+    {
+        get { return typeof(NotifierForm).Assembly.GetName().Version.ToString(); }
+    }
+
     private int webRequestTimeout = 120000;
     private int nDoubleClickPadding = 50;
     private string LatestText = " •";
@@ -108,22 +116,22 @@ public class NotifierForm : Form
     public NotifierForm()
     {
         this.InitializeComponent();
-        notifyIcon.Text = Global.ApplicationName;
+        notifyIcon.Text = AppStartup.ApplicationName;
         // A double-click must finish inside this window before the single-click action fires.
         tmrDoubleClickTimer.Interval = DoubleClickTime;
         tmrDoubleClickTimer.Tick += new System.EventHandler(this.tmrDoubleClickTimer_Tick);
 
         this.updateManager = new UpdateManager();
-        this.XmlLocation = Global.ServerUrl;
-        this.TormeroLinkPath = Global.TormeroLinkPath;
-        this.config = new UpdateCheckSettings(Global.SettingsFolder, Global.SettingsFileName);
+        this.XmlLocation = AppStartup.UpdatesServerUrl;
+        this.TormeroLinkPath = AppStartup.GetExecutablePath();
+        this.config = new UpdateCheckSettings(AppStartup.CompanyName, AppStartup.InstallerApplicationName);
     }
 
     private void CheckForUpdatesIfDue()
     {
         bool bDue = false;
         // In debug mode every tick checks, whatever the interval.
-        if (this.config.ActivateDebug)
+        if (this.config.IsChecking)
         {
             bDue = true;
         }
@@ -147,7 +155,7 @@ public class NotifierForm : Form
     {
         if (this.bOnDemand)
         {
-            this.notifyIcon.ShowBalloonTip(30000, Global.ApplicationName, "Contacting server...", ToolTipIcon.Info);
+            this.notifyIcon.ShowBalloonTip(30000, AppStartup.ApplicationName, "Contacting server...", ToolTipIcon.Info);
         }
         // The busy flag spans the whole chain of slot requests. A manual check during a running
         // chain still shows the "Contacting server" balloon but starts nothing new.
@@ -162,10 +170,10 @@ public class NotifierForm : Form
         {
             string sURLNames = string.Format("{0}updates_check3.php?serial_no={1}&hardware={2}&windows_version={3}&licensing_method={4}",
                 this.XmlLocation,
-                this.updateManager.CurrentLicense.SerialNumber,
-                this.updateManager.CurrentLicense.DeviceType,
+                this.updateManager.CurrentProduct.SerialNumber,
+                this.updateManager.CurrentProduct.DeviceType,
                 Environment.OSVersion.ToString(),
-                this.updateManager.CurrentLicense.LicensingMethod);
+                this.updateManager.CurrentProduct.LicensingMethod);
             TimeoutWebClient webClientName = new TimeoutWebClient(webRequestTimeout);
             try
             {
@@ -225,26 +233,26 @@ public class NotifierForm : Form
             // shown only when nothing entitled is installable.
             if (updates.Count > 0)
             {
-                str2 = string.Format("New updates are available for {0}:\n", this.updateManager.CurrentLicense.DeviceTypeDisplayName);
+                str2 = string.Format("New updates are available for {0}:\n", this.updateManager.CurrentProduct.DeviceTypeDisplayName);
                 str3 = "Click here to install";
                 ShowNewUpdatesAvailable(str2, str3, updates);
 
-                AppLogger.WriteLog(AppLogger.LogType.INFO, "Latest entitled " + String.Join(",", updates.Select(l => string.Format("{0}({1})", l.Name, l.Version)).Distinct().ToArray()));
+                AppLogger.WriteLog(AppLogger.LogType.INFO, "Latest entitled " + String.Join(",", updates.Select(l => string.Format("{0}({1})", l.Message, l.TargetVersion)).Distinct().ToArray()));
             }
             else if (upTodate.Count > 0)
             {
-                string msg = string.Format("Newer versions are available for:\n", this.updateManager.CurrentLicense.DeviceTypeDisplayName);
+                string msg = string.Format("Newer versions are available for:\n", this.updateManager.CurrentProduct.DeviceTypeDisplayName);
                 string msg2 = "Please contact your authorized dealer to purchase a maintenance agreement";
                 ShowNewUpdatesAvailable(msg, msg2, upTodate);
-                AppLogger.WriteLog(AppLogger.LogType.INFO, "Latest on server " + String.Join(",", upTodate.Select(l => string.Format("{0}({1})", l.Name, l.Version)).Distinct().ToArray()));
+                AppLogger.WriteLog(AppLogger.LogType.INFO, "Latest on server " + String.Join(",", upTodate.Select(l => string.Format("{0}({1})", l.Message, l.TargetVersion)).Distinct().ToArray()));
             }
-            else if (this.updateManager.IsUpToDate)
+            else if (this.updateManager.AllProductsChecked())
             {
-                string upToDateText = string.Format("Your {0} system is up-to-date.", this.updateManager.CurrentLicense.DeviceTypeDisplayName);
+                string upToDateText = string.Format("Your {0} system is up-to-date.", this.updateManager.CurrentProduct.DeviceTypeDisplayName);
                 AppLogger.WriteLog(AppLogger.LogType.INFO, upToDateText);
                 if (this.bOnDemand)
                 {
-                    notifyIcon.ShowBalloonTip(30000, Global.ApplicationName, upToDateText, ToolTipIcon.Info);
+                    notifyIcon.ShowBalloonTip(30000, AppStartup.ApplicationName, upToDateText, ToolTipIcon.Info);
                 }
             }
             else
@@ -260,15 +268,15 @@ public class NotifierForm : Form
                 else
                 {
                     // Header
-                    changelog += string.Format("{0}: No updates found for:\r\n", this.updateManager.CurrentLicense.DeviceTypeDisplayName);
+                    changelog += string.Format("{0}: No updates found for:\r\n", this.updateManager.CurrentProduct.DeviceTypeDisplayName);
                     while (i < newFiles.Count)
                     {
                         // Version parsing throws on malformed strings; the general catch below
                         // logs that.
-                        if (new Version(newFiles[i].Version) < new Version(storedFiles[i].Version))
-                            changelog = changelog + String.Format("Latest on server {0}. {1}\r\n", storedFiles[i].Name, storedFiles[i].Version);
+                        if (new Version(newFiles[i].SystemVersion) < new Version(storedFiles[i].SystemVersion))
+                            changelog = changelog + String.Format("Latest on server {0}. {1}\r\n", storedFiles[i].ProductDescription, storedFiles[i].SystemVersion);
                         else
-                            changelog = changelog + String.Format("Latest entitled {0}. {1}\r\n", storedFiles[i].Name, newFiles[i].Version);
+                            changelog = changelog + String.Format("Latest entitled {0}. {1}\r\n", storedFiles[i].ProductDescription, newFiles[i].SystemVersion);
                         i++;
                     }
                 }
@@ -276,10 +284,10 @@ public class NotifierForm : Form
                 AppLogger.WriteLog(AppLogger.LogType.INFO, printLog);
                 if (this.bOnDemand)
                 {
-                    this.notifyIcon.ShowBalloonTip(30000, Global.ApplicationName, printLog, ToolTipIcon.Info);
+                    this.notifyIcon.ShowBalloonTip(30000, AppStartup.ApplicationName, printLog, ToolTipIcon.Info);
                 }
             }
-            if (this.config.ActivateDebug)
+            if (this.config.IsChecking)
             {
                 StringBuilder stringBuilder = new StringBuilder();
                 stringBuilder.Append(string.Format("\n Next check in Minutes: {0}", this.config.CheckIntervalSeconds / 60));
@@ -287,7 +295,7 @@ public class NotifierForm : Form
                 string lastCheckText = lastCheck.ToString(CultureInfo.InvariantCulture);
                 stringBuilder.Append(string.Format("\n Last check: {0}", lastCheckText));
                 stringBuilder.Append("\n");
-                notifyIcon.ShowBalloonTip(30000, Global.ApplicationName, stringBuilder.ToString(), ToolTipIcon.Info);
+                notifyIcon.ShowBalloonTip(30000, AppStartup.ApplicationName, stringBuilder.ToString(), ToolTipIcon.Info);
             }
         }
         catch (UserInfoException ex)
@@ -296,7 +304,7 @@ public class NotifierForm : Form
             if (this.bOnDemand)
             {
                 balloontip = ex.Message;
-                this.notifyIcon.ShowBalloonTip(30000, Global.ApplicationName, balloontip, ToolTipIcon.Info);
+                this.notifyIcon.ShowBalloonTip(30000, AppStartup.ApplicationName, balloontip, ToolTipIcon.Info);
             }
         }
         catch (System.Exception exception)
@@ -304,7 +312,7 @@ public class NotifierForm : Form
             if (this.bOnDemand)
             {
                 balloontip = exception.Message;
-                this.notifyIcon.ShowBalloonTip(30000, Global.ApplicationName, balloontip, ToolTipIcon.Info);
+                this.notifyIcon.ShowBalloonTip(30000, AppStartup.ApplicationName, balloontip, ToolTipIcon.Info);
             }
             AppLogger.WriteLog(AppLogger.LogType.ERROR, exception.Message);
         }
@@ -328,7 +336,7 @@ public class NotifierForm : Form
         changelog.Append(txt1);
         // Names are de-duplicated, so a product listed for several packages appears once in the
         // balloon.
-        IEnumerator<string> enu = dataList.Select(l => l.Name).Distinct().GetEnumerator();
+        IEnumerator<string> enu = dataList.Select(l => l.Message).Distinct().GetEnumerator();
         try
         {
             while (enu.MoveNext())
@@ -346,7 +354,7 @@ public class NotifierForm : Form
         }
         changelog.Append(txt2);
 
-        this.notifyIcon.ShowBalloonTip(30000, Global.ApplicationName, changelog.ToString(), ToolTipIcon.Info);
+        this.notifyIcon.ShowBalloonTip(30000, AppStartup.ApplicationName, changelog.ToString(), ToolTipIcon.Info);
     }
 
     private void RunTormeroLink()
@@ -355,7 +363,7 @@ public class NotifierForm : Form
         // ignored.
         if (!File.Exists(TormeroLinkPath))
         {
-            AppLogger.WriteLog(string.Format("{0} not found.", Path.GetFileName(TormeroLinkPath)));
+            AppLogger.WriteLog(AppLogger.LogType.ERROR, string.Format("{0} not found.", Path.GetFileName(TormeroLinkPath)));
         }
         try
         {

@@ -82,7 +82,7 @@ public class Product{
                 AppLogger.WriteLog(AppLogger.LogType.ERROR, string.Format("{0} node is missing.", nodeName));
             } else if (xmlInstallNodeList.Count > 0) {
                 foreach (XmlNode xmlNode in xmlInstallNodeList) {
-                    TrayNotification notification = TrayNotification.LoadFromXml(xmlNode, this.device);
+                    TrayNotification notification = new TrayNotification(xmlNode, this.device);
                     // Notices with an empty message are dropped.
                     if (notification.Message.Length != 0) {
                         // Applicable notices count as pending. The others stay listed under the

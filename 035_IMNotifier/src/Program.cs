@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Threading;
 using System.Windows.Forms;
 using Brimeto.IMNotifier;
@@ -17,11 +18,12 @@ internal static class SingleInstanceLauncher
 
         if (createdNew)
         {
-            Settings.Default.PackagesUrl = "https://packages.updates.example/feed/";
-            Settings.Default.ApplicationName = "Tormero Geospatial";
-            Settings.Default.ProductName = "Tormero Geospatial Installation Manager 4.0";
-            Settings.Default.BaseProductName = "Tormero Geospatial Installation Manager";
-            IMNotifier notifierForm = new IMNotifier();
+            // The exe's config may name another updates server (appSettings key UpdatesServerUrl).
+            AppStartup.UpdatesServerUrl = ConfigurationManager.AppSettings["UpdatesServerUrl"] ?? "https://packages.updates.example/feed/";
+            AppStartup.CompanyName = "Tormero Geospatial";
+            AppStartup.ApplicationName = "Tormero Geospatial Installation Manager 4.0";
+            AppStartup.InstallerApplicationName = "Tormero Geospatial Installation Manager";
+            NotifierForm notifierForm = new NotifierForm();
             notifierForm.Show();
             Application.Run(new NotifierApplicationContext(notifierForm));
             singleInstanceMutex.ReleaseMutex();

@@ -36,16 +36,17 @@ public class TrayNotification : System.IComparable
 
 
     /// <summary>
-    ///     checks if the installed version is not newer than the version
-    ///     the notification applies to
+    ///     checks if the installed version has reached the version
+    ///     the notification applies to, so nothing is left to install
     /// </summary>
     public bool IsApplicable
     {
         get
         {
-            // Applicable when the installed version is lower than or equal to the target; for
-            // example, installed 2.1 against target 2.3 gives true, and installed 2.4 gives false.
-            return this.MinVersion.CompareTo(this.TargetVersion) <= 0;
+            // True when the installed version is equal to or higher than the target; for example,
+            // installed 2.1 against target 2.3 gives false (the notice is listed as an update), and
+            // installed 2.3 or 2.4 gives true.
+            return this.MinVersion.CompareTo(this.TargetVersion) >= 0;
         }
     }
 

@@ -18,9 +18,9 @@ public class UpdateManager{
 
     public UpdateManager(){
         devices[0] = null;
-        devices[1] = new LicenseManager2(LicenseManager.LoadLicenseXml(), LicenseManager.ReadSerialNumber(), "Receiver");
-        devices[2] = new LicenseManager2(LicenseManager.LoadLicenseXml(), LicenseManager.ReadSerialNumber(), "Standard");
-        devices[3] = new Bundle();
+        devices[1] = new LicenseManager2(AppStartup.CompanyName, AppStartup.InstallerApplicationName, "Receiver");
+        devices[2] = new LicenseManager2(AppStartup.CompanyName, AppStartup.InstallerApplicationName, "Standard");
+        devices[3] = new BrimetoDeviceInfoProvider();
         devices[4] = null;
     }
 
@@ -51,7 +51,7 @@ public class UpdateManager{
                 found = true;
                 break;
             }
-            if (CurrentProduct is Bundle) {
+            if (CurrentProduct is BrimetoDeviceInfoProvider) {
                 found = true;
                 break;
             }

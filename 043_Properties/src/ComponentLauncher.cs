@@ -3,4 +3,10 @@ internal sealed partial class ComponentLauncher {
     /// Static single-instance slot. It stays null until some code assigns it.
     /// </summary>
     public static ComponentLauncher Instance;
+    /// <summary>
+    /// Keeps the value in the program's settings.
+    /// </summary>
+    internal static void m(bool enabled) {
+        Brimeto.Installer.Properties.Settings.Default.ComponentLaunchEnabled = enabled;
+    }
 }

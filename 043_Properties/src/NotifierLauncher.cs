@@ -3,4 +3,10 @@ internal sealed partial class NotifierLauncher {
     /// Static single-instance slot. It stays null until some code assigns it.
     /// </summary>
     public static NotifierLauncher Instance;
+    /// <summary>
+    /// Keeps the value in the program's settings.
+    /// </summary>
+    internal static void m(string notifierName) {
+        Brimeto.Installer.Properties.Settings.Default.NotifierName = notifierName;
+    }
 }

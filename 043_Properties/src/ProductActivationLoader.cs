@@ -3,4 +3,10 @@ internal sealed partial class ProductActivationLoader {
     /// Static single-instance slot. It stays null until some code assigns it.
     /// </summary>
     public static ProductActivationLoader Instance;
+    /// <summary>
+    /// Keeps the value in the program's settings.
+    /// </summary>
+    internal static void m(string path) {
+        Brimeto.Installer.Properties.Settings.Default.ProductActivationDownloadsPath = path;
+    }
 }

@@ -3,4 +3,10 @@ internal sealed partial class ProductLauncher {
     /// Static single-instance slot. It stays null until some code assigns it.
     /// </summary>
     public static ProductLauncher Instance;
+    /// <summary>
+    /// Keeps the value in the program's settings.
+    /// </summary>
+    internal static void m(string companyName) {
+        Brimeto.Installer.Properties.Settings.Default.CompanyName = companyName;
+    }
 }
