@@ -15,9 +15,10 @@
 //                                     test's own call sets Unlocked; no key opens the lock.
 //   SetVariable(fiId, varId, bytes) / GetVariable(fiId, varId)
 //                                     the unit's variables, which F_GET/SET/STORE_VARIABLE use.
-//   SetResponse(fiId, functId, status, data, eventId, eventPayload)
+//   SetResponse(fiId, functId, status, data, eventId, eventPayload, localAddress)
 //                                     what the unit answers to that function from now on, and
-//                                     the event it sends after the response, if any.
+//                                     the event it sends after the response, if any; localAddress
+//                                     picks the unit of that device where two hold the FI id.
 //   AddError(fiId, error, info)       an entry of the unit's error log (F_GET_ERROR, F_CLEAR_ERROR_LOG).
 //   InitUnit(fiId)                    the unit reports it has initialised and opened
 //                                     (SNP_INT_MSG_FIINIT, SNP_INT_MSG_OPEN).
@@ -123,9 +124,9 @@ namespace SnpInstrumentStandIn
             lock (unit) return unit.Variables.TryGetValue(varId, out byte[] value) ? value : null;
         }
 
-        public void SetResponse(byte fiId, ushort functId, byte status, byte[] data = null, ushort? eventId = null, byte[] eventPayload = null)
+        public void SetResponse(byte fiId, ushort functId, byte status, byte[] data = null, ushort? eventId = null, byte[] eventPayload = null, uint? localAddress = null)
         {
-            StandInUnit unit = Unit(fiId);
+            StandInUnit unit = (localAddress == null) ? Unit(fiId) : Find(fiId, localAddress.Value);
             lock (unit) unit.Responses[functId] = Tuple.Create(status, data ?? new byte[0], eventId, eventPayload ?? new byte[0]);
         }
 

@@ -1,5 +1,6 @@
 using SNPMasterMCPP;
 using Brimeto.TJ.Common.FiWrapper.Common;
+using Brimeto.TJ.THFiWrapper.IM;
 
 namespace Brimeto.TJ.THFiWrapper.CMB
 {

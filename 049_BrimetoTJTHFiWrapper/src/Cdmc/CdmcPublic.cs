@@ -1,9 +1,7 @@
 using System;               // for AttributeTargets
 using System.Runtime.InteropServices;       
-using Brimeto.TJ.MCP.FiProtocol;
 using Brimeto.TJ.Common.FiWrapper;
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.Common.FiWrapper.MCP;
 
 namespace Brimeto.TJ.THFiWrapper.Cdmc
 {

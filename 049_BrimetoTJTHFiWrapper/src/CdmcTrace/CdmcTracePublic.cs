@@ -1,8 +1,6 @@
 using System;               // for AttributeTargets
-using Brimeto.TJ.MCP.FiProtocol;
 using Brimeto.TJ.Common.FiWrapper;
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.Common.FiWrapper.MCP;
 
 namespace Brimeto.TJ.THFiWrapper.CdmcTrace {
  //

@@ -65,6 +65,10 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
         F_TORNADO_CDMC_TRACE_GET_I_Q_NOMINAL = 317,
         F_TORNADO_CDMC_TRACE_GET_VMOT = 318,
         F_TORNADO_CDMC_TRACE_SIMULATE_MOTOR_DRIVER_ERROR = 319,
+        // Set motor voltage and start acceleration: the ids after 319, in the order that FiCdmcTrace.cs
+        // declares their requests.
+        F_TORNADO_CDMC_TRACE_SET_VMOT = 320,
+        F_TORNADO_CDMC_TRACE_SET_ACC0 = 321,
 	F_TORNADO_CDMC_TRACE_AMS_ENABLE_ANALOG_MODE = 400,
 	F_TORNADO_CDMC_TRACE_AMS_ENABLE_VOLTAGE_DIVIDER = 401,
 	F_TORNADO_CDMC_TRACE_AMS_ENABLE_BIAS_MEASUREMENT = 402,

@@ -12,7 +12,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         ///This constructor creates an instance of FGetAsicFPGAAutoExposureRel_Req class.
         /// </summary>
         [SwaggerMetadata(Category = "Advanced commands", SubCategory = "PROTOTYPE_COMMANDS", SistantTestCase = "A26_GetAsicFPGAAutoExposureRel", SwaggerName = "GetAsicFPGAAutoExposureRel")]
-        public FGetAsicFPGAAutoExposureRel_Req() : base(MsgType, 1717)
+        public FGetAsicFPGAAutoExposureRel_Req() : base(EMsgType.Request, 1717)
         {            
         }
 }

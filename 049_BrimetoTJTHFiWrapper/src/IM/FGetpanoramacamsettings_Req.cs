@@ -15,7 +15,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// </summary> 
         /// <param name="capturemode">THe capture mode value to get the settings.Get the capture mode values </param>
         [SwaggerMetadata(Category = "IM TILT", SubCategory = "CAMERA TEST", SistantTestCase = "P02_Getpanoramacamsettings", SwaggerName = "Getpanoramacamsettings")]
-        public FGetpanoramacamsettings_Req(byte capturemode) : base(MsgType, 1812)
+        public FGetpanoramacamsettings_Req(byte capturemode) : base(EMsgType.Request, 1812)
         {          
             // The body is the single capturemode byte, passed through unchecked.
             AddSNPData(new Byte[1] { capturemode });

@@ -1,7 +1,5 @@
 using SNPMasterMCPP;
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.Common.Serial.Util;
-using Brimeto.TJ.THFiWrapper.Common;
 
 namespace Brimeto.TJ.THFiWrapper.IM
 {

@@ -19,7 +19,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="VerticalSpan">Vertical span around the target in ARCSEC</param>
         /// <param name="TargetClassification">Target type of the target.</param>
 		[SwaggerMetadata(Category = "Calibration", SubCategory = "Target Handling", SistantTestCase = "CALxIsg05v09Tr02FRegisterTarget_ReqTest", SwaggerName = "RegisterTarget")]
-		public FRegisterTarget_Req(UInt32 LocationHA, UInt32 LocationVA, UInt32 HorizontalSpan, UInt32 VerticalSpan, F_REGISTER_TARGET_TARGET_CLASSIFICATION TargetClassification):base(MsgType, 1514)
+		public FRegisterTarget_Req(UInt32 LocationHA, UInt32 LocationVA, UInt32 HorizontalSpan, UInt32 VerticalSpan, F_REGISTER_TARGET_TARGET_CLASSIFICATION TargetClassification):base(EMsgType.Request, 1514)
 		{
             // The payload is five 4-byte fields sent in this order: LocationHA, LocationVA,
             // HorizontalSpan, VerticalSpan, TargetClassification. That makes a 20-byte body, and

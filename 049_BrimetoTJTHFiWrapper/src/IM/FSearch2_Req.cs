@@ -17,7 +17,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="VerticalSpan">Vertical span around the target in ARCSEC</param>
         /// <param name="SearchRange">The span for the search2 command</param>
         [SwaggerMetadata(Category = "Calibration", SubCategory = "Target Handling", SistantTestCase = "CALxIsg05v09Tr02FSearch2_ReqTest", SwaggerName = "Search2")]
-        public FSearch2_Req(UInt32 HorizontalSpan, UInt32 VerticalSpan, byte SearchRange) : base(MsgType, 1535)
+        public FSearch2_Req(UInt32 HorizontalSpan, UInt32 VerticalSpan, byte SearchRange) : base(EMsgType.Request, 1535)
         {
             // The body is 9 bytes: two 4-byte spans followed by the single SearchRange byte. Only
             // this order matches the expected layout.

@@ -27,7 +27,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
             float Score,
             UInt32 ClassId,
             UInt32 Timestamp
-            ) : base(MsgType, 1815)
+            ) : base(EMsgType.Request, 1815)
         {
             // Layout: five 4-byte floats (XMin, YMin, XMax, YMax, Score), then ClassId and
             // Timestamp as UInt32. That is 28 bytes, read by position.

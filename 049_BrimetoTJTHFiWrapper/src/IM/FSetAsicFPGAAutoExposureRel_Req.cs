@@ -14,7 +14,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// </summary>
         /// <param name="AOI">An AOI value to be set.</param>
         [SwaggerMetadata(Category = "Advanced commands", SubCategory = "PROTOTYPE_COMMANDS", SistantTestCase = "A27_SetAsicFPGAAutoExposureRel", SwaggerName = "SetAsicFPGAAutoExposureRel")]
-        public FSetAsicFPGAAutoExposureRel_Req(byte AOI) : base(MsgType, 1718)
+        public FSetAsicFPGAAutoExposureRel_Req(byte AOI) : base(EMsgType.Request, 1718)
         {
             // The body is the single AOI byte. Values are limited to 0 to 255 by its type.
             AddSNPData(new Byte[1] { AOI });

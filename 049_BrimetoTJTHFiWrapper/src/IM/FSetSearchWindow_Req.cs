@@ -18,7 +18,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="HorizontalSpan">Horizontal span around the search window in ARCSEC</param>
         /// <param name="VerticalSpan">Vertical span around the search window in ARCSEC</param>
         [SwaggerMetadata(Category = "Calibration", SubCategory = "Target Handling", SistantTestCase = "CALxIsg05v09Tr02FSetSearchWindow_ReqTest", SwaggerName = "SetSearchWindow")]
-		public FSetSearchWindow_Req(UInt32 CenterHA, UInt32 CenterVA, UInt32 HorizontalSpan, UInt32 VerticalSpan) : base(MsgType, 1516)
+		public FSetSearchWindow_Req(UInt32 CenterHA, UInt32 CenterVA, UInt32 HorizontalSpan, UInt32 VerticalSpan) : base(EMsgType.Request, 1516)
 		{
             // The request sends four 4-byte fields: center HA, center VA, horizontal span and
             // vertical span. That is 16 bytes, read by position.

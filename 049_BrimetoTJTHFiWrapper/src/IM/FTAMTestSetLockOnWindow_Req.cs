@@ -17,7 +17,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="HSpan">Horizontal span around the target in ARCSEC</param>
         /// <param name="VSpan">Vertical span around the target in ARCSEC</param>
 		[SwaggerMetadata(Category = "Calibration", SubCategory = "Target Handling", SistantTestCase = "CALxIsg05v09Tr02FTAMTestSetLockOnWindow_ReqTest", SwaggerName = "TAMTestSetLockOnWindow")]
-		public FTAMTestSetLockOnWindow_Req(UInt32 LocHA, UInt32 LocVA, UInt32 HSpan, UInt32 VSpan) : base(MsgType, 1524)
+		public FTAMTestSetLockOnWindow_Req(UInt32 LocHA, UInt32 LocVA, UInt32 HSpan, UInt32 VSpan) : base(EMsgType.Request, 1524)
 		{
             // The request sends four 4-byte fields in the order LocHA, LocVA, HSpan, VSpan, giving
             // a 16-byte body. Reordering these calls changes how the device reads each value.

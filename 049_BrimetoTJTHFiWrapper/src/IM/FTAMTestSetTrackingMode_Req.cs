@@ -15,7 +15,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// </summary>
         /// <param name="Mode">Indicate the necessary Tracking modes to be get.</param>
         [SwaggerMetadata(Category = "Trackers", SubCategory = "OTHER_FUNCTIONALITIES", SistantTestCase = "A16_FTAMTestSetTrackingMode", SwaggerName = "TAMTestSetTrackingMode")]
-        public FTAMTestSetTrackingMode_Req(TAM_TRACKING_MODE Mode) : base(MsgType, 1527)
+        public FTAMTestSetTrackingMode_Req(TAM_TRACKING_MODE Mode) : base(EMsgType.Request, 1527)
         {
             // The tracking mode enum is widened to a 4-byte UInt32, which is the whole body.
             AddSNPData(BinConvert.UInt32ToBytes((UInt32)Mode));

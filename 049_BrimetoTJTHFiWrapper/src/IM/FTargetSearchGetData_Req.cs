@@ -16,7 +16,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="mode">Search Mode.</param>
         /// <param name="pattern">Target Search Pattern.</param>
         [SwaggerMetadata(Category = "Calibration", SubCategory = "Target Search", SistantTestCase = "CALxIsg05v09Tr01FTargetSearchGetData_ReqTest", SwaggerName = "TargetSearchGetData")]
-		public FTargetSearchGetData_Req(F_TARGET_SEARCH_MODE mode, F_TARGET_SEARCH_PATTERN pattern ):base(MsgType, 1518)
+		public FTargetSearchGetData_Req(F_TARGET_SEARCH_MODE mode, F_TARGET_SEARCH_PATTERN pattern ):base(EMsgType.Request, 1518)
 		{
             // The body is 8 bytes: mode and pattern, each widened to a 4-byte UInt32, in this
             // order.

@@ -10,7 +10,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <summary>
         /// This constructor creates an instance of the FTargetSearchGetRecentData_Req class.
         /// </summary>
-		public FTargetSearchGetRecentData_Req():base(MsgType, 1520)
+		public FTargetSearchGetRecentData_Req():base(EMsgType.Request, 1520)
 		{
 		}
 	}

@@ -14,7 +14,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// </summary>
         /// <param name="Mode">Indicate whether the search data has to be read or not.</param>
         [SwaggerMetadata(Category = "Calibration", SubCategory = "Target Search", SistantTestCase = "CALxIsg05v09Tr01FTargetSearchStop_ReqTest", SwaggerName = "TargetSearchStop")]
-		public FTargetSearchStop_Req(byte Mode) : base(MsgType, 1521)
+		public FTargetSearchStop_Req(byte Mode) : base(EMsgType.Request, 1521)
 		{
             // The body is the single Mode byte.
             AddSNPData(new Byte[1] { Mode });

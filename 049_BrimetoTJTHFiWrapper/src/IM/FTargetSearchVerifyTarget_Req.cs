@@ -18,7 +18,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="Dist">Distance value.</param>
         /// <param name="param">Mode in which target search has to work .For Sp-Lite-Tps it is 0 no other valid values.</param>
         [SwaggerMetadata(Category = "Calibration", SubCategory = "Target Search", SistantTestCase = "CALxIsg05v09Tr01FTargetSearchVerifyTarget_ReqTest", SwaggerName = "TargetSearchVerifyTarget")]
-		public FTargetSearchVerifyTarget_Req(UInt32 HAnlge, UInt32 VAnlge, Double Dist, byte param):base(MsgType, 1526)
+		public FTargetSearchVerifyTarget_Req(UInt32 HAnlge, UInt32 VAnlge, Double Dist, byte param):base(EMsgType.Request, 1526)
 		{
             // Layout: HAnlge (4 bytes), VAnlge (4), Dist as a Double (8), param (1), giving a
             // 17-byte body.

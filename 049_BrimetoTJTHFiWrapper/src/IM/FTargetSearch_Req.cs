@@ -21,7 +21,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="VAngle">Vertical Angle in which the search has to get search in an arc sec</param>
         /// <param name="TargetMode">The instance of the F_SET_INSTRUMENT_MODE_TARGETMODE enumeration.</param>
 	    [SwaggerMetadata(Category = "Calibration", SubCategory = "Target Search", SistantTestCase = "CALxIsg05v09Tr01FTargetSearch_ReqTest", SwaggerName = "TargetSearch")]
-        public FTargetSearch_Req(F_TARGET_SEARCH_MODE mode,F_TARGET_SEARCH_PATTERN pattern, byte  DostillImage, Int32 MinHAngle,Int32 MaxHAngle, Int32 VAngle, F_SET_INSTRUMENT_MODE_TARGETMODE TargetMode = F_SET_INSTRUMENT_MODE_TARGETMODE.TM_IM_PRISM) : base (MsgType, 1519)
+        public FTargetSearch_Req(F_TARGET_SEARCH_MODE mode,F_TARGET_SEARCH_PATTERN pattern, byte  DostillImage, Int32 MinHAngle,Int32 MaxHAngle, Int32 VAngle, F_SET_INSTRUMENT_MODE_TARGETMODE TargetMode = F_SET_INSTRUMENT_MODE_TARGETMODE.TM_IM_PRISM) : base (EMsgType.Request, 1519)
 		{          
             // Field layout: mode (4 bytes), pattern (4), DostillImage (1), MinHAngle (4),
             // MaxHAngle (4), VAngle (4), TargetMode (1). That is 22 bytes in total.

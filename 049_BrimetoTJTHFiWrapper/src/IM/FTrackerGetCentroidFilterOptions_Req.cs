@@ -13,7 +13,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// This constructor creates an instance of FTrackerGetCentroidFilterOptions_Req class
         /// </summary>       
         [SwaggerMetadata(Category = "Trackers", SubCategory = "TRACKER_OPTIONS_MODES", SistantTestCase = "A14_TrackerGetCentroidFilterOptions", SwaggerName = "TrackerGetCentroidFilterOptions")]
-        public FTrackerGetCentroidFilterOptions_Req() : base(MsgType, 1529)
+        public FTrackerGetCentroidFilterOptions_Req() : base(EMsgType.Request, 1529)
         {           
         }
     }

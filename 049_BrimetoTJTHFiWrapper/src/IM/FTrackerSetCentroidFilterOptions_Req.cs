@@ -22,7 +22,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// <param name="VestProtectionMode">Vest protection mode.</param>
         [SwaggerMetadata(Category = "Trackers", SubCategory = "TRACKER_OPTIONS_MODES", SistantTestCase = "A13_TrackerSetCentroidFilterOptions", SwaggerName = "TrackerSetCentroidFilterOptions")]
         public FTrackerSetCentroidFilterOptions_Req(UInt32 GeometryFilterMode, UInt32 ExpectedSizeFilterMode,
-            UInt32 MaxSizeFilterMode, UInt32 MinSizeFilterMode, UInt32 SymmetryFilterMode, UInt32 VestProtectionMode) : base(MsgType, 1528)
+            UInt32 MaxSizeFilterMode, UInt32 MinSizeFilterMode, UInt32 SymmetryFilterMode, UInt32 VestProtectionMode) : base(EMsgType.Request, 1528)
         {
             // Six 4-byte modes are sent in a fixed order, giving a 24-byte body.
             // FTrackerGetCentroidFilterOptions_Res reads them back in the same order at offsets 1

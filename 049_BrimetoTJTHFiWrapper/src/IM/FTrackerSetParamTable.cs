@@ -1,8 +1,6 @@
 using System;
 using SNPMasterMCPP;
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.Common.Serial.Util;
-using Brimeto.TJ.THFiWrapper.Common;
 namespace Brimeto.TJ.THFiWrapper.IM
 {
     /// <summary>

@@ -12,7 +12,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// The instance of the FUnRegisterTargets_Req class.
         /// </summary>
 		[SwaggerMetadata(Category = "Calibration", SubCategory = "Target Handling", SistantTestCase = "CALxIsg05v09Tr02FUnregisterTargets_ReqTest", SwaggerName = "UnregisterTargets")]
-		public FUnregisterTargets_Req(): base(MsgType, 1515)
+		public FUnregisterTargets_Req(): base(EMsgType.Request, 1515)
 		{
 		}
 	}

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using SNPMasterMCPP = Brimeto.TJ.Common.FiWrapper.Common.SNPMasterMCPP;
 
 namespace Brimeto.TJ.THFiWrapper.IM
 {

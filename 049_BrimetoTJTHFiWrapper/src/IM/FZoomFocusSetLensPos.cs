@@ -1,5 +1,4 @@
 using System;
-using SNPMasterMCPP = Brimeto.TJ.Common.FiWrapper.Common.SNPMasterMCPP;
 
 namespace Brimeto.TJ.THFiWrapper.IM
 {

@@ -2,7 +2,6 @@ using System;
 
 using SNPMasterMCPP;
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.THFiWrapper.Common;
 
 namespace Brimeto.TJ.THFiWrapper.IM
 {

@@ -1,6 +1,5 @@
 using SNPMasterMCPP;
 using FIWrapper;
-using Brimeto.TJ.Common.FiWrapper.Scanning;
 using Brimeto.TJ.Common.FiWrapper.Common;
 
 namespace Brimeto.TJ.THFiWrapper.Mems

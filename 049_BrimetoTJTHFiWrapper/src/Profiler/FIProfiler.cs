@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using SNPMasterMCPP;
 using FIWrapper;
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.Common.FiWrapper.Scanning;
 
 namespace Brimeto.TJ.THFiWrapper.Profiler
 {

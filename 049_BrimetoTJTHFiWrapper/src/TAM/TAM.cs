@@ -101,4 +101,11 @@ namespace Brimeto.TJ.THFiWrapper.TAM
 
         public FI_STATE Status { get { return (FI_STATE)base.Payload[(int)PayloadIx.Status]; } }
     }
+    /// <summary>
+    /// Positions in a TAM response's payload.
+    /// </summary>
+    public enum PayloadIx
+    {
+        Status = 0
+    }
 }

@@ -17,7 +17,7 @@ namespace Brimeto.TJ.Common.FiWrapper.Common
     {
         public static byte[] UInt16ToBytes(UInt16 value) => BitConverter.GetBytes(value);
         public static byte[] Int16ToBytes(Int16 value) => BitConverter.GetBytes(value);
-        public static byte[] UInt32ToBytes(UInt32 value) => BitConverter.GetBytes(value);
+        public static byte[] UInt32ToBytes(this UInt32 value) => BitConverter.GetBytes(value);
         public static byte[] Int32ToBytes(Int32 value) => BitConverter.GetBytes(value);
         public static byte[] FloatToBytes(float value) => BitConverter.GetBytes(value);
         public static byte[] DoubleToBytes(double value) => BitConverter.GetBytes(value);
