@@ -594,6 +594,23 @@ namespace CommonLoader
             return CommandResultsEnum.OK;
         }
         //----------------------------------------------------------------------
+        public CommandResultsEnum RequestOptions(SerialPort serialPort, bool isCancel)
+        {
+            if (!SendGETOptions(serialPort))
+                return CommandResultsEnum.SendFailed;
+
+            if (!GetAnswer(isCancel, 40))
+                return CommandResultsEnum.NoAnswer;
+
+            // The answer is rejected only when both byte 0 and byte 2 differ from the expected
+            // values.
+            if (myAnswer[0] != 0x02 &&
+                 myAnswer[2] != 0x4B)
+                return CommandResultsEnum.BadAnswer;
+
+            return CommandResultsEnum.OK;
+        }
+        //----------------------------------------------------------------------
         public CommandResultsEnum RequestStopAllOutput(SerialPort serialPort, int port, bool isCancel)
         {
             if (!SendStopAllOutput(serialPort, port))
@@ -995,6 +1012,44 @@ namespace CommonLoader
             }
 
             return false;
+        }
+        //----------------------------------------------------------------------
+        private bool SendGETOptions(SerialPort stream)
+        {
+            byte[] _cmd = new byte[6];
+
+            int length = 0;
+            _cmd[length++] = 0x02;
+            _cmd[length++] = 0x00;        // dispatch
+            _cmd[length++] = 0x4A;
+            _cmd[length++] = 0x00;
+
+            _cmd[3] = (byte)(length - 3 - 1);
+
+            byte checksum = 0;
+            for (int i = 1; i < length; ++i)
+                checksum += (byte)_cmd[i];
+
+            _cmd[length++] = checksum;
+            _cmd[length++] = 0x03;
+
+            // write command to stream
+            if (stream.IsOpen)
+            {
+                stream.Write(_cmd, 0, _cmd.Length);
+
+                myErrorMessage = "";
+                myCommandStatus = CommandStatusEnum.Sent;
+                myAnswerLength = 0;
+
+                return true;
+            }
+            else
+            {
+                System.Diagnostics.Debug.WriteLine("Send Get Option failed. COM is closed.");
+                return false;
+            }
+
         }
         //----------------------------------------------------------------------
         private bool SendSETPipe(SerialPort stream, bool state, byte portA, byte portB, byte highBits = 0)

@@ -1,7 +1,7 @@
-using CommonLoader.SFRLProxy;
 using System;
 using System.Runtime.CompilerServices;
 using System.Linq;
+using System.Threading.Tasks;
 
 namespace CommonLoader
 {
@@ -111,8 +111,7 @@ namespace CommonLoader
                     }
 
 
-                    // Each handler is invoked on its own. BeginInvoke is only allowed on a
-                    // delegate with a single target, and this way one slow listener does not hold
+                    // Each handler is invoked on its own task, so one slow listener does not hold
                     // up the others.
                     Delegate[] invk = BufferReceivedDataEvent.GetInvocationList();
 
@@ -121,25 +120,18 @@ namespace CommonLoader
                         EventHandler<EventArgs<SharedBuffer>> eh = (EventHandler<EventArgs<SharedBuffer>>)invk[i];
 
                         // notify the listener asynchronously
-                        eh.BeginInvoke(this, new EventArgs<SharedBuffer>(sharedBuffer), EndAsyncEvent, null);
+                        Task.Run(() => eh(this, new EventArgs<SharedBuffer>(sharedBuffer))).ContinueWith(EndAsyncEvent);
                     }
             }
             }
         }      
 
         /// <summary>
-        /// Completion callback for each listener. EndInvoke must be called to finish the
-        /// asynchronous call, and it rethrows anything the listener threw.
+        /// Completion callback for each listener: the task holds anything the listener threw.
         /// </summary>
-        void EndAsyncEvent(IAsyncResult iar)
+        void EndAsyncEvent(Task task)
         {
-
-            EventHandler <EventArgs<SharedBuffer>> caller = (EventHandler<EventArgs<SharedBuffer>>)((System.Runtime.Remoting.Messaging.AsyncResult)iar).AsyncDelegate;
-            try
-            {
-                caller.EndInvoke(iar);
-            }
-            catch 
+            if (task.Exception != null)
             {
                 // A listener's exception is swallowed here so it cannot escape on the thread-pool
                 // thread.

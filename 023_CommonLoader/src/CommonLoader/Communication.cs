@@ -1,4 +1,3 @@
-using SerialPortProxy;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -84,7 +83,7 @@ namespace CommonLoader
                             MyRawCommands.PublishData();
                         else
                         {
-                            MyRawCommands.ProcessAnswer(MyRawCommands.MyAnswer, MyRawCommands.MyAnswerLength);
+                            MyRawCommands.ProcessAnswer(MyRawCommands.MyAnswer, (int)MyRawCommands.MyAnswerLength);
                             MyRawCommands.MyCommandStatus = Commands.CommandStatusEnum.Sent;
                         }
                     }

@@ -97,7 +97,9 @@ namespace CommonLoader
             ADLVantage,
             MIKIMOTO,
             SPS855_900,
-            MDS_400
+            MDS_400,
+            UHF_MP,
+            LEGACY
         }
 
         public enum SerialPortTypesEnum

@@ -35,7 +35,8 @@ namespace Lanravan
         /// <summary>
         /// Result codes for connection, firmware, radio and option operations. No values are
         /// assigned explicitly, so each member's integer is its position, starting with
-        /// TIMErrorSuccess at 0 and ending with TIMErrorUnknown at 33. Inserting or reordering
+        /// TIMErrorSuccess at 0, with TIMErrorUnknown at 33 and the firmware-copy and option codes
+        /// of RentaDex after it. Inserting or reordering
         /// members shifts every later value, which changes any code that stores or compares these
         /// as integers. Every member has an entry in TIMErrorString; a new member needs one too, or
         /// a lookup with the indexer throws KeyNotFoundException. The radio members fall into read
@@ -214,7 +215,42 @@ namespace Lanravan
             /// <summary>
             /// The value is used if the function cannot determine what error code to assign
             /// </summary>
-            TIMErrorUnknown
+            TIMErrorUnknown,
+
+            /// <summary>
+            /// The value is used if the firmware file cannot be copied to the receiver
+            /// </summary>
+            TIMErrorUpdateFirmwareCopy,
+
+            /// <summary>
+            /// The value is used if the temporary folder of the firmware update cannot be made
+            /// </summary>
+            TIMErrorUpdateFirmwareManageTempFolder,
+
+            /// <summary>
+            /// The value is used if the receiver does not answer after the firmware update
+            /// </summary>
+            TIMErrorUpdateFirmwareNoAnswer,
+
+            /// <summary>
+            /// The value is used if a passcode does not have the length of its codes
+            /// </summary>
+            TIMErrorOptionsPasscodeLength,
+
+            /// <summary>
+            /// The value is used if the receiver does not install an option
+            /// </summary>
+            TIMErrorOptionsInstallation,
+
+            /// <summary>
+            /// The value is used if an option is not installed in the receiver
+            /// </summary>
+            TIMErrorOptionsNotInstalled,
+
+            /// <summary>
+            /// The value is used if the options of the receiver cannot be checked
+            /// </summary>
+            TIMErrorOptionsCheck
         }
 
         /// <summary>
@@ -257,7 +293,14 @@ namespace Lanravan
                 { TIMErrorCodeEnum.TIMErrorRadioSetCurrentChannel, "Failed to set the current channel to the connected device." },
                 { TIMErrorCodeEnum.TIMErrorRadioSetOriginalProfile, "Failed to set the default settings in the original profile." },
                 { TIMErrorCodeEnum.TIMErrorRadioSetBluetooth, "Fail to Enable/Disable Bluetooth." },
-                { TIMErrorCodeEnum.TIMErrorUnknown, "Unknown error." }
+                { TIMErrorCodeEnum.TIMErrorUnknown, "Unknown error." },
+                { TIMErrorCodeEnum.TIMErrorUpdateFirmwareCopy, "Fail to copy the firmware file into the receiver." },
+                { TIMErrorCodeEnum.TIMErrorUpdateFirmwareManageTempFolder, "Fail to manage the temporary folder of the firmware update." },
+                { TIMErrorCodeEnum.TIMErrorUpdateFirmwareNoAnswer, "The receiver does not answer after the firmware update." },
+                { TIMErrorCodeEnum.TIMErrorOptionsPasscodeLength, "The passcode length is wrong." },
+                { TIMErrorCodeEnum.TIMErrorOptionsInstallation, "Fail to install the option(s)." },
+                { TIMErrorCodeEnum.TIMErrorOptionsNotInstalled, "The option(s) are not installed." },
+                { TIMErrorCodeEnum.TIMErrorOptionsCheck, "Fail to check the option(s)." }
             };
 
         /// <summary>

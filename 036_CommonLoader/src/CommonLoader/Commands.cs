@@ -26,8 +26,12 @@ namespace CommonLoader
             None,
             Sent,
             Received,
-            Error
+            Error,
+            Unknown
         }
+
+        protected const string CR = "\r";
+        protected const string LF = "\n";
 
         // manage command status
         public CommandStatusEnum MyCommandStatus
@@ -98,11 +102,20 @@ namespace CommonLoader
         }
 
         /// <summary>
-        /// Drains the port into myAnswer. After each byte it pauses 200 ms whenever the input is
-        /// empty, so a reply that arrives in pieces is still joined. It stops when no byte arrives
-        /// during that pause or when the buffer is full.
+        /// Forgets the answer and the status, without zeroing the buffer as Initialize does.
         /// </summary>
-        public bool ReadAnswer(SerialPort stream)
+        public void Clear()
+        {
+            myAnswerLength = 0;
+            myCommandStatus = CommandStatusEnum.None;
+        }
+
+        /// <summary>
+        /// Drains the port into myAnswer. After each byte it pauses sleepTime ms (200 by default)
+        /// whenever the input is empty, so a reply that arrives in pieces is still joined. It
+        /// stops when no byte arrives during that pause or when the buffer is full.
+        /// </summary>
+        public bool ReadAnswer(SerialPort stream, int sleepTime = 200)
         {
             bool cancel = false;
 
@@ -121,7 +134,7 @@ namespace CommonLoader
 
                             if (stream.BytesToRead == 0)
                             {
-                                Thread.Sleep(200);
+                                Thread.Sleep(sleepTime);
                             }
                         }
                         while (stream.BytesToRead > 0 && myAnswerLength < myAnswer.Length);

@@ -1,4 +1,4 @@
-using Receiver;
+using static CommonLoader.Receiver;
 
 namespace CommonLoader
 {

@@ -7,7 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Timers;
 using FileTransfer;
-using Receiver;
+using static CommonLoader.Receiver;
 
 namespace CommonLoader
 {

@@ -10,6 +10,7 @@ using System.Xml.Linq;
 using System.Xml;
 using System.Diagnostics;
 using System.Globalization;
+using RentaDexDefinitions = Lanravan.LanravanDefinitions;
 
 namespace RentaDex
 {
