@@ -76,6 +76,19 @@ namespace XScannerForTIM.Instrument
         public const string CONFIGURATION_X9_BASE_V1_STR = "Brimeto X9 Core";
         public const string CONFIGURATION_X9_PREMIUM_V1_STR = "Brimeto X9 Premium";
 
+        /// <summary>
+        /// Settings (environment variables) for the instrument's address on USB and on WiFi and
+        /// for the file of the dummy mode; the values that the code gives beside them are their
+        /// defaults.
+        /// </summary>
+        public const string UsbAddressSetting = SNPMasterMCPP.CSNPDll.AddressSetting;
+        public const string WiFiAddressSetting = "XSCANNER_WIFI_ADDRESS";
+        public const string DummyFileSetting = "XSCANNER_DUMMY_FILE";
+
+        private static string Setting(string name, string value) => Environment.GetEnvironmentVariable(name) ?? value;
+
+        private static string DummyFile => Setting(DummyFileSetting, @"C:\Temp\XScannerDummy.json");
+
         /// <summary> XML keys as string contants. </summary>
         public enum XmlKeys
         {
@@ -106,7 +119,7 @@ namespace XScannerForTIM.Instrument
         }
 
         /// <summary> Internal dictionary for all XML keys. </summary>
-        private static readonly Dictionary<XmlKeys, string> XmlDictionary = new Dictionary<XmlKeys, string>()
+        internal static readonly Dictionary<XmlKeys, string> XmlDictionary = new Dictionary<XmlKeys, string>()
         {
             { XmlKeys.FirmwareVersion, "FirmwareVersion" },
             { XmlKeys.FirmwareVersionMin, "FirmwareVersionMin" },
@@ -207,17 +220,17 @@ namespace XScannerForTIM.Instrument
                         string data = "ping";
                         byte[] buffer = Encoding.ASCII.GetBytes(data);
                         int timeout = 1000;
-                        PingOptions options = new PingOptions(600, false);
+                        PingOptions options = new PingOptions(255, false);
                         IPAddress theIpAddress;
                         string USBorWiFi = "";
                         if ((i % 2) == 0)
                         {
-                            theIpAddress = IPAddress.Parse("192.168.42.1");
+                            theIpAddress = IPAddress.Parse(Setting(UsbAddressSetting, "192.168.42.1"));
                             USBorWiFi = "USB";
                         }
                         else
                         {
-                            theIpAddress = IPAddress.Parse("192.168.43.1");
+                            theIpAddress = IPAddress.Parse(Setting(WiFiAddressSetting, "192.168.43.1"));
                             USBorWiFi = "WiFi";
                         }
                         bool pingResponse = false;
@@ -432,7 +445,7 @@ namespace XScannerForTIM.Instrument
             {
                 // If this file exists, no device is contacted: all properties come from the JSON
                 // file and Connected is set true without a connection.
-                if (File.Exists(@"C:\Temp\XScannerDummy.json"))
+                if (File.Exists(DummyFile))
                 {
                     if (!suppressGetInstrumentInfoOperationResult)
                     {
@@ -568,7 +581,7 @@ namespace XScannerForTIM.Instrument
                         }
 
                         //Instrument production date
-                        FGetVariable_Res prodDateRes = new FGetVariable_Res(FIIM.ReqRes(new FGetVariable_Req((ushort)FI_TS_CONFIGURATION_VARIABLE_KEYS.FI_TS_CONFIGURATION_VARIABLE_PRODUCTION_DATE)));
+                        FGetVariable_Res prodDateRes = new FGetVariable_Res(FIIM.ReqRes(new FGetVariable_Req((ushort)VARID_FI_SHARED_IM.VAR_PRODUCTION_DATE)));
                         UInt32 prodDate = (BinConvert.BytesToUInt32(prodDateRes.Var, 0));
                         // An all-ones value means no production date is stored, and ProductionDate
                         // is left unchanged.
@@ -581,7 +594,7 @@ namespace XScannerForTIM.Instrument
                         }
 
                         //Read instrument min firmware version
-                        FGetVariable_Res fgetInstrumentRequiredVersionRes = new FGetVariable_Res(FIIM.ReqRes(new FGetVariable_Req((ushort)FI_TS_CONFIGURATION_VARIABLE_KEYS.FI_TS_CONFIGURATION_VARIABLE_REQ_VERSION)));
+                        FGetVariable_Res fgetInstrumentRequiredVersionRes = new FGetVariable_Res(FIIM.ReqRes(new FGetVariable_Req((ushort)VARID_FI_SHARED_IM.VAR_PACKAGE_VERSION_MIN)));
                         VersionInfo requiredFirmwareVersion = new VersionInfo();
                         requiredFirmwareVersion.Type = 0x3f;
                         requiredFirmwareVersion.Major = 0;
@@ -600,7 +613,7 @@ namespace XScannerForTIM.Instrument
                             Disconnect();
                         }
 
-                        if (File.Exists(@"C:\Temp\XScannerDummy.json"))
+                        if (File.Exists(DummyFile))
                         {
                             SerializeInstrument();
                         }
@@ -773,7 +786,7 @@ namespace XScannerForTIM.Instrument
                     {
                         // In file mode, the middle part of the key is stored as the plain
                         // configuration string and the JSON file is rewritten.
-                        if (File.Exists(@"C:\Temp\XScannerDummy.json"))
+                        if (File.Exists(DummyFile))
                         {
                             string[] splitResult = compositionKey.Split(':');
                             if (splitResult.Length == 3)
@@ -841,7 +854,7 @@ namespace XScannerForTIM.Instrument
         {
             try
             {
-                string json_path = @"C:\Temp\XScannerDummy.json";
+                string json_path = DummyFile;
 
                 var dummyObj = new XScannerDummy
                 {
@@ -890,7 +903,7 @@ namespace XScannerForTIM.Instrument
         {
             try
             {
-                using (StreamReader r = File.OpenText(@"C:\Temp\XScannerDummy.json"))
+                using (StreamReader r = File.OpenText(DummyFile))
                 {
                     XScannerDummy result = Newtonsoft.Json.JsonConvert.DeserializeObject<XScannerDummy>(r.ReadToEnd());
                     if (result != null)

@@ -13,6 +13,8 @@
 //   unit.KeyFunctId = 161             the unit's try-key function: answered TS_ACCESS_DENIED
 //                                     (0x58) for every key while unit.Unlocked is false. Only a
 //                                     test's own call sets Unlocked; no key opens the lock.
+//   unit.RegisteredEventId            the event (status TS_OK) the unit sends to a driver that has
+//                                     registered for it, as an IM unit reports it is ready.
 //   SetVariable(fiId, varId, bytes) / GetVariable(fiId, varId)
 //                                     the unit's variables, which F_GET/SET/STORE_VARIABLE use.
 //   SetResponse(fiId, functId, status, data, eventId, eventPayload, localAddress)
@@ -48,6 +50,7 @@ namespace SnpInstrumentStandIn
         public uint LocalAddress;
         public ushort? KeyFunctId;
         public bool Unlocked;
+        public ushort? RegisteredEventId;
         public byte PowerState;
         internal uint? HeldBy;
         internal readonly Dictionary<ushort, byte[]> Variables = new Dictionary<ushort, byte[]>();
@@ -221,6 +224,8 @@ namespace SnpInstrumentStandIn
                         }
                     }
                     SendFrame((unit != null) ? unit.LocalAddress : devId, (byte)(Flags | SNPINTERN), drvId, fiId, new byte[] { DRVREQACK, operation, fiId, (byte)(done ? 1 : 0) });
+                    if (done && operation == DRV_REG && unit.RegisteredEventId != null)
+                        SendFrame(unit.LocalAddress, Flags, drvId, fiId, FIData(Event, unit.RegisteredEventId.Value, new[] { TS_OK }));
                     break;
             }
         }

@@ -23,5 +23,14 @@ namespace Brimeto.TJ.THFiWrapper.IM
         DCFG_RI_3_150M = 102,
         DCFG_RI_25_25M = 103,
         DCFG_RI_5_100M_150M = 104,
+
+        // The names of the X9 plug-in (053): the three X9 configurations from before the licence
+        // keys, the one that needs a key, and the two that a key gives.
+        FI_IM_BRIMETO_LABELS = DCFG_X9_SHIPPED_V1,
+        FI_IM_NIKON_LABELS = DCFG_X9_PROD_SERVICE_V1,
+        FI_IM_SPECTRA_LABELS = DCFG_X9_PROD_SERVICE_V2,
+        FI_IM_OEMONLY_LABELS = DCFG_X9_NEEDS_KEY,
+        DYNAMIC_CONFIGURATION_CORE = DCFG_X9_BASE_V1,
+        DYNAMIC_CONFIGURATION_PREMIUM = DCFG_X9_PREMIUM_V1,
     }
 }

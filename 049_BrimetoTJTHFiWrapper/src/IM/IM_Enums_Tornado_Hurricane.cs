@@ -211,6 +211,8 @@ namespace Brimeto.TJ.THFiWrapper.IM
         SET_IDLEDATA_RATE_20_HZ = 7,
 
         above_range_sder = 8,
+
+        Period_100ms = SET_IDLEDATA_RATE_10_HZ,
     }
 
 
@@ -236,6 +238,8 @@ namespace Brimeto.TJ.THFiWrapper.IM
         GCS_TH_LEGACY_V1 = 0,
 
         GCS_TH_V2 = 1,
+
+        STRUCTVERSION_CURRENT = GCS_TH_V2,
     }
 
 
@@ -267,6 +271,8 @@ namespace Brimeto.TJ.THFiWrapper.IM
         ACC_PRODUCTION_LEVEL = 300,
 
         ACC_UNLOCKED = 400,
+
+        ACCESS_USER = ACC_APPLICATION_LEVEL,
     }
 
 
@@ -1068,5 +1074,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         T_ENABLE = 1,
 
         T_DISABLE = 0,
+
+        ST_ACTIVATED = T_ON,
     }
 }

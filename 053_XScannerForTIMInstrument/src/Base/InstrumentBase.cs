@@ -21,7 +21,8 @@ namespace XScannerForTIM.Instrument.Base
         ApplyingInstrumentOptionsFailed,
         CancelIsNotAllowed,
         Busy,
-        Unknown
+        Unknown,
+        InstSetOptionsNoChange
     };
 
     /// <summary>
@@ -74,7 +75,8 @@ namespace XScannerForTIM.Instrument.Base
             {TimErrorCodes.ApplyingInstrumentOptionsFailed, "Applying instrument options failed."},
             {TimErrorCodes.CancelIsNotAllowed, "Cancel is not allowed."},
             {TimErrorCodes.Busy, "Busy executing operation."},
-            {TimErrorCodes.Unknown, "Unknown error."}
+            {TimErrorCodes.Unknown, "Unknown error."},
+            {TimErrorCodes.InstSetOptionsNoChange, "The instrument options were not changed."}
         };
 
         public static readonly Dictionary<TimOperationStatusCodes, string> TimStatusStrings = new Dictionary<TimOperationStatusCodes, string>
