@@ -112,6 +112,9 @@ namespace FIWrapper
         public const ushort FI_IM_INST_MODELNO = 103;
         public const ushort FI_IM_INST_SERIALNO = 104;
         public const ushort FI_IM_INST_PRODUCTIONNUMBER = 109;
+        // The id of this variable is not in the project's files; 112 is a free id of the
+        // instrument's block (VARID_FI_SHARED_IM).
+        public const ushort FI_IM_INST_VERTICAL_ORIENTATION = 112;
         public const ushort C_EV_FI_IM_MEASURE_POSITIONCMDCOMPLETED = 132;
         public const ushort C_EV_FI_IM_CMD_CONSOLEAPP_CMDCOMPLETED = 195;
         public const ushort C_EV_FI_IM_TRACKER_GETPARAMS_COMPLETED = 1511;

@@ -6,6 +6,8 @@ using Brimeto.TJ.Common.FiWrapper.Common;
 using Brimeto.TJ.CommonFiWrapper.Update;
 using Brimeto.TJ.THFiWrapper.CMB;
 using Brimeto.TJ.THFiWrapper.IM;
+using FBeep_Req = Brimeto.TJ.THFiWrapper.IM.FBeep_Req;
+using FBeep_Res = Brimeto.TJ.THFiWrapper.IM.FBeep_Res;
 using Brimeto.TJ.THFiWrapper.Mems;
 using Brimeto.TJ.THFiWrapper.Profiler;
 using Rtc = Brimeto.TJ.THFiWrapper.Rtc;

@@ -64,5 +64,8 @@ namespace Brimeto.TJ.CommonApi.Common
 
 		/// <summary>The FI was not found in the common API</summary>
 		FiNotFound = 90,
+
+		/// <summary>The name under which the units know Ok</summary>
+		OK = Ok,
 	}
 }

@@ -12,6 +12,11 @@ namespace Brimeto.TJ.CommonApi.Common
 		Vertical = 0x02,
 
 		/// <summary> both axes </summary>
-		Both = Horizontal | Vertical
+		Both = Horizontal | Vertical,
+
+		/// <summary> the names under which the units know the axes </summary>
+		HorizontalAxis = Horizontal,
+		VerticalAxis = Vertical,
+		TelescopeHz = Horizontal
 	}
 }

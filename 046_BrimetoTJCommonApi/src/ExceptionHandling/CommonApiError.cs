@@ -45,6 +45,18 @@ namespace Brimeto.TJ.CommonApi.ExceptionHandling
 		UnitIsBusy,
 
 		/// <summary>Timeout waiting for an event</summary>
-		Timeout
+		Timeout,
+
+		/// <summary>A failure that no other value describes</summary>
+		General,
+
+		/// <summary>Fewer answers arrived than the network command announced</summary>
+		NetworkCommandIncomplete,
+
+		/// <summary>The unit sent no data or data of an unknown kind</summary>
+		NoDataAvailable,
+
+		/// <summary>A value the unit reported is out of its range</summary>
+		ParameterOutOfRange
 	}
 }

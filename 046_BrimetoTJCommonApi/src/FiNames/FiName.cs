@@ -89,5 +89,23 @@ namespace Brimeto.TJ.CommonApi.FiNames
 		/// Highest value; every name fits in one byte.
 		/// </summary>
 		FI_BROADCAST = 255,
+
+		/// <summary>
+		/// The names under which the unit interfaces know some of the FIs above.
+		/// </summary>
+		FI_TORNADO_IM_2 = FI_TORNADO_IM,
+		FI_TORNADO_T_AM_UPDATE = FI_TORNADO_TAM_UPDATE,
+		TamTool = FI_TORNADO_TAM_TOOL,
+		TornadoTAMTrace = FI_TORNADO_TAM_TRACE,
+		FI_TAM_R_P_BRIDGE = FI_TAM_RP_BRIDGE,
+		FiAngleHz = FI_ANGLE_HZ,
+		FiAngleV = FI_ANGLE_VE,
+		TornadoMemsAlidate = FI_MEMS_A,
+		TornadoMemsTelescope = FI_MEMS_T,
+		TORNADO_CDMC = FI_TORNADO_CDMC,
+		TornadoCDMCUpdate = FI_TORNADO_CDMC_UPDATE,
+		TORNADO_CDMC_TRACE_FUNCT_ID = FI_TORNADO_CDMC_TRACE,
+		Imu = FI_IMU,
+		Bolt = FI_BOLT,
 	}
 }

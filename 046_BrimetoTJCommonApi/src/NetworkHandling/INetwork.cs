@@ -10,7 +10,9 @@ namespace Brimeto.TJ.CommonApi.NetworkHandling
         Connected,
         Captured,
         Disconnected,
-        Locked
+        Locked,
+        Idle,
+        Disposed
     }
 
     public enum NetworkType
@@ -18,7 +20,8 @@ namespace Brimeto.TJ.CommonApi.NetworkHandling
         Unknown,
         Local,
         Remote,
-        ProdApiProxy
+        ProdApiProxy,
+        USB = Local
     }
 
     /// <summary>

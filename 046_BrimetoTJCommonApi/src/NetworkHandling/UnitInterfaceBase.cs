@@ -4,10 +4,8 @@ using System.Diagnostics;
 using System.Threading;
 using FIWrapper;
 using SNPMasterMCPP;
-using Brimeto.TJ.Common.Events;
 using Brimeto.TJ.Common.FiWrapper.Common;
 using Brimeto.TJ.CommonApi.Common;
-using Brimeto.TJ.CommonApi.Events;
 using Brimeto.TJ.CommonApi.ExceptionHandling;
 using Brimeto.TJ.CommonApi.FIEvents;
 using Brimeto.TJ.CommonApi.FiNames;
@@ -252,7 +250,7 @@ namespace Brimeto.TJ.CommonApi.NetworkHandling
             // dispose to give the FI back or unregister it.
             _fiDriverSerialNumber = DriverSerialSequence.GetNextDriverSerial();
             // IM units register themselves as drivers, and only on a remote network; on any other
-            // network type nothing is done for them.
+            // network an IM that is not itself the master is attached to the master.
             if (this.FiId == FiName.FI_TORNADO_IM
                 || this.FiId == FiName.FI_TORNADO_IM_2)
             {
@@ -270,6 +268,11 @@ namespace Brimeto.TJ.CommonApi.NetworkHandling
                         throw new CommonApiException(string.Format("RegisterAsFIDrv failed: {0}", this.FiId));
                     }
                     LogService.Trace("Registered IM Driver {0}", _fiDriverSerialNumber);
+                }
+                else if (TypedFIWrapper != _masterFiWrapper)
+                {
+                    // An IM that is not the master of its link is reached through the master.
+                    TypedFIWrapper.AttachToSnpMasterFI(this._masterFiWrapper);
                 }
             }
             else

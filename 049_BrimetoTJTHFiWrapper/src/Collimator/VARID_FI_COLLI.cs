@@ -160,6 +160,9 @@ namespace Brimeto.TJ.THFiWrapper.Collimator
         VAR_PD_DUMMY_05 = 231,
 
         VAR_PD_DUMMY_06 = 232,
-        VAR_PD_DUMMY_07 = 233
+        VAR_PD_DUMMY_07 = 233,
+
+        // The names the production library (041) uses.
+        VAR_FI_COLLI_HW_CONTROL = VAR_EXPOSURE,
     }
 }

@@ -56,18 +56,28 @@ namespace Brimeto.TJ.THFiWrapper.IM
         ConstFOVIDMin = 1000,
         ConstFOVIDMax = 5000,
         ConstMag = 5001,
+
+        // The names the production library (041) uses.
+        LASER_POINTER = SelfCalibration,
     }
     public enum FI_MEMS_ID : int
     {
         F_MEMS_T = 0,
         F_MEMS_A = 1,
         F_MEMS_B = 2,
+
+        // The names the production library (041) uses.
+        FI_MEMS_ID_YZ = F_MEMS_T,
+        ADIS = F_MEMS_A,
     }
     public enum FI_MEMS_MEMSTYPE : int
     {
         UNKNOWN = 0,
         SCA103T = 1,
         SCL3300 = 2,
+
+        // The names the production library (041) uses.
+        MEMSTYPE_5MN = SCL3300,
     }
     public enum FI_SHARED_IM_IDLECHANHOPMODE : int
     {
@@ -567,6 +577,12 @@ namespace Brimeto.TJ.THFiWrapper.IM
         CDP_DETECT = 1,
         CDP_GET = 2,
         CDP_STORE = 3,
+
+        // The names the production library (041) uses.
+        COLLI_DEF_PIXEL_DETECT = CDP_DETECT,
+        COLLI_DEF_PIXEL_STORE = CDP_STORE,
+        OP_DETECT_DEFECTIVE_PIXEL_ON_FI = CDP_DETECT,
+        OP_GET_STORED_DEFECTIVE_PIXEL_ON_FI = CDP_GET,
     }
     public enum F_COLLI_LED_SOURCE : byte
     {
@@ -574,6 +590,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         COLLILEDSOURCE_1 = 1,
         COLLILEDSOURCE_2 = 2,
         COLLILEDSOURCE_1_2 = 3,
+
+        // The names the production library (041) uses.
+        F_COLLI_LED_ON = COLLILEDSOURCE_1,
     }
     /// <summary>
     /// Values are powers of two, but the enum has no Flags attribute, so combined modes format as
@@ -588,6 +607,18 @@ namespace Brimeto.TJ.THFiWrapper.IM
         COLLIMODE_FULL_INFO = 16,
         COLLIMODE_SEARCH_SPOT = 64,
         COLLIMODE_TEST = 128,
+
+        // The names the production library (041) uses.
+        EXP_MODE = COLLIMODE_AKF_TORNADO,
+        F_USR_MODE_1 = COLLIMODE_AKF_TORNADO,
+        F_USR_MODE_2 = COLLIMODE_AKF_HURRICANE,
+        F_ICO_CALIB_MODE = COLLIMODE_LASERPOINTER,
+        F_CHIP_ERROR_MODE = COLLIMODE_LASER_TORNADO,
+        COLLI_SET_STATUS_PIX_AVG = COLLIMODE_LASER_TORNADO,
+        FI_COLLI_SET_MODE_MANUAL_EXPOSURE_TIME = COLLIMODE_LASER_TORNADO,
+        F_COLLI_MODE_NOT_USED = 0,
+        F_COLLI_MODE_MIRROR = COLLIMODE_AKF_HURRICANE,
+        F_COLLI_MODE_CCL = COLLIMODE_AKF_TORNADO,
     }
     public enum F_COLLI_SET_UNIT_UNIT : byte
     {
@@ -595,6 +626,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
         COLLIUNIT_CENTI_PIXEL = 1,
         COLLIUNIT_MICRORAD = 2,
         COLLIUNIT_ARCSEC = 3,
+
+        // The names the production library (041) uses.
+        F_COLLI_SET_UNIT_ISCU = COLLIUNIT_CC,
+        COLLI_SET_UNIT_PIX = COLLIUNIT_CENTI_PIXEL,
+        F_COLLI_CIRCLE_UNIT_CENTIGON = COLLIUNIT_CC,
     }
     public enum F_FIELD_CALIBRATION_OPERATION : int
     {
@@ -609,6 +645,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// in a ushort or byte field.
         /// </summary>
         FCO_STOP = 99999,
+
+        // The names the production library (041) uses.
+        FIELD_CALIBRATION_FASCH = FCO_TOR_FIELD_DU_LUT_K_FAST,
+        FIELD_CALIBRATION_PRECISE = FCO_TOR_FIELD_DU_LUT_K_PREC,
+        Calculate = FCO_TOR_FIELD_DU_LUT_K_FAST,
     }
     public enum F_FIELD_CALIBRATION_PARAM4 : int
     {
@@ -630,6 +671,16 @@ namespace Brimeto.TJ.THFiWrapper.IM
         CM_TRK_AOI_184_120 = 5,
         CM_TRK_BIN_376_240 = 6,
         CM_TRK_BIN_184_120 = 7,
+
+        // The names the production library (041) uses.
+        NORMAL = CM_VIS_WVGA_752_480,
+        LEVELLING = CM_VIS_AOI_376_240,
+        ACTIVE_TARGET = CM_VIS_AOI_184_120,
+        EDM_AUTO = CM_TRK_WVGA_752_480,
+        EDM_AUTO_PIN_ZOOM_50_HZ = CM_TRK_AOI_376_240,
+        EDM_WITH_4_FLASHING = CM_TRK_AOI_184_120,
+        GUIDELIGHT_4_FLASHING = CM_TRK_BIN_376_240,
+        SPECIAL_CHECK_100_HZ = CM_TRK_BIN_184_120,
     }
     public enum F_FI_HURRICANE_IM_STILLIMAGE_FORMAT : byte
     {
@@ -639,6 +690,12 @@ namespace Brimeto.TJ.THFiWrapper.IM
         SMF_RGB = 3,
         SMF_YCbYCr = 4,
         SMF_Opencv = 5,
+
+        // The names the production library (041) uses.
+        GREY_8BIT = SMF_RAW,
+        JPEG_NO_SCALE = SMF_RGB_TIFF,
+        JPEG_8BIT = SMF_JPEG,
+        YUV422_10BIT = SMF_YCbYCr,
     }
     public enum F_FI_HURRICANE_IM_STILLIMAGE_PROT : byte
     {
@@ -658,6 +715,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
     {
         VCAM_IMAGE = 1u,
         VCAM_VIDEO = 2u,
+
+        // The names the production library (041) uses.
+        PIPELINE_FI_FOCUS = VCAM_IMAGE,
     }
     /// <summary>
     /// Tornado and Hurricane camera numbers overlap (0 and 1 are each used twice), so the
@@ -670,6 +730,15 @@ namespace Brimeto.TJ.THFiWrapper.IM
         CAMNUM_TOR_UP = 2,
         CAMNUM_HUR_VISUAL = 0,
         CAMNUM_HUR_TRACKER = 1,
+
+        // The names the production library (041) uses.
+        FI_IM_CAM_DWN = CAMNUM_TOR_DOWN,
+        FI_IM_CAM_MID = CAMNUM_TOR_MID,
+        FI_IM_CAM_UP = CAMNUM_TOR_UP,
+        FI_IM_CAMNUM_0 = CAMNUM_HUR_VISUAL,
+        FI_IM_CAMNUM_1 = CAMNUM_HUR_TRACKER,
+        FI_IM_CE_0 = CAMNUM_HUR_VISUAL,
+        FI_IM_CE_1 = CAMNUM_HUR_TRACKER,
     }
     /// <summary>
     /// Several capture modes share values (1 and 2 each appear twice), so the meaning of a byte
@@ -690,5 +759,25 @@ namespace Brimeto.TJ.THFiWrapper.IM
         CM_TRK_BIN_184_120 = 8,
         CM_TRK_AOI_376_240 = 9,
         CM_TRK_AOI_184_120 = 10,
+
+        // The names the production library (041) uses.
+        FI_IM_CAP_MODE_0 = CM_VIS_BIN_640_480,
+        FI_IM_CAP_MODE_1 = CM_VIS_BIN_1280_720,
+        FI_IM_CAP_MODE_2 = CM_VIS_BIN_960_540,
+        FI_IM_CAP_MODE_3 = CM_VIS_AOI_1920_1080,
+        FI_IM_CAP_MODE_4 = CM_VIS_AOI_2560_1440,
+        FI_IM_CAP_MODE_5 = CM_VIS_FULL_2592_1944,
+        FI_IM_CAP_MODE_6 = CM_TRK_FULL_752_480,
+        FI_IM_CAPTURE_MODE_QQ = CM_VIS_BIN_640_480,
+        FI_IM_CAPTURE_MODE_Q = CM_TRK_BIN_376_240,
+        F_HR = CM_VIS_FULL_2748_3840,
+        TRACKER = CM_TRK_FULL_752_480,
+        F_FI_IM_CAPTURE_MODE_FIXED_AV = CM_TRK_FULL_752_480,
+        NORMAL = 0,
+        LEVELLING = 1,
+        ACTIVE_TARGET = 2,
+        TARGET_TRACK = 3,
+        TARGET_VISUAL = 4,
+        SPECIAL_CHECK_100_HZ = 7,
     }
 }

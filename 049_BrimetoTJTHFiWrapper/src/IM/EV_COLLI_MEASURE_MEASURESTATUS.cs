@@ -13,6 +13,10 @@ namespace Brimeto.TJ.THFiWrapper.IM
         TS_COLLI_REGULATION_OUT_OF_RANGE = 2,
         TS_COLLI_MEAS_CANCELED = 3,
         TS_COLLI_BAD_SPOT_QUALITY = 4,
-        TS_COLLI_MEAS_ON_DEFAULT = 5
+        TS_COLLI_MEAS_ON_DEFAULT = 5,
+
+        // The names the production library (041) uses.
+        MEASURESTATUS_OK = TS_COLLI_OK,
+        F_COLLI_MEASURE_SUCCESS = TS_COLLI_OK,
     }
 }

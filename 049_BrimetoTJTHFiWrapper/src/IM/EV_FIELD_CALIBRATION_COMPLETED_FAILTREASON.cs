@@ -28,7 +28,12 @@ namespace Brimeto.TJ.THFiWrapper.IM
 
         /** HURRICANE ERRORS */
         FCFR_HUR_DFIELDCI_LIMIT_EXCEEDED = 200,     /* limit exceeded very hard for dFieldCi */
-        FCFR_HUR_DIRCROSSXY_LIMIT_EXCEEDED = 201    /* limit exceeded very hard for vIndexDirCrossXY */
+        FCFR_HUR_DIRCROSSXY_LIMIT_EXCEEDED = 201,    /* limit exceeded very hard for vIndexDirCrossXY */
+
+        // The names the production library (041) uses.
+        NoError = FCFR_OK,
+        FIELD_CALIBRATION_COMPLETED_OK = FCFR_OK,
+        FIELDCALIBFAILTREASON_TEMPERATURE = FCFR_TOR_COLLI_HIGHTEMP,
     }
 
 }

@@ -19,7 +19,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
 			FCO_DRYRUN_ON_DYN = 0x10,
 			FCO_CROSSXY_SKIP = 0x10,
 			FCO_FORCEMEAS_WITH_K_LIMIT = 0x20,
-			FCD_FORCEMEAS_FAST = 0x40
+			FCD_FORCEMEAS_FAST = 0x40,
+
+		    // The names the production library (041) uses.
+		    FieldCalibrationAuto = 0,
+		    CDMC = FCD_ADDMEAS,
 		}
 
 		/// <summary>

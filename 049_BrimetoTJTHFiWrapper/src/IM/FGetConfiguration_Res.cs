@@ -33,6 +33,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
             I2C_InitError = 0x0A,
                         I2C_NoAppError = 0x0B,
             I2CReadError = 0x0C,
+
+            // The names the production library (041) uses.
+            Ok = Active,
+            OPERATION = Active,
+            EFIState_RUN = Active,
         }
 
         public FGetConfiguration_Res(SNPFIMsg Msg)

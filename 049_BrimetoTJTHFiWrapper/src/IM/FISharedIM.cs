@@ -27,6 +27,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
             new CVarDefinition("VAR_V_P_MIRROR_PROD",     (ushort)VARID_FI_SHARED_IM.VAR_V_P_MIRROR_PROD,     VarTypeID.ID_U32,       EFLAGS.NONE, "cc", "Mirror position, production"),
             new CVarDefinition("VAR_H_P_COLLI_PROD",      (ushort)VARID_FI_SHARED_IM.VAR_H_P_COLLI_PROD,      VarTypeID.ID_U32,       EFLAGS.NONE, "cc", "Collimator position, production"),
             new CVarDefinition("VAR_SCALE_COLLI_PROD",    (ushort)VARID_FI_SHARED_IM.VAR_SCALE_COLLI_PROD,    VarTypeID.ID_FLOAT,     EFLAGS.NONE, "", "Collimator scale, production"),
+            new CVarDefinition("VAR_V_P_SCAN_PROD",       (ushort)VARID_FI_SHARED_IM.VAR_V_P_SCAN_PROD,       VarTypeID.ID_U32,       EFLAGS.NONE, "cc", "Scan reference position, production"),
+            new CVarDefinition("VAR_DU_P_FREE_PROD",      (ushort)VARID_FI_SHARED_IM.VAR_DU_P_FREE_PROD,      VarTypeID.ID_S32,       EFLAGS.NONE, "cc", "Free position of the deflection unit, production"),
+            new CVarDefinition("VAR_MEMS_SCALEY",         (ushort)VARID_FI_SHARED_IM.VAR_MEMS_SCALEY,         VarTypeID.ID_DOUBLE,    EFLAGS.NONE, "", "MEMS scale Y"),
+            new CVarDefinition("VAR_CAMCALIB_ZMLENSPOS_0", (ushort)VARID_FI_SHARED_IM.VAR_CAMCALIB_ZMLENSPOS_0, VarTypeID.ID_S16,      EFLAGS.NONE, "", "Zoom lens position of camera calibration 0"),
+            new CVarDefinition("VAR_CAMCALIB_FSLENSPOS_0", (ushort)VARID_FI_SHARED_IM.VAR_CAMCALIB_FSLENSPOS_0, VarTypeID.ID_S16,      EFLAGS.NONE, "", "Focus lens position of camera calibration 0"),
         };
 
         public FISharedIM(string SubsystemID)

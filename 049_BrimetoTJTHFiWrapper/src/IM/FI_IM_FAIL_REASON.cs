@@ -19,6 +19,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         FR_READ_ONLY = 12/*!< FR_READ_ONLY microSD card mounted read only - not writable */
         ,
         FR_NO_CAM_SYSTEM = 15,
-        FR_DRIVE_BLOCKED = 20
+        FR_DRIVE_BLOCKED = 20,
+
+        // The names the production library (041) uses.
+        None = FR_NONE,
     }
 }

@@ -20,6 +20,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
             TST_PAM     = 1,
             TST_APP_PAM = 2,
             TST_INT     = 3,
+
+            // The names the production library (041) uses.
+            TRACKER_START_SENDTO_TXS = TST_APP,
         }
         
 
@@ -34,7 +37,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         /// MaxRateToApp caps the result rate sent to the application; its unit is set by the
         /// device.
         /// </summary>
-        public FTrackerStart_Req(F_TRACKER_START_SENDTO SendTo, Byte MaxRateToApp)
+        public FTrackerStart_Req(F_TRACKER_START_SENDTO SendTo, Byte MaxRateToApp = 0)
             : base(EMsgType.SNP_MSG_TYPE_REQUEST, (ushort)TFI_FI_ID.FTRACKERSTART_ID)
         {
             AddSNPData(new byte[1] { (byte)SendTo });

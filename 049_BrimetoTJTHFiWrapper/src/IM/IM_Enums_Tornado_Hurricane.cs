@@ -184,6 +184,20 @@ namespace Brimeto.TJ.THFiWrapper.IM
         PHV_BOTH = 3,
 
         above_range_phv = 4,
+
+        // The names the production library (041) uses.
+        POSITION_HORIZONTAL = PHV_HORIZONTAL,
+        POSITION_VERTICAL = PHV_VERTICAL,
+        POSITION_BOTH = PHV_BOTH,
+        POSITION_ABSOLUTE = PHV_BOTH,
+        AXIS_HZ = PHV_HORIZONTAL,
+        AXIS_BOTH = PHV_BOTH,
+        FI_IM_HORIZONTAL = PHV_HORIZONTAL,
+        FI_IM_VERTICAL = PHV_VERTICAL,
+        FI_IM_ANGLE_ALL = PHV_BOTH,
+        F_IM_V = PHV_VERTICAL,
+        F_IM_HZ_VT = PHV_BOTH,
+        F_POS_AXIS_ALL = PHV_BOTH,
     }
     
 
@@ -213,6 +227,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         above_range_sder = 8,
 
         Period_100ms = SET_IDLEDATA_RATE_10_HZ,
+
+        // The names the production library (041) uses.
+        EV_RATE_1_50S = SET_IDLEDATA_RATE_20_HZ,
     }
 
 
@@ -312,12 +329,26 @@ namespace Brimeto.TJ.THFiWrapper.IM
         TM_IM_360CATEYE = 6,
         
         TM_IM_360ACTIVE_FOIL = 20,
+
+        // The name the Tornado unit API (050) uses.
+        PRISM = TM_IM_PRISM,
         
         TM_IM_360ACTIVE_CATEYE = 21,
         
         TM_IM_EDMLASER = 50,
 
         above_range_set_tm = 51,
+
+        // The names the production library (041) uses.
+        TM_NOTARGET = below_range_set_tm,
+        TM_REFLEX_FAST_MEAS = TM_IM_DR,
+        TM_PRISM_MEAS = TM_IM_PRISM,
+        TM_FOIL = TM_IM_FOIL,
+        TM_CATEYE_SMALL_MEAS = TM_IM_CATEYE,
+        TM_360PRISM = TM_IM_360PRISM,
+        TM_360CATEYE = TM_IM_360CATEYE,
+        TM_ACTIVE_FOIL = TM_IM_360ACTIVE_FOIL,
+        TM_ACTIVE_360_CATEYE = TM_IM_360ACTIVE_CATEYE,
     }
     
 
@@ -333,6 +364,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         MM_TRACKING = 3,
 
         above_range_smm = 4,
+
+        // The names the production library (041) uses.
+        MM_NORMAL = MM_SINGLE,
     }
     
 
@@ -356,6 +390,10 @@ namespace Brimeto.TJ.THFiWrapper.IM
         WM_PLUMMETMODE = 200,
 
         above_range_set_wm = 201,
+
+        // The names the production library (041) uses.
+        WM_POSITION = WM_MANUAL,
+        WM_LOCK_ON = WM_AUTOLOCK,
     }
     
     public enum F_START_MEASURE_TYPE : byte
@@ -370,6 +408,14 @@ namespace Brimeto.TJ.THFiWrapper.IM
         MT_BOTH = 2,
         MT_BOTH_NOLENS = 3,
         above_range_mt = 4,
+
+        // The names the production library (041) uses.
+        MEASURE_DFLT_REDUCED = MT_BOTH,
+        MEASURE_DIRECTWHOLE = MT_BOTH_NOLENS,
+
+        // The names the Tornado unit API (050) uses.
+        ANGLEDIST = MT_BOTH,
+        ANGLEDIST_NOLENS = MT_BOTH_NOLENS,
     }
     
     public enum F_TARGET_SEARCH_MODE : int
@@ -378,6 +424,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         TSM_1PASS = 0,
         
         TSM_2PASS = 1,
+
+        // The name the Tornado unit API (050) uses for the default search.
+        ACTIVE = TSM_1PASS,
     }
 
 
@@ -452,6 +501,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         WB_AUTO = 1,
 
         WB_AUTO_X = 2,
+
+        // The names the production library (041) uses.
+        FI_IM_WB_AUTO = WB_AUTO,
     }
 
 
@@ -463,6 +515,12 @@ namespace Brimeto.TJ.THFiWrapper.IM
         IMF_BMP = 1,
 
         IMF_PNG = 2,
+
+        // The names the production library (041) uses.
+        FI_IM_IFMT_JPG = IMF_JPEG,
+        FI_IM_IFMT_BMP = IMF_BMP,
+        FI_IM_IFMT_PNG = IMF_PNG,
+        FORMAT_JPEG = IMF_JPEG,
     }
 
 
@@ -472,6 +530,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
         IMT_FTP_SFTP = 0,
 
         IMT_SNP = 1,
+
+        // The names the production library (041) uses.
+        FI_IM_TFP_SFTP = IMT_FTP_SFTP,
+        F_FTP = IMT_FTP_SFTP,
+        FI_IM_TFP_SNP = IMT_SNP,
     }
 
 
@@ -608,6 +671,14 @@ namespace Brimeto.TJ.THFiWrapper.IM
         CM_ALLONBUTNOHAOMEGA = 4,
 
         CM_ALLONPLUMMET = 5,
+
+        // The names the production library (041) uses.
+        FI_IM_NO_CORRECTIONS = CM_ALLOFF,
+        F_FI_IM_CORRECTIONS_OFF = CM_ALLOFF,
+        F_FI_IM_UNCORR_INDICATIONS = CM_ALLOFF,
+        FI_IM_CORRECT_MODE_VARIABLE_VALUES = CM_ALLON,
+        F_FI_IM_CORRECTIONS_MODE_CAL = CM_VORIENTATIONONLY,
+        F_IM_CORRECTIONS_MAG_INC_EDM_OFFSET = CM_ALLONBUTNOHAOMEGA,
     }
 
 
@@ -632,6 +703,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
     {
         PRA_REFAXIS0 = 0,
         PRA_REFAXIS1 = 101,
+
+        // The name the Tornado unit API (050) uses for the default reference axis.
+        CURRENT = PRA_REFAXIS0,
     }
 
 
@@ -690,6 +764,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         PLUMMET_VIDEO_ON = 10,
 
         PLUMMET_OFF = 100,
+
+        // The names the production library (041) uses.
+        OFF = PLUMMET_OFF,
     }
 
 
@@ -796,6 +873,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         TILT_MEASURE_COARSE = 6,
 
         TILT_BUBBLE_MEMS_START = 7,
+
+        // The names the production library (041) uses.
+        StandardFunction = TILT_MEASURE,
     }
 
 
@@ -875,6 +955,10 @@ namespace Brimeto.TJ.THFiWrapper.IM
         TILTMEASSTATE_NOT_STABLE_DRIFT = 8,
 
         TILTMEASSTATE_FAILED_IMU_MEASUREMENT = 9,
+
+        // The names the production library (041) uses.
+        OK = TILTMEASSTATE_OK,
+        MEMS_SIGNAL_INSTABLE = TILTMEASSTATE_NOT_STABLE_VIBRATION,
     }
 
 
@@ -895,6 +979,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
         TRA_POSITIVE_IMAGE = 1,
 
         TRA_NEGATIVE_IMAGE = 2,
+
+        // The names the production library (041) uses.
+        TRACKER_CAMERA_FRAME_DEFAULT = TRA_DIFF_IMAGE,
+        TRACKER_CAMERA_FRAME_BACKLIGHT = TRA_POSITIVE_IMAGE,
+        F_DUMMY_FRAME = TRA_DIFF_IMAGE,
     }
 
 
@@ -992,9 +1081,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
     public enum F_ZOOMFOCUS_CMD_DRIVEID : byte
     {
 
-        ZF_ZOOM = 0,
+        F_ZOOMFOCUS_CMD_DRIVEID_ZOOM = 0,
 
-        ZF_FOCUS = 1,
+        F_ZOOMFOCUS_CMD_DRIVEID_FOCUS = 1,
     }
 
 
@@ -1010,6 +1099,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
         ZF_SELFTEST = 3,
 
         ZF_MOVETOHK1 = 4,
+
+        // The names the production library (041) uses.
+        ADJUST = ZF_ADJUST,
+        GOTO = ZF_MOVETO,
+        F_ZOOMFOCUS_CMD_CMD_MOVE_TO_POS = ZF_MOVETO,
     }
 
 
@@ -1034,6 +1128,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         TARGET_LOCKED = 1,
 
         TARGET_TEMPORARY_LOST = 2,
+
+        // The names the production library (041) uses.
+        TARGET_STATUS_LOCKED = TARGET_LOCKED,
     }
 
 
@@ -1076,5 +1173,19 @@ namespace Brimeto.TJ.THFiWrapper.IM
         T_DISABLE = 0,
 
         ST_ACTIVATED = T_ON,
+
+        // The names the production library (041) uses.
+        On = T_ON,
+        Off = T_OFF,
+        YES = T_ON,
+        NO = T_OFF,
+        Status_On = T_ON,
+        Status_Off = T_OFF,
+        T_Status_On = T_ON,
+        T_Status_Off = T_OFF,
+        T_STATUS_RUN = T_ON,
+        T_STATUS_STOP = T_OFF,
+        T_STATUS_STORE = T_ON,
+        T_STATUS_FREE = T_OFF,
     }
 }

@@ -18,7 +18,9 @@ namespace Brimeto.TJ.THFiWrapper.Profiler
         VAR_SAFETY_SPEED = 202, // 0x00CA
         VAR_VERTICAL_OFFSET = 300, // 0x012C
         VAR_PCSP_SINGLESHOOT_FNAME = 312, // 0x0138
-        VAR_STANDALONE_PROFILER = 400 // 0x0190
+        VAR_STANDALONE_PROFILER = 400, // 0x0190
 
+        // The names the production library (041) uses.
+        FI_SECHW_ROTATION_AVG_FREQ = VAR_SAFETY_SPEED,
     }
 }

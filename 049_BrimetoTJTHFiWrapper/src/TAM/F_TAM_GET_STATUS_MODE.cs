@@ -22,5 +22,8 @@ namespace Brimeto.TJ.THFiWrapper.TAM
         F_TAM_GET_STATUS_MODE_INITIALIZING,
         F_TAM_GET_STATUS_MODE_FAILED,
         F_TAM_GET_STATUS_MODE_HOLD_POSITION_UNREGULATED,
+
+        // The device holds its home position once it has initialised.
+        F_TAM_HOME_POS_FLAG_SET = F_TAM_GET_STATUS_MODE_HOLD_POSITION,
     }
 }

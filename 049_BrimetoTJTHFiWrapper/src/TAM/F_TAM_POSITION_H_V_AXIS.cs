@@ -8,5 +8,9 @@ namespace Brimeto.TJ.THFiWrapper.TAM
         F_TAM_POSITION_H_V_AXIS_HORIZONTAL = 1,
         F_TAM_POSITION_H_V_AXIS_VERTICAL = 2,
         F_TAM_POSITION_H_V_AXIS_BOTH = 3,
+
+        // The names the production library (041) uses.
+        F_TAM_POSITION_H_AXIS = F_TAM_POSITION_H_V_AXIS_HORIZONTAL,
+        F_TAM_POSITION_V_AXIS = F_TAM_POSITION_H_V_AXIS_VERTICAL,
     }
 }

@@ -297,6 +297,10 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         F_TAM_TOOL_TEST_CURRENT_SCALE_PWM_CHANNEL_HZ                                          = 1,
         F_TAM_TOOL_TEST_CURRENT_SCALE_PWM_CHANNEL_V                                           = 2,
         F_TAM_TOOL_TEST_CURRENT_SCALE_PWM_CHANNEL_above                                       = 3,
+
+        // The names the Tornado unit API (050) uses.
+        Hz = F_TAM_TOOL_TEST_CURRENT_SCALE_PWM_CHANNEL_HZ,
+        V = F_TAM_TOOL_TEST_CURRENT_SCALE_PWM_CHANNEL_V,
     }
     
     public enum F_TAM_TOOL_TEST_ENABLE_CURRENT_AXIS : Byte
@@ -306,6 +310,9 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         F_TAM_TOOL_TEST_ENABLE_CURRENT_AXIS_V                                                 = 2,
         F_TAM_TOOL_TEST_ENABLE_CURRENT_AXIS_BOTH                                              = 3,
         F_TAM_TOOL_TEST_ENABLE_CURRENT_AXIS_above                                             = 4,
+
+        // The names the production library (041) uses.
+        F_TAM_TOOL_TEST_ENABLE_CURRENT_H_V_AXIS = F_TAM_TOOL_TEST_ENABLE_CURRENT_AXIS_BOTH,
     }
     
     public enum F_TAM_TOOL_TEST_MOVE_STEPS_AXIS : Byte
@@ -324,6 +331,10 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         F_TAM_TOOL_TEST_MOVE_STEPS_EX_AXIS_V                                                  = 2,
         F_TAM_TOOL_TEST_MOVE_STEPS_EX_AXIS_BOTH                                               = 3,
         F_TAM_TOOL_TEST_MOVE_STEPS_EX_AXIS_above                                              = 4,
+
+        // The names the production library (041) uses.
+        F_TAM_TOOL_TEST_MOVE_STEPS_EX_V_AXIS = F_TAM_TOOL_TEST_MOVE_STEPS_EX_AXIS_V,
+        F_TAM_TOOL_TEST_MOVE_STEPS_EX_H_AXIS = F_TAM_TOOL_TEST_MOVE_STEPS_EX_AXIS_HZ,
     }
     
     public enum F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION : Byte
@@ -342,6 +353,10 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION_2                                            = 7,
         F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION_1                                            = 8,
         F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION_above                                        = 9,
+
+        // The names the production library (041) uses.
+        F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION_MED = F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION_16,
+        F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION_LOW = F_TAM_TOOL_TEST_MOVE_STEPS_EX_RESOLUTION_1,
     }
     
     public enum F_TAM_TOOL_TEST_SET_CURRENT_AXIS : Int32
@@ -355,6 +370,9 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         /// referred to by that exact name.
         /// </summary>
         F_TAM_TOOL_TEST_ESET_CURRENT_AXIS_above                                               = 4,
+
+        // The names the production library (041) uses.
+        F_TAM_TOOL_TEST_SET_CURRENT_H_V_AXIS = F_TAM_TOOL_TEST_SET_CURRENT_AXIS_BOTH,
     }
     
     public enum F_TAM_TOOL_TEST_SET_CURRENT_LEVEL : Int32
@@ -366,6 +384,9 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         F_TAM_TOOL_TEST_SET_CURRENT_LEVEL_LOW                                                 = 1,
         F_TAM_TOOL_TEST_SET_CURRENT_LEVEL_HIGH                                                = 2,
         F_TAM_TOOL_TEST_SET_CURRENT_LEVEL_above                                               = 3,
+
+        // The names the production library (041) uses.
+        F_TAM_TOOL_TEST_SET_CURRENT_LEVEL_CALIBRATION = F_TAM_TOOL_TEST_SET_CURRENT_LEVEL_LOW,
     }
     
     public enum F_TAM_TOOL_TEST_SET_MICROSTEP_RESOLUTION_AXIS : Byte

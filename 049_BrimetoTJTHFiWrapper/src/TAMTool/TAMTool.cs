@@ -59,7 +59,13 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_HZ_B = 1,
         F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_V_A = 4,
         F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_V_B = 3,
-        F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_above = 5
+        F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_above = 5,
+
+        // The names the Tornado unit API (050) uses.
+        A = F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_HZ_A,
+        B = F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_HZ_B,
+        V_A = F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_V_A,
+        V_B = F_TAM_TOOL_TEST_SHUNT_PWM_CHANNEL_V_B,
     }
 
     /// <summary>

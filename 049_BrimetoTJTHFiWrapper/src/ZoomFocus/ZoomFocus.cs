@@ -303,7 +303,15 @@ namespace Brimeto.TJ.THFiWrapper.ZoomFocus
         VAR_ZM_SENSORSTATE = 0x7d,
         VAR_ZM_STEPMODE = 0x75,
         VAR_ZM_TORQUE_LEVEL = 0x73,
-        VAR_ZOOMFOCUS_PRODUCTIONDATA = 0x6b
+        VAR_ZOOMFOCUS_PRODUCTIONDATA = 0x6b,
+
+        // The names the production library (041) uses.
+        MOT_MIN_PULSES = VAR_ZM_MIN_POSITION,
+        MOT_MAX_PULSES = VAR_ZM_MAX_POSITION,
+        MOT_HYSTERESIS = VAR_ZM_HYSTERESIS,
+        ROT_MIN_PULSES = VAR_FS_MIN_POSITION,
+        ROT_MAX_PULSES = VAR_FS_MAX_POSITION,
+        ROT_HYSNTERESIS = VAR_FS_HYSTERESIS,
     }
 
     /// <summary>

@@ -215,7 +215,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Angle
 				{
 					// Function 302 carries the timestamped measurement, decoded as
 					// MeasureTsEx_Evt.
-					if (msg.MsgType == SNPFIMsg_MsgType.SNP_FI_EVT && msg.FunctID == 302)
+					if (msg.MsgType == ESNPMsgType.Event && msg.FunctID == 302)
 					{
 						THFiWrapper.Angle.MeasureTsEx_Evt Event = new(evMsg);
 						// The difference is taken against the previous angle, so MostRecentAngle
@@ -231,7 +231,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Angle
 
 					// Function 301 carries the measurement without timestamps; TimestampAngle and
 					// TimestampTracker stay Empty.
-					if (msg.MsgType == SNPFIMsg_MsgType.SNP_FI_EVT && msg.FunctID == 301)
+					if (msg.MsgType == ESNPMsgType.Event && msg.FunctID == 301)
 					{
 						THFiWrapper.Angle.MeasureEx_Evt Event = new THFiWrapper.Angle.MeasureEx_Evt(evMsg);
 						AngleMeasurement data = new AngleMeasurement(Axis, Event, MostRecentAngle);

@@ -13,7 +13,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Cdmc
         {
             // ActiveSensor may be a channel id; AmsSensorTool.ChannelToSensor maps it to a sensor
             // id if needed.
-            return new AmsAngleMeasurementEventArgs(source.ActiveSensor, source.Angle );
+            return new AmsAngleMeasurementEventArgs((AmsSensorId)source.ActiveSensor, source.Angle );
         }
     }
 }

@@ -258,7 +258,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Cdmc
                 var result = new FunctionCall<FGetEncoderErrors_Req, FGetEncoderErrors_Res>(this, $"TornadoCDMC.{nameof(GetEncoderErrorInfo)}")
                     .Setup((F_TORNADO_CDMC_GET_ENCODER_ERRORS_SENSORID)sensorId)
                     .Execute();
-                return new EncoderErrorInfo(result.FirstError, result.LastError, result.AllErrors, result.IntermediateErrors);
+                return new EncoderErrorInfo((EncoderErrors)result.FirstError, (EncoderErrors)result.LastError, (EncoderErrors)result.AllErrors, (EncoderErrors)result.IntermediateErrors);
             }
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Cdmc
                 var result = new FunctionCall<FGetMotorControlError_Req, FGetMotorControlError_Res>(this, $"{System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name}.{System.Reflection.MethodBase.GetCurrentMethod().Name}")
                     .Setup()
                     .Execute();
-                return result.ErrorCode;
+                return (CDMCMotorControlError)result.ErrorCode;
             }
         }
     }

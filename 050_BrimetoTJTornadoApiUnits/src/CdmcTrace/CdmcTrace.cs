@@ -336,9 +336,9 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace
                 var fc = new FunctionCall<FGetMotorControlMode_Req, FGetMotorControlMode_Res>(this, "CdmcTrace.GetMotorControlMode");
                 var result = fc.Setup().Execute();
 
-                requestedMode = result.Mode;
+                requestedMode = (CdmcMotorControlMode)result.Mode;
 
-                return result.ActualMode;
+                return (CdmcMotorControlMode)result.ActualMode;
             }
         }
 
@@ -556,7 +556,7 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace
                 isEnabled = false;
                 var fc = new FunctionCall<FAmsGetI2CMuxerState_Req, FAmsGetI2CMuxerState_Res>(this, "CdmcTrace.GetI2CMuxerState");
                 var result = fc.Setup().Execute();
-                channel = result.SelectedChannel;
+                channel = (MuxerChannel)result.SelectedChannel;
                 isEnabled = result.IsEnabled;
             }
         }

@@ -48,7 +48,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
             {
                 // The call name is built from reflection as "Imu.I2CWriteRaw", so renaming the
                 // method changes that name.
-                return new FunctionCall<FI2CWriteRaw_Req, FI2CWriteRaw_Res>(this, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name + @"." + System.Reflection.MethodBase.GetCurrentMethod().Name)
+                return (I2COperationResult)new FunctionCall<FI2CWriteRaw_Req, FI2CWriteRaw_Res>(this, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name + @"." + System.Reflection.MethodBase.GetCurrentMethod().Name)
                     .Setup(i2cAddress7bit, data)
                     .Execute()
                     .I2COperationResult;
@@ -76,7 +76,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
                     result = null;
                 }
 
-                return response.I2COperationResult;
+                return (I2COperationResult)response.I2COperationResult;
             }
         }
 
@@ -164,6 +164,16 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
             }
         }
 
+        public void SetMeasurementRanges( OutputDataRate odr, GyroRange gyroRange, AccelerometerRange accelerometerRange )
+        {
+            lock ( AccessLock )
+            {
+                new FunctionCall<FSetMeasurementRanges_Req, FSetMeasurementRanges_Res>(this, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name + @"." + System.Reflection.MethodBase.GetCurrentMethod().Name)
+                    .Setup((IMU_OUTPUT_DATA_RATE)odr, (IMU_GYRO_RANGE)gyroRange, (IMU_ACCEL_RANGE)accelerometerRange)
+                    .Execute();
+            }
+        }
+
         public void GetMeasurementRanges( out OutputDataRate odr, out GyroRange gyroRange, out AccelerometerRange accelerometerRange )
         {
             lock ( AccessLock )
@@ -172,10 +182,10 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
                     .Setup()
                     .Execute();
 
-                odr = response.OutputDataRate;
+                odr = (OutputDataRate)response.OutputDataRate;
 
-                gyroRange = response.GyroRange;
-                accelerometerRange = response.AccelerometerRange;
+                gyroRange = (GyroRange)response.GyroRange;
+                accelerometerRange = (AccelerometerRange)response.AccelerometerRange;
             }
         }
 
@@ -253,6 +263,21 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
             }
         }
 
+        public void GetOrientationParameters( OrientationParameterSource source, out float gain, out float zeta, out float gyroGainX, out float gyroGainY, out float gyroGainZ )
+        {
+            lock ( AccessLock )
+            {
+                var response = new FunctionCall<FGetOrientationParameters_Req, FGetOrientationParameters_Res>(this, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name + @"." + System.Reflection.MethodBase.GetCurrentMethod().Name)
+                    .Setup((F_IMU_GET_ORIENTATION_PARAMETERS_SOURCE)source)
+                    .Execute();
+                gain = response.Gain;
+                zeta = response.Zeta;
+                gyroGainX = response.GyroGainX;
+                gyroGainY = response.GyroGainY;
+                gyroGainZ = response.GyroGainZ;
+            }
+        }
+
         public void StoreTim2UnitId( uint serialNumber, uint hardwareVersion )
         {
             lock ( AccessLock )
@@ -311,8 +336,8 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
                     .Setup()
                     .Execute();
 
-                state = response.EEPromState;
-                bootState = response.EEPromBootState;
+                state = (EEPromState)response.EEPromState;
+                bootState = (EEPromState)response.EEPromBootState;
             }
         }
     }

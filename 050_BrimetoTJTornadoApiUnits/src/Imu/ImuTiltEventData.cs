@@ -63,7 +63,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
     {
         public ImuTiltEventData ConvertTo( ImuTilt_Evt source )
         {
-            return new ImuTiltEventData(source.Status, source.XAverage, source.XStdev, source.XMin, source.XMax, source.YAverage, source.YStdev, source.YMin, source.YMax, source.ZAverage, source.ZStdev, source.ZMin, source.ZMax, source.SampleCount);
+            return new ImuTiltEventData((FiState)source.Status, source.XAverage, source.XStdev, source.XMin, source.XMax, source.YAverage, source.YStdev, source.YMin, source.YMax, source.ZAverage, source.ZStdev, source.ZMin, source.ZMax, source.SampleCount);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
     {
         public Cameras.CameraCalibrationChangedEventArgs ConvertTo(Brimeto.TJ.THFiWrapper.IM.CamCalibLensPosChanged_Evt source)
         {
-            return new Cameras.CameraCalibrationChangedEventArgs(source.Status, source.PixelScale, source.PixelScale_IR, source.CrossX, source.CrossY);
+            return new Cameras.CameraCalibrationChangedEventArgs((FiState)source.Status, source.PixelScale, source.PixelScale_IR, source.CrossX, source.CrossY);
         }
     }
 
@@ -19,7 +19,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
         public Cameras.CameraImageDataEventArgs ConvertTo(Brimeto.TJ.THFiWrapper.IM.CamTakeImageData_Evt source)
         {
             // A nonzero LastBlock becomes true, which marks the final image data block.
-            return new Cameras.CameraImageDataEventArgs(source.Status, source.Address, source.BlockLen, source.LastBlock != 0, source.FirstData);
+            return new Cameras.CameraImageDataEventArgs((FiState)source.Status, source.Address, source.BlockLen, source.LastBlock != 0, source.FirstData);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
         {
             // A null firmware event gives a null result rather than an exception. The event's
             // Status becomes the args' State.
-            return source == null ? null : new InstrumentReadyEventArgs(source.Status);
+            return source == null ? null : new InstrumentReadyEventArgs((FiState)source.Status);
         }
     }
 }

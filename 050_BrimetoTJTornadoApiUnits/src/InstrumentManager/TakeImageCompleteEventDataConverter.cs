@@ -10,8 +10,8 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
             // Flip and CrosshairValid arrive as integers, and any nonzero value counts as true, so
             // 1 or 2 both become true. All other fields pass through unchanged.
             return new TakeImageCompleteEventArgs(
-                 source.Status, source.CamNum, source.Format,
-                 source.CaptureMode, source.HAngle, source.VAngle, source.Flip != 0,
+                 (FiState)source.Status, (Cameras.CameraIndex)source.CamNum, (Cameras.ImageFormat)source.Format,
+                 (Cameras.ImageCaptureMode)source.CaptureMode, source.HAngle, source.VAngle, source.Flip != 0,
                  source.CrosshairValid != 0, source.CrosshairX, source.CrosshairY, source.Timestamp);
         }
     }

@@ -69,10 +69,18 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
         #region constructor/dispose mechanism
 
         /// <summary>
+        /// The form in which a network creates its units: the communication is opened later (Init).
+        /// </summary>
+        public TornadoInstrumentManager(INetwork network, FIWrapper.FIWrapper fiIMWrapper, ulong deviceSerialNumber, uint deviceLocalAddress)
+            : this(network, fiIMWrapper, deviceSerialNumber, deviceLocalAddress, true)
+        {
+        }
+
+        /// <summary>
         /// <see cref="UnitInterfaceBase<FIWrapper>" />
         /// </summary>
         public TornadoInstrumentManager(INetwork network, FIWrapper.FIWrapper fiIMWrapper, ulong deviceSerialNumber, uint deviceLocalAddress, bool openCommunicationDelayed)
-            : base(network, FiNames.FINAME_IM, deviceSerialNumber, deviceLocalAddress, fiIMWrapper, openCommunicationDelayed)
+            : base(network, FiName.FI_TORNADO_IM, deviceSerialNumber, deviceLocalAddress, fiIMWrapper, openCommunicationDelayed)
         {
             // Each typed event binds an instrument event number (100, 120, 500, 501, 1601) to a
             // converter and a forwarding handler. These numbers must match what the device sends,
@@ -165,11 +173,11 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
             // The variables are created here instead of in the constructor, because the base class
             // calls this only once communication with the instrument is established. Until then
             // these properties are null.
-            InstrumentModelNumber = new FiVariable<UInt16>(this, FIWrapper.IM.FI_IM_INST_MODELNO);
-            InstrumentSerialNumber = new FiVariable<UInt32>(this, FIWrapper.IM.FI_IM_INST_SERIALNO);
-            ProductionNumber = new FiVariable<Brimeto.TJ.Common.FiWrapper.Common.Types.String30>(this, FIWrapper.IM.FI_IM_INST_PRODUCTIONNUMBER);
+            InstrumentModelNumber = new FiVariable<UInt16>(this, global::FIWrapper.IM.FI_IM_INST_MODELNO);
+            InstrumentSerialNumber = new FiVariable<UInt32>(this, global::FIWrapper.IM.FI_IM_INST_SERIALNO);
+            ProductionNumber = new FiVariable<Brimeto.TJ.Common.FiWrapper.Common.Types.String30>(this, global::FIWrapper.IM.FI_IM_INST_PRODUCTIONNUMBER);
 
-            VerticalOrientation = new FiVariable<int>(this, FIWrapper.IM.FI_IM_INST_VERTICAL_ORIENTATION);
+            VerticalOrientation = new FiVariable<int>(this, global::FIWrapper.IM.FI_IM_INST_VERTICAL_ORIENTATION);
         }
 
         #region IM functions
@@ -230,6 +238,16 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
             SetInstrumentMode(workingMode, measureMode, targetMode, 25);
         }
         /// <summary>
+        /// Sets the working, measure and target mode; targetSize is sent with them.
+        /// </summary>
+        public void SetInstrumentMode(InstrumentWorkingMode workingMode, InstrumentMeasureMode measureMode, InstrumentTargetMode targetMode, uint targetSize)
+        {
+            new FunctionCall<FSetInstrumentMode_Req, FSetInstrumentMode_Res>(this, MethodInfo.GetCurrentMethod().DeclaringType.Name + "." + MethodInfo.GetCurrentMethod().Name)
+                .Setup((F_SET_INSTRUMENT_MODE_WORKINGMODE)workingMode, (F_SET_INSTRUMENT_MODE_MEASURINGMODE)measureMode, (F_SET_INSTRUMENT_MODE_TARGETMODE)targetMode, targetSize)
+                .Execute();
+        }
+
+        /// <summary>
         /// Enables or disables the laser pointer. 
         /// </summary>
         /// <param name="on">True the laser pointer is turned on, false it is turned off.</param>
@@ -288,7 +306,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
         public void ZoomFocusSetDistance(double distance)
         {
             ZoomFocusCmdCompleted_Evt eventLoad;
-            new FunctionCall<FZoomFocusSetLensPos_Req, FZoomFocusSetLensPos_Res, ZoomFocusCmdCompleted_Evt>(this, FIWrapper.IM.C_EV_FI_IM_LENS_ZOOMFOCUSCMDCOMPLETED,
+            new FunctionCall<FZoomFocusSetLensPos_Req, FZoomFocusSetLensPos_Res, ZoomFocusCmdCompleted_Evt>(this, global::FIWrapper.IM.C_EV_FI_IM_LENS_ZOOMFOCUSCMDCOMPLETED,
                 MethodInfo.GetCurrentMethod().DeclaringType.Name + "." + MethodInfo.GetCurrentMethod().Name)
                 .Setup(new object[]
 				{
@@ -307,7 +325,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
         public void ZoomFocusSetLensPosition(ushort position)
         {
             ZoomFocusCmdCompleted_Evt eventLoad;
-            new FunctionCall<FZoomFocusSetLensPos_Req, FZoomFocusSetLensPos_Res, ZoomFocusCmdCompleted_Evt>(this, FIWrapper.IM.C_EV_FI_IM_LENS_ZOOMFOCUSCMDCOMPLETED,
+            new FunctionCall<FZoomFocusSetLensPos_Req, FZoomFocusSetLensPos_Res, ZoomFocusCmdCompleted_Evt>(this, global::FIWrapper.IM.C_EV_FI_IM_LENS_ZOOMFOCUSCMDCOMPLETED,
                 MethodInfo.GetCurrentMethod().DeclaringType.Name + "." + MethodInfo.GetCurrentMethod().Name)
                 .Setup(new object[]
                 {
@@ -352,7 +370,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
             {
                 PositionCompleted_Evt completedEvent;
                 new FunctionCall<FPosition_Req, FPosition_Res, PositionCompleted_Evt>
-                    (this, FIWrapper.IM.C_EV_FI_IM_MEASURE_POSITIONCMDCOMPLETED,
+                    (this, global::FIWrapper.IM.C_EV_FI_IM_MEASURE_POSITIONCMDCOMPLETED,
                          MethodInfo.GetCurrentMethod().DeclaringType.Name + "." + MethodInfo.GetCurrentMethod().Name)
                     .Setup(new object[]
                     {
@@ -393,7 +411,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
             {
                 ConsoleAppCmd_Evt completedEvent;
                 new FunctionCall<FConsoleAppCmd_Req, FConsoleAppCmd_Res, ConsoleAppCmd_Evt>
-                    (this, FIWrapper.IM.C_EV_FI_IM_CMD_CONSOLEAPP_CMDCOMPLETED,
+                    (this, global::FIWrapper.IM.C_EV_FI_IM_CMD_CONSOLEAPP_CMDCOMPLETED,
                          MethodInfo.GetCurrentMethod().DeclaringType.Name + "." + MethodInfo.GetCurrentMethod().Name)
                     .Setup(new object[]
                     {
@@ -568,7 +586,7 @@ namespace Brimeto.TJ.TornadoApi.Units.InstrumentManager
             lock (AccessLock)
             {
                 TrackerParams_Evt resultEvent;
-                new FunctionCall<FTrackerGetParams_Req, FTrackerGetParams_Res, TrackerParams_Evt>(this, FIWrapper.IM.C_EV_FI_IM_TRACKER_GETPARAMS_COMPLETED,
+                new FunctionCall<FTrackerGetParams_Req, FTrackerGetParams_Res, TrackerParams_Evt>(this, global::FIWrapper.IM.C_EV_FI_IM_TRACKER_GETPARAMS_COMPLETED,
                     MethodInfo.GetCurrentMethod().DeclaringType.Name + "." + MethodInfo.GetCurrentMethod().Name)
                     .Setup(new object[]
                                {

@@ -4,5 +4,6 @@ namespace Brimeto.TJ.TornadoApi.Units.Mems
     {
         Telescope = 1,
         Alidade = 2,
+        Base = Alidade,
     }
 }

@@ -9,10 +9,9 @@ using Brimeto.TJ.TornadoFiWrapper.Mems;
 namespace Brimeto.TJ.TornadoApi.Units.Mems
 {
     /// <summary>
-    /// Uses the same wrapper type as the alidate unit; only the unit name differs, which gives
-    /// Location Telescope.
+    /// Motion-sensor unit in the telescope; its unit name gives Location Telescope.
     /// </summary>
-    public class MemsTelescope : MemsBase<FIMemsAlidate>
+    public class MemsTelescope : MemsBase<FIMemsTelescope>
     {
         public MemsTelescope(INetwork network, FIWrapper.FIWrapper masterFiWrapper, ulong deviceSerialNumber, uint deviceLocalAddress) : base(network, masterFiWrapper, deviceSerialNumber, deviceLocalAddress, FiName.TornadoMemsTelescope)
         {

@@ -2,7 +2,6 @@ using Brimeto.TJ.CommonApi.Common;
 using Brimeto.TJ.CommonApi.FIEvents;
 using Brimeto.TJ.CommonApi.FiNames;
 using Brimeto.TJ.CommonApi.NetworkHandling;
-using Brimeto.TJ.TornadoApi.Services.Diagnostics;
 using Brimeto.TJ.THFiWrapper.Rtc;
 
 namespace Brimeto.TJ.TornadoApi.Units.Rtc

@@ -113,7 +113,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAM
 		public TamNotificationEventArgs ConvertTo(TamNotification_Evt source)
 		{
 			// Builds a fresh notification for each incoming event; the source event is not kept.
-			return new TamNotificationEventArgs(new TamNotification(source.Axis, source.Event));
+			return new TamNotificationEventArgs(new TamNotification((InstrumentAxis)source.Axis, (TamNotificationEvent)source.Event));
 		}
 	}
 	#endregion

@@ -18,7 +18,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAM
 		/// </summary>
 		public TamDeviceReadyEventArgs ConvertTo(THFiWrapper.TAM.DeviceReady_Evt source)
 		{
-			return new TamDeviceReadyEventArgs(source.Status, source.FailureReasonHz, source.FailureReasonV);
+			return new TamDeviceReadyEventArgs((CommonApi.Common.FiState)source.Status, (TamInitializationFailureReason)source.FailureReasonHz, (TamInitializationFailureReason)source.FailureReasonV);
 		}
 		#endregion
 	}
@@ -41,7 +41,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAM
 		public TamKeyEventArgs ConvertTo(THFiWrapper.TAM.Key_Evt source)
 		{
 			// PressedTime is passed on in the same units as the source event.
-			return new TamKeyEventArgs(source.KeyCode, source.Event, source.PressedTime);
+			return new TamKeyEventArgs((TamKeyCode)source.KeyCode, (TamKeyEvent)source.Event, source.PressedTime);
 		}
 		#endregion
 	}

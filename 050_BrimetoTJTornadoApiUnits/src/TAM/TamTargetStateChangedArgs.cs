@@ -58,7 +58,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAM
 		/// <returns></returns>
 		public TamTargetStateChangedArgs ConvertTo(THFiWrapper.TAM.TamTargetStateChanged_Evt source)
 		{
-			return new TamTargetStateChangedArgs(source.TargetState);
+			return new TamTargetStateChangedArgs((TargetState)source.TargetState);
 		}
 	}
 	#endregion

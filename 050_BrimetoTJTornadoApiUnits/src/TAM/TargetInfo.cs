@@ -82,7 +82,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAM
 		public TargetInfoEventArgs ConvertTo(THFiWrapper.TAM.TargetInfo_Evt source)
 		{
 			// A new window is created per event, so receivers do not share mutable window objects.
-			return new TargetInfoEventArgs(new TargetInfo(source.Handle, new ClassifiableTargetWindow(source.LocationHA, source.LocationVA, source.HorizontalSpan, source.VerticalSpan, source.TargetClassification)));
+			return new TargetInfoEventArgs(new TargetInfo(source.Handle, new ClassifiableTargetWindow(source.LocationHA, source.LocationVA, source.HorizontalSpan, source.VerticalSpan, (TargetClassification)source.TargetClassification)));
 		}
 	}
 }

@@ -8,6 +8,8 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
     using Brimeto.TJ.CommonApi.NetworkHandling;
     using Brimeto.TJ.TornadoApi.Units.Common.OptionBytes.Common;
     using Brimeto.TJ.TornadoApi.Units.Common.OptionBytes.STM32F7;
+    using HeapInfo = Brimeto.TJ.TornadoApi.Units.CdmcTrace.HeapInfo;
+    using Profile = Brimeto.TJ.TornadoApi.Units.CdmcTrace.Profile;
 
     /// <summary>
     /// The interface of TAM-Tool responsible for motor level control of the instrument.

@@ -9,13 +9,15 @@ using Brimeto.TJ.CommonApi.ExceptionHandling;
 using Brimeto.TJ.CommonApi.FIEvents;
 using Brimeto.TJ.CommonApi.FiNames;
 using Brimeto.TJ.CommonApi.NetworkHandling;
-using Brimeto.TJ.CommonApi.UserPrivileges;
 
 using Brimeto.TJ.THFiWrapper.TAM;
 using Brimeto.TJ.THFiWrapper.TAMTool;
 
 using Brimeto.TJ.TornadoApi.Units.Common.OptionBytes.STM32F7;
 using Brimeto.TJ.TornadoApi.Units.TAMTool.TMC2130;
+using Brimeto.TJ.TornadoApi.Units.Common.OptionBytes.Common;
+using HeapInfo = Brimeto.TJ.TornadoApi.Units.CdmcTrace.HeapInfo;
+using Profile = Brimeto.TJ.TornadoApi.Units.CdmcTrace.Profile;
 
 namespace Brimeto.TJ.TornadoApi.Units.TAMTool
 {
@@ -517,7 +519,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
 					.Setup()
 					.Execute();
             	
-				return new OptionBytesSTM32F7xx(TAMTool_Result.WriteProtectionMask, TAMTool_Result.ReadProtectionLevel, TAMTool_Result.BrownoutResetLevel, TAMTool_Result.StandbyReset, TAMTool_Result.StopReset, TAMTool_Result.WatchdogType, TAMTool_Result.WatchdogWindowType, TAMTool_Result.WatchdogStopFreeze, TAMTool_Result.WatchdogStandbyFreeze);
+				return new OptionBytesSTM32F7xx(TAMTool_Result.WriteProtectionMask, (ReadProtectionLevel)TAMTool_Result.ReadProtectionLevel, (BrownoutResetLevel)TAMTool_Result.BrownoutResetLevel, (ResetGenerationEnabledState)TAMTool_Result.StandbyReset, (ResetGenerationEnabledState)TAMTool_Result.StopReset, (WatchdogType)TAMTool_Result.WatchdogType, (WatchdogType)TAMTool_Result.WatchdogWindowType, (WatchdogFreezeOption)TAMTool_Result.WatchdogStopFreeze, (WatchdogFreezeOption)TAMTool_Result.WatchdogStandbyFreeze);
         	}
     	}
 
@@ -715,7 +717,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
     	{
         	lock (AccessLock)
         	{
-            	var TAMTool_Result = new FunctionCall<FGetSearchTargetCount_Req, FGetSearchTargetCount_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+            	var TAMTool_Result = new FunctionCall<THFiWrapper.TAMTool.FGetSearchTargetCount_Req, THFiWrapper.TAMTool.FGetSearchTargetCount_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
 					.Setup()
 					.Execute();
             	
@@ -729,7 +731,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
     	{
         	lock (AccessLock)
         	{
-            	var TAMTool_Result = new FunctionCall<FGetSearchTargetByIndex_Req, FGetSearchTargetByIndex_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+            	var TAMTool_Result = new FunctionCall<THFiWrapper.TAMTool.FGetSearchTargetByIndex_Req, THFiWrapper.TAMTool.FGetSearchTargetByIndex_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
 					.Setup(index)
 					.Execute();
             	
@@ -765,6 +767,91 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
         	{
 				new FunctionCall<EnableTrackerTargetsTrace_Req, EnableTrackerTargetsTrace_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
 					.Setup(enable)
+					.Execute();
+        	}
+    	}
+
+    	public DebugActionResult DebugInvokeAction(DebugAction action, int param0, int param1, int param2, int param3)
+    	{
+        	lock (AccessLock)
+        	{
+				var TAMTool_Result = new FunctionCall<FDebugInvokeAction_Req, FDebugInvokeAction_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup((F_TAM_TOOL_DBG_INVOKE_ACTION_ACTIONID)action, param0, param1, param2, param3)
+					.Execute();
+				return new DebugActionResult((DebugAction)TAMTool_Result.ActionId, TAMTool_Result.Result0, TAMTool_Result.Result1, TAMTool_Result.Result2, TAMTool_Result.Result3);
+        	}
+    	}
+
+    	public void SelectTimestampTarget(TamTimestampTarget target)
+    	{
+        	lock (AccessLock)
+        	{
+				new FunctionCall<FSelectTimestampTarget_Req, FSelectTimestampTarget_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup((F_TAM_TOOL_SELECT_TIMESTAMP_TARGET_OBJECT_ID)target)
+					.Execute();
+        	}
+    	}
+
+    	public void SetAdcCalibration(AdcCalibrationPath adcCalibrationPath, uint voltageLevel)
+    	{
+        	lock (AccessLock)
+        	{
+				new FunctionCall<FSetAdcCalibration_Req, FSetAdcCalibration_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup((F_TAM_TOOL_ADC_SET_CALIBRATION_PATH)adcCalibrationPath, voltageLevel)
+					.Execute();
+        	}
+    	}
+
+    	public void SetMessageLogMode(MessageLogLogMode mode)
+    	{
+        	lock (AccessLock)
+        	{
+				new FunctionCall<FSetMessageLogMode_Req, FSetMessageLogMode_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup((F_TAM_TOOL_SET_MESSAGE_LOG_MODE_MODE)mode)
+					.Execute();
+        	}
+    	}
+
+    	public void SnoopAngles(InstrumentAxis axis, bool enable)
+    	{
+        	lock (AccessLock)
+        	{
+				// The snooped angles arrive through the SnoopedAngle event.
+				new FunctionCall<FSnoopAngles_Req, FSnoopAngles_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup((F_TAM_TOOL_SNOOP_ANGLES_AXIS)axis, enable)
+					.Execute();
+        	}
+    	}
+
+    	public void SetReadProtectionLevel(ReadProtectionLevel level)
+    	{
+        	lock (AccessLock)
+        	{
+				// Like SetWriteProtectionMask, the request's own key goes in front of the value.
+				new FunctionCall<FSetReadProtectionLevel_Req, FSetReadProtectionLevel_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup(FSetReadProtectionLevel_Req.Key, (F_SET_READ_PROTECTION_LEVEL_F7xx_LEVEL)level)
+					.Execute();
+        	}
+    	}
+
+    	public void SetBrownoutResetLevel(BrownoutResetLevel level)
+    	{
+        	lock (AccessLock)
+        	{
+				new FunctionCall<FSetBrownoutResetLevel_Req, FSetBrownoutResetLevel_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup(FSetBrownoutResetLevel_Req.Key, (F_SET_BROWNOUT_RESET_LEVEL_F7xx_LEVEL)level)
+					.Execute();
+        	}
+    	}
+
+    	public void SetUserOptionByte(UserOptionBytesSTM32F7xx optionBytes)
+    	{
+        	lock (AccessLock)
+        	{
+				new FunctionCall<FSetUserOptionByte_Req, FSetUserOptionByte_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
+					.Setup(FSetUserOptionByte_Req.Key, (F_SET_USER_OPTION_BYTE_F7xx_WATCHDOGTYPE)optionBytes.WatchdogType, (F_SET_USER_OPTION_BYTE_F7xx_WINDOWWATCHDOGTYPE)optionBytes.WindowWatchdogType,
+						(F_SET_USER_OPTION_BYTE_F7xx_STOPRESET)optionBytes.ResetOnEnterStop, (F_SET_USER_OPTION_BYTE_F7xx_STANDBYRESET)optionBytes.ResetOnEnterStandby,
+						(F_SET_USER_OPTION_BYTE_F7XX_WATCHDOGSTOPFREEZE)optionBytes.WatchdogFreezeOnStop, (F_SET_USER_OPTION_BYTE_F7XX_WATCHDOGSTANDBYFREEZE)optionBytes.WatchdogFreezeOnStandby)
 					.Execute();
         	}
     	}

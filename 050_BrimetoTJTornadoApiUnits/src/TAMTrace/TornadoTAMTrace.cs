@@ -47,7 +47,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTrace
         /// The index is passed to the device and also stored in the result, so callers can tie
         /// metadata back to its position.
         /// </summary>
-        public CdmcTrace.TraceSourceMetadata GetTraceSourceMetadata(int index)
+        public TraceSourceMetadata GetTraceSourceMetadata(int index)
         {
             lock (AccessLock)
             {
@@ -56,11 +56,11 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTrace
                 .RequiresInitializedState()
                 .Execute();
 
-                return new CdmcTrace.TraceSourceMetadata(index, result.IdOfTraceSource, result.NumberOfValues, result.NameOfTraceSource);
+                return new TraceSourceMetadata(index, result.IdOfTraceSource, result.NumberOfValues, result.NameOfTraceSource);
             }
         }
 
-        public CdmcTrace.TraceValueMetadata GetTraceValueMetadata(int sourceIndex, int valueIndex)
+        public TraceValueMetadata GetTraceValueMetadata(int sourceIndex, int valueIndex)
         {
             lock (AccessLock)
             {
@@ -71,7 +71,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTrace
 
                 // The wire type enum is turned into a CLR type here; an unknown type throws
                 // instead of returning metadata.
-                return new CdmcTrace.TraceValueMetadata(sourceIndex, valueIndex, result.IdOfTraceValue, xlateTypeOfTraceValue(result.TypeOfTraceValue), result.NameOfTraceValue, result.UnitOfTraceValue);
+                return new TraceValueMetadata(sourceIndex, valueIndex, result.IdOfTraceValue, xlateTypeOfTraceValue(result.TypeOfTraceValue), result.NameOfTraceValue, result.UnitOfTraceValue);
 
             }
         }
@@ -104,7 +104,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTrace
             }
         }
 
-        public CdmcTrace.TraceTriggerMetadata GetTraceTriggerMetadata(int index)
+        public TraceTriggerMetadata GetTraceTriggerMetadata(int index)
         {
             lock (AccessLock)
             {
@@ -113,7 +113,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTrace
                 .RequiresInitializedState()
                 .Execute();
 
-                return new CdmcTrace.TraceTriggerMetadata(index, result.IdOfTraceTrigger, result.NameOfTraceTrigger);
+                return new TraceTriggerMetadata(index, result.IdOfTraceTrigger, result.NameOfTraceTrigger);
             }
         }
 

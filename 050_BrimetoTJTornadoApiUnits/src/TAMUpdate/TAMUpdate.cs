@@ -8,7 +8,6 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMUpdate
     using CommonApi.FIEvents;
     using CommonApi.NetworkHandling;
     using CommonApi.Update;
-    using Services.Diagnostics;
     using Brimeto.TJ.THFiWrapper.Mems;
     using Brimeto.TJ.THFiWrapper.TAMUpdate;
 

@@ -46,7 +46,7 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace.ICMQ
             config.OperatingMode = (IcmqOperatingMode)(getBits(rawData, ICMQRegisterAddress.R02_OperatingMode, IcmqBitMask.OperatingMode_0b00001111));
 
             config.IndexSignalInversion = getBits(rawData, ICMQRegisterAddress.R03_InputConfiguration, IcmqBitMask.IndexSigInversion_0b00001000) != 0;
-            config.InputSignalMode = getBits(rawData, ICMQRegisterAddress.R03_InputConfiguration, IcmqBitMask.SignalInputMode_0b00000100) != 0 ? IcmqInputSignalMode.DifferentialProcessing : IcmqInputSignalMode.SingleEnded;
+            config.InputSignalMode = getBits(rawData, ICMQRegisterAddress.R03_InputConfiguration, IcmqBitMask.SignalInputMode_0b00000100) != 0 ? IcmqInputSignalMode.SingleEnded : IcmqInputSignalMode.DifferentialProcessing;
             config.InputMuxerConfiguration = (IcmqMUXIN)(getBits(rawData, ICMQRegisterAddress.R03_InputConfiguration, 0b00000011));
 
             config.GainRangeCh12 = (IcmqGainRangeCH12)(getBits(rawData, ICMQRegisterAddress.R04_SignalCondCH12_01, 0b00000111));

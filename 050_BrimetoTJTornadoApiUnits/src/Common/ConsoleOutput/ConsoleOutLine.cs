@@ -1,5 +1,4 @@
 using System;
-using Brimeto.TJ.THFiWrapper.Measure;
 
 namespace Brimeto.TJ.TornadoApi.Units.Common.ConsoleOutput
 {

@@ -100,7 +100,7 @@ namespace Brimeto.TJ.Common.FiWrapper.Common
     /// </summary>
     public class FStop_Req : SNPFIMsg
     {
-        public FStop_Req(byte Mode)
+        public FStop_Req(byte Mode = 0)
             : base(EMsgType.Request, (UInt16)FUNCID_FI_BASE.F_STOP)
         {
             AddSNPData(new byte[] { Mode });

@@ -283,7 +283,8 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace.ICMQ.Enums
     public enum IcmqInputSignalMode
     {
         Differential = 0,
-        SingleEnded = 1
+        SingleEnded = 1,
+        DifferentialProcessing = Differential
     }
 
     public enum IcmqInputModeAndResistanceCH012

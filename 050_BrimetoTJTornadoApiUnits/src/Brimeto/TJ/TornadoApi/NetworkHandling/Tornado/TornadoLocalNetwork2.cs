@@ -39,7 +39,7 @@ namespace Brimeto.TJ.TornadoApi.NetworkHandling.Tornado
 
         public event NewLocalFiEventHandler NewLocalFi;
 
-        internal TornadoLocalNetwork2(
+        public TornadoLocalNetwork2(
             NetworkProviderConnectionParams connectionParams, NetworkLoggingOptions loggingOptions)
         {
             _connectionParams = connectionParams;
@@ -64,7 +64,7 @@ namespace Brimeto.TJ.TornadoApi.NetworkHandling.Tornado
             _virtualMaster.OnUnassignedFI += _virtualMaster_OnUnassignedFI;
 
             // Logging is switched on whenever any logging option flag is set.
-            _virtualMaster.Open( _connectionParams.DriverType, _loggingOptions != 0, _loggingOptions, (EDrvParam)_connectionParams.DriverParameter, _fiWrapperHandleCounter++, 4096u);
+            _virtualMaster.Open( _connectionParams.DriverType, _loggingOptions != 0, (ELogFilter)_loggingOptions, (EDrvParam)_connectionParams.DriverParameter, _fiWrapperHandleCounter++, 4096u);
 
             // Construction leaves State at Disposed. Only Init moves it to Idle.
             State = NetworkState.Idle;

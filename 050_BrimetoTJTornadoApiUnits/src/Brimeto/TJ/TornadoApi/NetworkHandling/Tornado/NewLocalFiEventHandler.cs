@@ -1,0 +1,4 @@
+namespace Brimeto.TJ.TornadoApi.NetworkHandling.Tornado
+{
+    public delegate void NewLocalFiEventHandler(object sender, NewLocalFiEventArgs e);
+}
