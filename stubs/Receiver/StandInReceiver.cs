@@ -228,7 +228,11 @@ namespace ReceiverStandIn
             if (_input[0] != (byte)'$')
             {
                 int consumed = ConsumeBinary(_input.ToArray());
-                _input.RemoveRange(0, Math.Max(consumed, 1));
+                if (consumed == 0)
+                {
+                    return false;
+                }
+                _input.RemoveRange(0, consumed);
                 return true;
             }
             if (StartsWith(_input, DatPrefix))
@@ -269,7 +273,7 @@ namespace ReceiverStandIn
 
         /// <summary>
         /// Bytes that start no $ command (binary frames of other protocols); returns how many it
-        /// used. This receiver ignores them one byte at a time.
+        /// used, 0 when it waits for more. This receiver ignores them one byte at a time.
         /// </summary>
         protected virtual int ConsumeBinary(byte[] input)
         {

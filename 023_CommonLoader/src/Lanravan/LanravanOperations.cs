@@ -10,6 +10,8 @@ using System.Xml;
 using SFRLProxy;
 using RadioTester;
 using CommonLoader;
+using ProductDetection = RadioTester.ProductDetection;
+using OnReportProgressCallback = RadioTester.OnReportProgressCallback;
 
 namespace Lanravan
 {

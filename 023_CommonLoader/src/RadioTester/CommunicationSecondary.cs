@@ -1,7 +1,7 @@
 namespace RadioTester
 {
     using CommonLoader;
-    using CommonLoader.Commands;
+    using static CommonLoader.Commands;
     using System;
     using System.IO;
     using System.IO.Ports;

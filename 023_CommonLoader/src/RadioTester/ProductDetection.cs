@@ -92,7 +92,7 @@ namespace RadioTester {
         /// answers, it probes the radio directly on the port. Exceptions are caught here and end up
         /// in MyMessage and MyError, so callers must check MyError rather than expect a throw.
         /// </summary>
-        public void Detect(TextWriter log, bool isPrimary, SFRLManager.HostLimitEnum hostLimitConfiguration)
+        public void Detect(TextWriter log, bool isPrimary, SFRLManager.HostLimitEnum hostLimitConfiguration = SFRLManager.HostLimitEnum.Full)
         {
             string message = "";
             myIsServiceModeActivated = false;

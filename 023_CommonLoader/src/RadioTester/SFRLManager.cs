@@ -779,6 +779,9 @@ namespace RadioTester
             // Unsubscribes the handlers added by Start. Stop must pair with each Start.
             mySFRLCommands.BufferReceivedDataEvent -= IncomeDataEvent;
             myRawCommands.RawDataReceivedEvent -= IncomeDataEvent;
+            // The raw command set, left waiting for the radio's frames, no longer takes the port's
+            // data from the command sets after it.
+            myRawCommands.Clear();
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace SFRLProxy{
   /// so each array must list its texts in the same order as the enum values, starting at zero. Any
   /// value at or beyond the end of the array returns "Unknown" and does not throw.
   /// </summary>
-  public class SFRLWrapperGetEnumString{
+  public static class SFRLWrapperGetEnumString{
     /// <summary>
     /// Returns error names of wrapper error codes.
     /// </summary>
@@ -38,13 +38,18 @@ namespace SFRLProxy{
                                        "AUTO TX Modec or Bluetooth failed",
                                        "",
                                        "No Spectrum Instance associated to this handle",
-                                       "Max Spectrum Instances already created"};
+                                       "Max Spectrum Instances already created",
+                                       "The radio answered with an error",
+                                       "CRC failed getting the radio configuration",
+                                       "Setting too long to complete",
+                                       "Host channel unknown",
+                                       "Radio tester parameter error"};
     /// <summary>
     /// Get the error description matching the given error code.
     /// </summary>
     /// <param name="item"> Contains the requested wrapper error code.</param>
     /// <returns>Returns the corresponding error description or "Unknown" if no corresponding error.</returns>
-    public static string GetErrorCodeString(SFRLWrapperErrorCodeEnum item)
+    public static string GetErrorCodeString(this SFRLWrapperErrorCodeEnum item)
     {
       // The index is the enum's integer value, so inserting or reordering entries in
       // ErrorCodeStrings changes the text shown for every later code. Only the upper bound is
@@ -115,7 +120,11 @@ namespace SFRLProxy{
                                             "Canada",
                                             "Rest of World",
                                             "Rest of World ETSI",
-                                            "South Korea"};
+                                            "South Korea",
+                                            "Australia",
+                                            "Brazil",
+                                            "Universal",
+                                            "Trinidad and Tobago"};
     /// <summary>
     /// Get the country code name matching the given country code id.
     /// </summary>
@@ -123,8 +132,8 @@ namespace SFRLProxy{
     /// <returns>Returns a string containing the country code corresponding or "Unknown" if no corresponding data.</returns>
     public static string GetCountryCode400String(SFRLWrapperCountryCode400Enum item)
     {
-      // The six entries cover values 0 to 5; for example, value 3 gives "Rest of World" and value
-      // 6 gives "Unknown".
+      // The ten entries cover values 0 to 9; for example, value 3 gives "Rest of World" and value
+      // 10 gives "Unknown".
       return ((int)item<CountryCode400Strings.Length)?CountryCode400Strings[(int)item]:"Unknown";
     }
 
@@ -184,7 +193,7 @@ namespace SFRLProxy{
     /// </summary>
     /// <param name="item"> Contains the requested operating mode id.</param>
     /// <returns>Returns a string containing the operating mode corresponding or "Unknown" if no corresponding data.</returns>
-    public static string GetOperatingModeString(SFRLWrapperOperatingModeEnum item)
+    public static string GetOperatingModeString(this SFRLWrapperOperatingModeEnum item)
     {
       // The seven entries cover values 0 to 6, with value 6 giving "Repeater 4"; any higher value
       // returns "Unknown".

@@ -10,6 +10,14 @@ namespace SFRLProxy
     {
         public unsafe sBluetoothInfo* pStruct;
 
+        /// <summary>
+        /// A new record with every field zero, which Dispose frees.
+        /// </summary>
+        public unsafe SFRLWrapperSBluetoothInfo()
+        {
+            pStruct = (sBluetoothInfo*)System.Runtime.InteropServices.NativeMemory.AllocZeroed((nuint)sizeof(sBluetoothInfo));
+        }
+
         public unsafe Byte Mode
         {
             get

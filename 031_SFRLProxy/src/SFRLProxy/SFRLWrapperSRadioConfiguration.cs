@@ -12,6 +12,22 @@ namespace SFRLProxy
     {
         public unsafe sRadioConfiguration* pStruct;
 
+        /// <summary>
+        /// A new record with every field zero, which Dispose frees.
+        /// </summary>
+        public unsafe SFRLWrapperSRadioConfiguration()
+        {
+            pStruct = (sRadioConfiguration*)System.Runtime.InteropServices.NativeMemory.AllocZeroed((nuint)sizeof(sRadioConfiguration));
+        }
+
+        /// <summary>
+        /// A copy of another configuration's record.
+        /// </summary>
+        public unsafe SFRLWrapperSRadioConfiguration(SFRLWrapperSRadioConfiguration configuration) : this()
+        {
+            *pStruct = *configuration.pStruct;
+        }
+
         public unsafe String OwnerName
         {
             get
@@ -412,7 +428,7 @@ namespace SFRLProxy
 
             set
             {
-                pStruct->CallSignState = value;
+                pStruct->CallSignState = (Byte)(value ? 1 : 0);
             }
         }
 

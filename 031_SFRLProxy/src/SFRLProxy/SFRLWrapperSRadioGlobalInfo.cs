@@ -12,6 +12,14 @@ namespace SFRLProxy
     /// </summary>
     public class SFRLWrapperSRadioGlobalInfo : IDisposable
     {
+        /// <summary>
+        /// A new record with every field zero, which Dispose frees.
+        /// </summary>
+        public unsafe SFRLWrapperSRadioGlobalInfo()
+        {
+            pStruct = (sRadioGlobalInfo*)System.Runtime.InteropServices.NativeMemory.AllocZeroed((nuint)sizeof(sRadioGlobalInfo));
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -115,7 +123,7 @@ namespace SFRLProxy
             }
         }
 
-        public unsafe List<SFRLItemListComboboxType> FrequencyBandsSupportedEvdatix
+        public unsafe List<SFRLItemListComboboxType> FrequencyBandsSupportedMikimoto
         {
             get
             {
@@ -128,12 +136,12 @@ namespace SFRLProxy
                 // 900 bit is set, the list holds one item whose value is 1.
                 if ((*((byte*)((IntPtr)this.pStruct + 175)) & 1) != 0)
                 {
-                    item = new SFRLItemListComboboxType(SFRLWrapperGetEnumString.GetFrequencyBandStringEvdatix(SFRLWrapperFrequencyBandEnum.Band_400), 0);
+                    item = new SFRLItemListComboboxType(SFRLWrapperGetEnumString.GetFrequencyBandStringMikimoto(SFRLWrapperFrequencyBandEnum.Band_400), 0);
                     list.Add(item);
                 }
                 if ((*((byte*)((IntPtr)this.pStruct + 175)) & 2) != 0)
                 {
-                    sfrlitemListComboboxType = new SFRLItemListComboboxType(SFRLWrapperGetEnumString.GetFrequencyBandStringEvdatix(SFRLWrapperFrequencyBandEnum.Band_900), 1);
+                    sfrlitemListComboboxType = new SFRLItemListComboboxType(SFRLWrapperGetEnumString.GetFrequencyBandStringMikimoto(SFRLWrapperFrequencyBandEnum.Band_900), 1);
                     list.Add(sfrlitemListComboboxType);
                 }
                 return list;

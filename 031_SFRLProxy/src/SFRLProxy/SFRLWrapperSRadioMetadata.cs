@@ -11,6 +11,14 @@ namespace SFRLProxy
         public unsafe sRadioMetadata* pStruct;
 
         /// <summary>
+        /// A new record with every field zero, which Dispose frees.
+        /// </summary>
+        public unsafe SFRLWrapperSRadioMetadata()
+        {
+            pStruct = (sRadioMetadata*)System.Runtime.InteropServices.NativeMemory.AllocZeroed((nuint)sizeof(sRadioMetadata));
+        }
+
+        /// <summary>
         /// Each ...ValidMask below is one distinct bit, from 1 through 512, to test against this
         /// value. For example, Mask 6 has the Temperature (2) and NoiseLevel (4) bits set and none
         /// of the others.

@@ -101,11 +101,14 @@ namespace SFRLProxy
     public enum SFRLWrapperErrorCodeEnum
     {
         NoError,
+        Success = NoError,
+        SFRLWrapperErrorCode_Success = NoError,
         ErrorNotImplemented,
         ErrorNotAllowed,
         ErrorCallbackNotDefined,
         ErrorInitFailed,
         ErrorTimeOut,
+        ErrorCmdTimeOut = ErrorTimeOut,
         ErrorBadParameter,
         ErrorNotDetected,
         ErrorWrongHostConfig,
@@ -120,30 +123,41 @@ namespace SFRLProxy
         ErrorWrongUpgFile,
         ErrorFWSyncFailed,
         ErrorRadioInBootMode,
+        BootloaderProtocolError = ErrorRadioInBootMode,
         ErrorNewBootloderMissing,
+        InvalidHeader = ErrorNewBootloderMissing,
         ErrorSuspiciousReboot,
         ErrorBluetoothLost,
         ErrorFailed,
         ErrorInProgress,
         ErrorHandleUnknown,
         ErrorHandleNoSpace,
+        ErrorCmdResponse,
+        CrcFailedGettingRadioConfiguration,
+        SettingTooLongToComplete,
+        SFRLWrapperErrorCode_HostChannelUnknown,
+        RadioTesterParameterError,
         /// <summary>
         /// MaxValue is one past the last code and serves as a count, not a real error.
         /// </summary>
-        MaxValue = ErrorHandleNoSpace + 1,
+        MaxValue = RadioTesterParameterError + 1,
     }
 
     public enum SFRLWrapperRadioFamilyEnum
     {
         Other,
         Mikimoto,
+        MikimotoDuo400900MHz = Mikimoto,
+        SFRLWrapperRadioFamily_TransEuropaFamily = Mikimoto,
     }
 
     public enum SFRLWrapperRadioModelEnum
     {
         Unknown,
         TR49B,
+        RadioModelTR49B = TR49B,
         TR4,
+        RadioModelTR4p = TR4,
         Typhoon,
         /// <summary>
         /// Set to 5 explicitly, leaving 4 unassigned.
@@ -154,7 +168,11 @@ namespace SFRLProxy
     public enum SFRLWrapperFrequencyBandEnum
     {
         Band_400,
+        Mhz400 = Band_400,
+        RadioFrequencyBand400 = Band_400,
         Band_900,
+        Mhz900 = Band_900,
+        RadioFrequencyBand900 = Band_900,
     }
 
     public enum SFRLWrapperEventCodeEnum
@@ -177,6 +195,33 @@ namespace SFRLProxy
         MaxValue = ConfigChangeFromOLED + 1,
     }
 
+    /// <summary>
+    /// The event codes under the names that SFRLManager uses.
+    /// </summary>
+    public enum SFRLWrapperEventEnum
+    {
+        LostSync900 = SFRLWrapperEventCodeEnum.LostSync900,
+        LockSync900 = SFRLWrapperEventCodeEnum.Locked900,
+        HighTemperatureHotHot = SFRLWrapperEventCodeEnum.HighTemperature,
+        VeryHighTemperatureHot = SFRLWrapperEventCodeEnum.VeryHighTemperature,
+        NoTransmittingCold = SFRLWrapperEventCodeEnum.NoTransmitting,
+        RSSIAlarm = SFRLWrapperEventCodeEnum.RSSIAlarm,
+        RSSINormal = SFRLWrapperEventCodeEnum.RSSINormal,
+        TooManyData = SFRLWrapperEventCodeEnum.OutcomeOverflow,
+        SuspiciousDeviceReboot = SFRLWrapperEventCodeEnum.SuspiciousDeviceReboot,
+        TimeoutOnSetCommand = SFRLWrapperEventCodeEnum.TimeoutOnSetCommand,
+        ConfigChangeFromOLED = SFRLWrapperEventCodeEnum.ConfigChangeFromOLED,
+        EventMAX = SFRLWrapperEventCodeEnum.MaxValue,
+    }
+
+    /// <summary>
+    /// Trace level of the radio link: at Normal, each frame exchanged is traced.
+    /// </summary>
+    public enum SFRLWrapperDebugLevelEnum
+    {
+        Normal = 1,
+    }
+
     public enum SFRLWrapperFWSyncStatusEnum
     {
         Unknown,
@@ -192,11 +237,17 @@ namespace SFRLProxy
     public enum SFRLWrapperCountryCode400Enum
     {
         USA,
+        RadioCountryCode400US = USA,
         Europe,
         Canada,
+        RadioCountryCode400Canada = Canada,
         ROW,
         ROW_ETSI,
         Korea,
+        RadioCountryCode400Australia,
+        RadioCountryCode400Brazil,
+        RadioCountryCode400Universal,
+        RadioCountryCode400TrinidadTobago,
     }
 
     public enum SFRLWrapperCountryCode900Enum
@@ -209,34 +260,48 @@ namespace SFRLProxy
     public enum SFRLWrapperChannelSpacingEnum
     {
         Spacing_12_5,
+        ChannelSpacing12p5kHz = Spacing_12_5,
         Spacing_25,
+        ChannelSpacing25kHz = Spacing_25,
     }
 
     public enum SFRLWrapperTxPowerEnum
     {
         Power_100mW,
+        Power100mW = Power_100mW,
+        Milliwatt100 = Power_100mW,
         Power_500mW,
+        Power500mW = Power_500mW,
         Power_1W,
+        Power1W = Power_1W,
         Power_5W,
+        Power5W = Power_5W,
         Power_10W,
+        Power10W = Power_10W,
         Power_25W,
+        Power25W = Power_25W,
         Power_35W,
+        Power35W = Power_35W,
         /// <summary>
         /// PowerNone is 7, right after the seven levels from 0 to 6.
         /// </summary>
         PowerNone,
+        PowerUnknown = PowerNone,
     }
     
     public enum SFRLWrapperPipeFlagEnum
     {
         Wrap,
+        Enable = Wrap,
         Unwrap,
+        Disable = Unwrap,
     }
 
     public enum SFRLWrapperModeEnum
     {
         OFF,
         ON,
+        Normal = ON,
         Disabled,
         Pipe,
         /// <summary>
@@ -249,6 +314,8 @@ namespace SFRLProxy
     {
         Base,
         Rover,
+        RadioModeRover = Rover,
+        ReceiveOnly = Rover,
         BaseWithOneRepeater,
         Repeater1,
         Repeater2,

@@ -305,6 +305,28 @@ namespace CommonLoader
         }
 
         /// <summary>
+        /// The radio's model name, as GetModelId read it ("XDL", "ADLV").
+        /// </summary>
+        public string MyRadioName { get; set; } = "";
+
+        /// <summary>
+        /// Direct binary model ID query (0x34); the reply 01 B4 carries the model name in ASCII,
+        /// then its checksum.
+        /// </summary>
+        public CommandResultsEnum GetModelId(SerialPort serialPort, bool isCancel)
+        {
+            if (!SendGETModelID(serialPort))
+                return CommandResultsEnum.SendFailed;
+            else if (!GetAnswer(isCancel, 40))
+                return CommandResultsEnum.NoAnswer;
+            else if (myAnswerLength < 4 || myAnswer[0] != 0x01 || myAnswer[1] != 0xB4)
+                return CommandResultsEnum.BadAnswer;
+
+            MyRadioName = Encoding.ASCII.GetString(myAnswer, 2, (int)myAnswerLength - 3);
+            return CommandResultsEnum.OK;
+        }
+
+        /// <summary>
         /// The reply carries six bytes after the 2-byte header: major (2), minor (2) and version
         /// (2). Each byte is printed as hex with no zero padding. Example: bytes 01 0a 00 03 00 02
         /// give "1a.03.02".
