@@ -114,6 +114,8 @@ namespace Brimeto.TJ.THProdApi
         }
 
         public CheckAngleSystemValues CheckAngleHSystemValues;
+        /// <summary>Test-measure samples accepted during a check sweep.</summary>
+        public int UpdateAngleReceived { get; private set; }
         public CheckAngleSystemValues CheckAngleVSystemValues;
 
         private FIAngleHz _fiAngleHz;

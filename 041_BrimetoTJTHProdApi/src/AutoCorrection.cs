@@ -1586,11 +1586,11 @@ namespace Brimeto.TJ.THProdApi
                 // Changed vars at end of function.
                 tcolliexptime =
                     (byte)Instrument.GetSubSystemVariable(FunctionInterfaceID.COLLIMATOR,
-                        Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, VarTypeID.VAR_TYPE_UINT8_TPL);
+                        THFiWrapper.Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, VarTypeID.VAR_TYPE_UINT8_TPL);
 
                 // Set collimator exposure time with illumination == "User" 
                 Instrument.SetSubSystemVariable((byte)FunctionInterfaceID.COLLIMATOR,
-                    (ushort)Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)96, false);
+                    (ushort)THFiWrapper.Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)96, false);
 
                 int X01, X02;
                 byte ADMax;
@@ -1600,7 +1600,7 @@ namespace Brimeto.TJ.THProdApi
                     out X02, out ADMax, "U0", 0);
 
                 Instrument.SetSubSystemVariable((byte)FunctionInterfaceID.COLLIMATOR,
-                    (ushort)Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)48, false);
+                    (ushort)THFiWrapper.Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)48, false);
 
                 AutoCorrMoveAndMeasureColli(Instrument.HAngle, vangle, F_POSITION_AXIS.POSITION_ABSOLUTE, out int X11,
                     out int X12, out ADMax, "U1", 0);
@@ -1614,7 +1614,7 @@ namespace Brimeto.TJ.THProdApi
             finally
             {
                 Instrument.SetSubSystemVariable((byte)FunctionInterfaceID.COLLIMATOR,
-                    (ushort)Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, tcolliexptime, false);
+                    (ushort)THFiWrapper.Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, tcolliexptime, false);
                 Instrument.PopCorrections();
             }
         }
@@ -1718,13 +1718,13 @@ namespace Brimeto.TJ.THProdApi
                     // Move to this angle and make sanity checks
                     tornado.CDMC.TurnToAngle(tAtAngle);
                     Instrument.SetSubSystemVariable((byte)FunctionInterfaceID.COLLIMATOR,
-                                                     (ushort)Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)96, false);
+                                                     (ushort)THFiWrapper.Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)96, false);
 
                     Instrument.Collimator.Measure(out X01, out X02, out Ad1, out Max1, out Diff1, out Spot1);
                     log.Info(
                         $"Collimator measure results: U0(DU_P_FREE_PROD)=({X01}, {X02}) ADMax={Ad1}, MaxMin={Max1}, D={Diff1},  DeltaSpot={Spot1} @ DUangle ={tAtAngle}gon");
                     Instrument.SetSubSystemVariable((byte)FunctionInterfaceID.COLLIMATOR,
-                                                     (ushort)Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)48, false);
+                                                     (ushort)THFiWrapper.Collimator.VARID_FI_COLLI.VAR_FI_COLLI_HW_CONTROL, (byte)48, false);
 
                     Instrument.Collimator.Measure(out int X1, out int X2, out Ad1, out Max1, out Diff1, out Spot1);
                     log.Info(

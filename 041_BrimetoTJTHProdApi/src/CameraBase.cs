@@ -422,7 +422,7 @@ namespace Brimeto.TJ.THProdApi
             mCapturedImageFileName = String.Empty;
             FCamTakeImage_Res CamTakeImage_Res = new FCamTakeImage_Res(
                 Instrument.FIIM.ReqRes(new FCamTakeImage_Req(CameraId, camImageEncodingFormat, camImageResolution, pTransferMode, CameraFrameType), 1000,
-                            timeoutResponse: (uint)(camImageResolution == F_FI_IM_CAPTURE_MODE.FI_IM_CAP_MODE_1 ? 10000 : 5000)));
+                            RespTOut: (uint)(camImageResolution == F_FI_IM_CAPTURE_MODE.FI_IM_CAP_MODE_1 ? 10000 : 5000)));
 
             if (CamTakeImage_Res.Status == FI_STATE.FI_EXECUTION_ASYNC || CamTakeImage_Res.Status == FI_STATE.FI_OK)
             {
@@ -466,7 +466,7 @@ namespace Brimeto.TJ.THProdApi
             angleV = 0;
             FCamTakeImage_Res CamTakeImage_Res = new FCamTakeImage_Res(
                 Instrument.FIIM.ReqRes(new FCamTakeImage_Req(CameraId, camImageEncodingFormat, camImageResolution, pTransferMode, CameraFrameType), 5000,
-                            timeoutResponse: (uint)(camImageResolution == F_FI_IM_CAPTURE_MODE.FI_IM_CAP_MODE_1 ? 10000 : 5000)));
+                            RespTOut: (uint)(camImageResolution == F_FI_IM_CAPTURE_MODE.FI_IM_CAP_MODE_1 ? 10000 : 5000)));
 
             if (CamTakeImage_Res.Status == FI_STATE.FI_EXECUTION_ASYNC || CamTakeImage_Res.Status == FI_STATE.FI_OK)
             {
@@ -612,7 +612,7 @@ namespace Brimeto.TJ.THProdApi
             mCapturedImageFileName = String.Empty;
             FCamTakeImage_Res CamTakeImage_Res = new FCamTakeImage_Res(
                 Instrument.FIIM.ReqRes(new FCamTakeImage_Req(CameraId, camImageEncodingFormat, camImageResolution, F_FI_IM_TRANSFER_PROTOCOL.FI_IM_TFP_SFTP, CameraFrameType), 1000,
-                            timeoutResponse: (uint)(camImageResolution == F_FI_IM_CAPTURE_MODE.FI_IM_CAP_MODE_1 ? 10000 : 5000)));
+                            RespTOut: (uint)(camImageResolution == F_FI_IM_CAPTURE_MODE.FI_IM_CAP_MODE_1 ? 10000 : 5000)));
 
             if (CamTakeImage_Res.Status == FI_STATE.FI_EXECUTION_ASYNC || CamTakeImage_Res.Status == FI_STATE.FI_OK)
             {

@@ -28,6 +28,9 @@ namespace Brimeto.TJ.THProdApi
 
         private const int TemperatureUpdateInterval = 6000;
 
+        /// <summary>The MEMS temperature last read during the warm-up.</summary>
+        public float MemsTTemperature { get; private set; }
+
         public event EventHandler<ChipsScanMeasure> OnNewMeasurement;
 
         public event EventHandler ScanFinished;
@@ -466,7 +469,7 @@ namespace Brimeto.TJ.THProdApi
                     {
                         // The measurement is taken while holding the shot lock, so the handler can
                         // store the DU angle and pulse only once this thread is inside Wait.
-                        EV_COLLI_MEASURE_MEASURESTATUS mStat = Tornado.Collimator.Measure(out lcolliX, out lcolliY, out lcolliADMax, out lcolliMaxMin, out lcolliDia, out lcolliDSpot, pEndMeasurement: false);
+                        EV_COLLI_MEASURE_MEASURESTATUS mStat = Tornado.Collimator.Measure(out lcolliX, out lcolliY, out lcolliADMax, out lcolliMaxMin, out lcolliDia, out lcolliDSpot);
                         CollimatorAxisTransform(ref lcolliX, ref lcolliY);
 
                         // The assignment is inside the condition, so lcolliMeasureOk carries this
@@ -764,7 +767,7 @@ namespace Brimeto.TJ.THProdApi
                         byte ADMaxRead, ColliMaxMin, ColliDia, ColliDSpot;
                         // The reading only checks that the spot is visible during warm-up. Its
                         // values are not used.
-                        EV_COLLI_MEASURE_MEASURESTATUS tStatus = Tornado.Collimator.Measure(out ColliX, out ColliY, out ADMaxRead, out ColliMaxMin, out ColliDia, out ColliDSpot, pEndMeasurement: false);
+                        EV_COLLI_MEASURE_MEASURESTATUS tStatus = Tornado.Collimator.Measure(out ColliX, out ColliY, out ADMaxRead, out ColliMaxMin, out ColliDia, out ColliDSpot);
 
                         if (tStatus != EV_COLLI_MEASURE_MEASURESTATUS.MEASURESTATUS_OK)
                         {

@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Threading;
 using Brimeto.TJ.Common.FiWrapper;
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.TFC;
 using Brimeto.TJ.THFiWrapper.IM;
 
 namespace Brimeto.TJ.THProdApi

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TwoCats.MAL;
 
 namespace Brimeto.TJ.THProdApi
 {

@@ -62,7 +62,7 @@ namespace Brimeto.TJ.THProdApi
         /// </summary>
         public void Test()
         {
-            double tSoftwareSpeedThresholdROR = (double)Tornado.GetSubSystemVariable(FunctionInterfaceID.FI_PROFILER, Profiler.VARID_FI_PROFILER.FI_SECHW_ROTATION_AVG_FREQ, VarTypeID.FI_DOUBLE);
+            double tSoftwareSpeedThresholdROR = (double)Tornado.GetSubSystemVariable(FunctionInterfaceID.FI_PROFILER, THFiWrapper.Profiler.VARID_FI_PROFILER.FI_SECHW_ROTATION_AVG_FREQ, VarTypeID.FI_DOUBLE);
             try
             {
                 Failed();
@@ -72,7 +72,7 @@ namespace Brimeto.TJ.THProdApi
                 Tornado.StatusLight.Off();
                 // Lowering the software shutdown threshold to 2 Hz keeps it from acting inside the
                 // 8.3 to 9.3 Hz band. That way only the hardware switch-off is being measured.
-                Tornado.SetSubSystemVariable((byte)FunctionInterfaceID.FI_PROFILER, (ushort)Profiler.VARID_FI_PROFILER.FI_SECHW_ROTATION_AVG_FREQ, 2.0, false);
+                Tornado.SetSubSystemVariable((byte)FunctionInterfaceID.FI_PROFILER, (ushort)THFiWrapper.Profiler.VARID_FI_PROFILER.FI_SECHW_ROTATION_AVG_FREQ, 2.0, false);
 
                 Tornado.Collimator.SetMode(F_COLLI_SET_MODE_PARAM0.FI_COLLI_SET_MODE_MANUAL_EXPOSURE_TIME, 1, (byte)ColliExposureTime);
                 Tornado.Collimator.SearchSpot(true);
@@ -153,7 +153,7 @@ namespace Brimeto.TJ.THProdApi
                     //Reset Software threshold 
                     Tornado.Profiler.EnableLaser(false);
                     log.Info(string.Format(Loca.lize("Restore software shutdown threshold to {0:N2} Hz."), tSoftwareSpeedThresholdROR));
-                    Tornado.SetSubSystemVariable((byte)FunctionInterfaceID.FI_PROFILER, (ushort)Profiler.VARID_FI_PROFILER.FI_SECHW_ROTATION_AVG_FREQ, tSoftwareSpeedThresholdROR, false);
+                    Tornado.SetSubSystemVariable((byte)FunctionInterfaceID.FI_PROFILER, (ushort)THFiWrapper.Profiler.VARID_FI_PROFILER.FI_SECHW_ROTATION_AVG_FREQ, tSoftwareSpeedThresholdROR, false);
                 }
                 if (tResult)
                 {

@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Net.NetworkInformation;
 using System.Xml.Serialization;
 
-using Brimeto.TJ.Common.FileMan;
 using Brimeto.TJ.Common.FiWrapper.Common;
 using Brimeto.TJ.FileTransferWrapper;
 using Brimeto.TJ.THFiWrapper;
 using Brimeto.TJ.THFiWrapper.IM;
-using Brimeto.TJ.THFiWrapper.THQA;
 
 namespace Brimeto.TJ.THProdApi
 {

@@ -118,7 +118,7 @@ namespace Brimeto.TJ.THProdApi {
             posTimeStamps.Add(ts);
             // Nonzero flags replace the stored ones rather than being combined. A later event
             // without flags does not clear them.
-            if (evt.ErrorFlags != 0) ErrorFlags = evt.ErrorFlags;
+            if (evt.ErrorFlags != 0) ErrorFlags = (ErrorFlagT)evt.ErrorFlags;
         }
 
         /// <summary>

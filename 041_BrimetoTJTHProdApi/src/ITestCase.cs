@@ -47,10 +47,4 @@ namespace Brimeto.TJ.THProdApi
         /// </summary>
         void                                    CheckAbort(string pAbortMsg = "");
     }
-
-    //Interface for test cases, that need the path to an issue report.
-    public interface IIssuePath
-    {
-        string IssuePath { get; set; }
-    }
 }

@@ -6,8 +6,6 @@ using System;
 using System.Linq;
 using System.Net;
 
-using Brimeto.TJ.Common.Scanner;
-using Brimeto.TJ.Common.ScannerInstruments;
 
 namespace Brimeto.TJ.THProdApi
 {

@@ -184,6 +184,20 @@ namespace Brimeto.TJ.THProdApi
         protected void OnUnlock(object sender, EventArgs args)
         {
         }
+
+        /// <summary>
+        /// A completed command of this drive: keeps its status and releases the waiting command.
+        /// </summary>
+        protected void OnUnexpectedEvent(object sender, SNPFIMsg msg)
+        {
+            if (msg.FunctID != (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_CMD_COMPLETED)
+                return;
+            var evt = new ZoomFocusCmdCompleted_Evt(msg);
+            if (evt.DriveId != DriveID)
+                return;
+            mEventCompletedStatus = evt.Status;
+            CommandCompleted.Set();
+        }
         /// <summary>
         /// Query the minimum.
         /// Does query the miniumum from the instrument and updates the mMinimum accordingly.

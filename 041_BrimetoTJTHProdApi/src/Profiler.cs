@@ -23,6 +23,8 @@ namespace Brimeto.TJ.THProdApi
         /// </summary>
         public AutoResetEvent MeasureCompletedEvent = new AutoResetEvent(false); //to resume
 
+        private FISharedIM FIIM => Instrument.FIIM;
+
         /// <summary>
         /// Constructor.
         /// Attaches to OnUnexpectedEvent event
@@ -75,7 +77,7 @@ namespace Brimeto.TJ.THProdApi
             }
         }
 
-        public bool ProfilerLaserShotStop(bool InitialReset = false)
+        public bool LaserShotStop(bool InitialReset = false)
         {
             bool retVal = false;
             try

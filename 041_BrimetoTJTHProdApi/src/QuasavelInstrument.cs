@@ -5,8 +5,6 @@ using log4net;
 using SNPMasterMCPP;
 
 using Brimeto.TJ.Common.FiWrapper.Common;
-using Brimeto.TJ.Common.FileMan;
-using Brimeto.TJ.Common.Scanner;
 using Brimeto.TJ.FileTransferWrapper;
 using Brimeto.TJ.THFiWrapper.IM;
 using Brimeto.TJ.THFiWrapper;

@@ -6,7 +6,6 @@ using System.Threading;
 using Brimeto.TJ.Common.FiWrapper.Common;
 using Brimeto.TJ.THFiWrapper.IM;
 using Brimeto.TJ.THProdApi.Extensions;
-using TwoCats.MAL;
 
 namespace Brimeto.TJ.THProdApi
 {
@@ -293,7 +292,7 @@ namespace Brimeto.TJ.THProdApi
                     catch (Exception Ex)
                     {
 
-                        Result = tScanValues.ImFailReason;
+                        Result = (DOMESCAN_FAIL_REASON)tScanValues.ImFailReason;
                         log.Error(string.Format("'DomeScan() Firmware function'" + " {0:F3}kHz, {1:F0}Hz, FailReason: {2}" + " Ex: {3}", tScanFreq / 1000, tDuSpeed, tScanValues.ImFailReason, Ex.ToString()));
                         throw;
                     }
@@ -360,7 +359,7 @@ namespace Brimeto.TJ.THProdApi
                     }
                     catch (Exception Ex)
                     {
-                        Result = tScanValues.ImFailReason;
+                        Result = (DOMESCAN_FAIL_REASON)tScanValues.ImFailReason;
                         log.Error(string.Format("'DomeScan() Firmware function'" + " {0:F3}kHz, {1:F0}Hz, FailReason: {2}" + " Ex: {3}", tScanFreq / 1000, tDuSpeed, tScanValues.ImFailReason, Ex.ToString()));
                         throw;
                     }

@@ -490,8 +490,8 @@ namespace Brimeto.TJ.THProdApi
         {
             // Frequency in Hz and duration in ms, as the warning text below states. Both are
             // passed unchecked, so zero values are sent as is.
-            FBeep_Res res =
-                    new FBeep_Res(Instrument.FIIM.ReqRes(new FBeep_Req(freq, duration), 5000));
+            THFiWrapper.IM.FBeep_Res res =
+                    new THFiWrapper.IM.FBeep_Res(Instrument.FIIM.ReqRes(new THFiWrapper.IM.FBeep_Req(freq, duration), 5000));
             // A failed beep is only logged, so it never interrupts a production sequence.
             if(res.Status != FI_STATE.FI_OK)
                 log.Warn(string.Format("TAM could not beep {0}Hz for {1}ms. Status[{2}]", freq, duration, res.Status));

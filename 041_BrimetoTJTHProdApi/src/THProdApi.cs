@@ -4,13 +4,8 @@ using System.Linq;
 using System.Threading;
 using System.Reflection;
 using Brimeto.TJ.THFiWrapper;
-using Brimeto.TJ.THFiWrapper.Main;
-using Brimeto.TJ.THFiWrapper.CDMC;
 using Brimeto.TJ.THFiWrapper.Angle;
-using Brimeto.TJ.THFiWrapper.Common;
 using Brimeto.TJ.THFiWrapper.Profiler;
-using Brimeto.TJ.THFiWrapper.OC;
-using Brimeto.TJ.THFiWrapper.EC;
 using System.Diagnostics;
 using log4net;
 

@@ -2,16 +2,9 @@ using System.Reflection;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
-using FIWrapper2;
-using SNPMasterIDL;
-using SNPMessageHandler;
-using ProductionCommonLib;
-using CommonLib;
 using SNPMasterMCPP;
 using Renci.SshNet;
-using TransferWrapper;
 using log4net;
-using CommonFiDefines;
 
 // Debug, RELEASE - x86, anycpu_prod, anycpu_usr
 #if RELEASE

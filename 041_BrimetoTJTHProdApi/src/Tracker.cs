@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using Brimeto.TJ.Bricks;
 using Brimeto.TJ.Common.FiWrapper.Common;
 using Brimeto.TJ.THFiWrapper;
 using Brimeto.TJ.THFiWrapper.IM;
@@ -212,7 +211,7 @@ namespace Brimeto.TJ.THProdApi
                             // At most the first centroid is read below, so this clamp does not
                             // change what gets recorded; an event with zero centroids would still
                             // index Centroids[0].
-                            var _centroidNum = Math.Min(Evt.CentroidNum, 3); // take min of 3, because camera image is saturated, centroids are above 3
+                            var _centroidNum = Math.Min((int)Evt.CentroidNum, 3); // take min of 3, because camera image is saturated, centroids are above 3
 
                             lock (_lockTrackerResults)
                             {

@@ -158,7 +158,7 @@ namespace Brimeto.TJ.THProdApi
                     Hurricane.FIIM.ReqResEvt(  // wait on command response and completed event
                         new FZoomFocusCmd_Req(driveID, F_ZOOMFOCUS_CMD_CMD.F_ZOOMFOCUS_CMD_CMD_MOVE_TO_POS,
                                               position, 0, speed, (byte)moveFromMotor), 1000 /* cmd res */, 5000 /* event */,
-                        out rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_CMD_COMPLETED, 40000, out evtMsg);
+                        ref rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_CMD_COMPLETED, 40000, ref evtMsg);
                 }
                 catch (TimeoutException exception)
                 {
@@ -218,7 +218,7 @@ namespace Brimeto.TJ.THProdApi
                     // is passed on unchanged.
                     Hurricane.FIIM.ReqResEvtEx(     // wait on command response and completed event
                         new FZoomFocusSetLensPos_Req(lensPos)
-                    , 1000, 5000, out rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_SETLENSPOS_COMPLETED, 40000, out evtMsg);
+                    , 1000, 5000, ref rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_SETLENSPOS_COMPLETED, 40000, ref evtMsg);
                 }
                 catch (SNPMasterMCPP.SNPException e)
                 {
@@ -264,7 +264,7 @@ namespace Brimeto.TJ.THProdApi
                 {
                     Hurricane.FIIM.ReqResEvtEx(   // wait on command response and completed event
                         new FZoomFocusSetLensPos_Req(pFocusDist)
-                    , 1000, 5000, out rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_SETLENSPOS_COMPLETED, 40000, out evtMsg);
+                    , 1000, 5000, ref rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_SETLENSPOS_COMPLETED, 40000, ref evtMsg);
                 }
                 catch (SNPMasterMCPP.SNPException e)
                 {
@@ -442,7 +442,7 @@ namespace Brimeto.TJ.THProdApi
                 SNPMasterMCPP.SNPFIMsg rspMsg = null, evtMsg = null;
                 Hurricane.FIIM.ReqResEvtEx(
                     new FZoomFocusCmd_Req(driveID, ZFCmd, 0, 0, 0, 0),  // wait on command response and completed event
-                    1000, 5000, out rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_CMD_COMPLETED, 40000, out evtMsg);
+                    1000, 5000, ref rspMsg, (ushort)F_ZOOMFOCUS_EVT.EV_ZOOMFOCUS_CMD_COMPLETED, 40000, ref evtMsg);
 
                 FZoomFocusCmd_Res rspCMDResMsg = new FZoomFocusCmd_Res(rspMsg);
                 if (rspCMDResMsg.Status == FI_STATE.FI_STATE_OK_WAIT)
