@@ -25,6 +25,12 @@
 //   InitUnit(fiId)                    the unit reports it has initialised and opened
 //                                     (SNP_INT_MSG_FIINIT, SNP_INT_MSG_OPEN).
 //   SendEvent(fiId, functId, payload) the unit sends an event to the master.
+//   SendEventEvery(fiId, functId, periodMs, payload) -> IDisposable
+//                                     the unit sends the event every periodMs, with the payload
+//                                     that the function gives at that moment, until disposed.
+//   AfterRequest(fiId, functId, action)
+//                                     runs the action with the request's payload each time the
+//                                     unit has answered that function (and sent its event).
 //   Requests                          the FI requests received so far (FI id, function id, payload).
 //
 // Every other request of a unit is answered with a response of the same function id: status
@@ -56,6 +62,7 @@ namespace SnpInstrumentStandIn
         internal readonly Dictionary<ushort, byte[]> Variables = new Dictionary<ushort, byte[]>();
         internal readonly Dictionary<ushort, Tuple<byte, byte[], ushort?, byte[]>> Responses = new Dictionary<ushort, Tuple<byte, byte[], ushort?, byte[]>>();
         internal readonly List<Tuple<ushort, string>> ErrorLog = new List<Tuple<ushort, string>>();
+        internal readonly Dictionary<ushort, Action<byte[]>> AfterRequests = new Dictionary<ushort, Action<byte[]>>();
     }
 
     public class StandInInstrument : IDisposable
@@ -74,6 +81,7 @@ namespace SnpInstrumentStandIn
         private readonly UdpClient _udp;
         private readonly List<StandInUnit> _units = new List<StandInUnit>();
         private readonly List<Tuple<byte, ushort, byte[]>> _requests = new List<Tuple<byte, ushort, byte[]>>();
+        private readonly List<Timer> _timers = new List<Timer>();
         private IPEndPoint _master;
 
         public int Port { get; private set; }
@@ -90,6 +98,8 @@ namespace SnpInstrumentStandIn
 
         public void Dispose()
         {
+            lock (_timers)
+                _timers.ForEach(t => t.Dispose());
             _udp.Close();
         }
 
@@ -150,6 +160,30 @@ namespace SnpInstrumentStandIn
         {
             StandInUnit unit = Unit(fiId);
             SendFrame(unit.LocalAddress, Flags, unit.DriverId, unit.FIID, FIData(Event, functId, payload));
+        }
+
+        public IDisposable SendEventEvery(byte fiId, ushort functId, int periodMs, Func<byte[]> payload)
+        {
+            Timer timer = new Timer(state =>
+            {
+                if (_master == null)
+                    return;
+                try
+                {
+                    SendEvent(fiId, functId, payload());
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+            }, null, periodMs, periodMs);
+            lock (_timers) _timers.Add(timer);
+            return timer;
+        }
+
+        public void AfterRequest(byte fiId, ushort functId, Action<byte[]> action)
+        {
+            StandInUnit unit = Unit(fiId);
+            lock (unit) unit.AfterRequests[functId] = action;
         }
 
         private StandInUnit Unit(byte fiId)
@@ -242,8 +276,10 @@ namespace SnpInstrumentStandIn
             byte[] answer;
             ushort? eventId = null;
             byte[] eventPayload = null;
+            Action<byte[]> after;
             lock (unit)
             {
+                unit.AfterRequests.TryGetValue(functId, out after);
                 ushort varId = (payload.Length >= 2) ? BitConverter.ToUInt16(payload, 0) : (ushort)0;
                 byte[] varIdBytes = BitConverter.GetBytes(varId);
                 if (functId == unit.KeyFunctId)
@@ -312,6 +348,7 @@ namespace SnpInstrumentStandIn
             SendFrame(unit.LocalAddress, Flags, sender, fiId, FIData(Response, functId, answer));
             if (eventId != null)
                 SendFrame(unit.LocalAddress, Flags, sender, fiId, FIData(Event, eventId.Value, eventPayload));
+            after?.Invoke(payload);
         }
 
         private void Announce(StandInUnit unit, byte type)

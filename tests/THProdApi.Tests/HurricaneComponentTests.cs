@@ -157,6 +157,58 @@ public class HurricaneComponentTests : StandInTestBase
             0, 4000000, 1000000, F_SET_INSTRUMENT_MODE_TARGETMODE.TM_360PRISM));
     }
 
+    [Fact]
+    public void TheTrackerAveragesTheDistancesOfItsEdmMeasurements()
+    {
+        AnswerMeasurement(1234500, 2000);
+        Stand.AfterRequest(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_START_MEASURE, p => AnswerMeasurement(1234700, 3000));
+
+        Assert.True(mHurricane.Tracker.MeasureDistance(F_START_MEASURE_TYPE.MEASURE_DIRECTWHOLE, out MT_BOTH_Measurement result, 2, 2));
+
+        Assert.Equal(12.346, result.Distance, 9);
+        Assert.Equal(2.5, result.SignalRefRatio, 9);
+        Assert.Equal(new byte[] { (byte)F_START_MEASURE_TYPE.MEASURE_DIRECTWHOLE }, LastRequest(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_START_MEASURE));
+    }
+
+    /// <summary>An EDM measurement with a valid distance (1/100000 m) and signal ratio (1/1000).</summary>
+    private void AnswerMeasurement(int distance, int sigRefRatio)
+    {
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_START_MEASURE, 0, null, (ushort)FUNCID_FI_HURRICANE_IM.EV_MEASURE_COMPLETED,
+            Bytes(new byte[2], BinConvert.UInt32ToBytes(1000000), BinConvert.UInt32ToBytes(1000000), new byte[8], new byte[] { 1 },
+                  BinConvert.Int32ToBytes(distance), BinConvert.Int32ToBytes(sigRefRatio), new byte[] { 1 }, BinConvert.UInt32ToBytes(0)));
+    }
+
+    [Fact]
+    public void TheTrackerLocksOnTheTargetAndTakesItsAnglesAsReference()
+    {
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_SET_INSTRUMENT_MODE, 0, null, (ushort)FUNCID_FI_HURRICANE_IM.EV_SET_INSTRUMENT_MODE_COMPLETED, new byte[] { 0 });
+        using (new SimulatedAxes(Stand, ImFI, 1234567, 987654, 0, 3999999) { TargetStatus = TARGET_STATUS.TARGET_LOCKED })
+        {
+            Assert.True(mHurricane.Tracker.LockAndRelease(F_SET_INSTRUMENT_MODE_TARGETMODE.TM_360PRISM, out int h, out int v));
+            Assert.Equal(new[] { 1234567, 987654 }, new[] { h, v });
+        }
+        Assert.Equal(new byte[] { (byte)F_SET_INSTRUMENT_MODE_WORKINGMODE.WM_LOCK_ON, (byte)F_SET_INSTRUMENT_MODE_MEASURINGMODE.MM_NORMAL, (byte)F_SET_INSTRUMENT_MODE_TARGETMODE.TM_360PRISM },
+            LastRequest(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_SET_INSTRUMENT_MODE).Take(3).ToArray());
+    }
+
+    [Fact]
+    public void TheVisualCameraWritesGammaCorrectionOnlyWhenItChangesAndTheHdrGains()
+    {
+        byte[] coefficients = Enumerable.Range(1, 19).Select(i => (byte)i).ToArray();
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_GET_ASICFPGA_GAMMACORRECTION, 0, Bytes(new byte[] { 0 }, coefficients));
+        mHurricane.VisualCamera.EnableGammaCorrection(true);
+        Assert.Equal(Bytes(new byte[] { 0xFF }, coefficients), LastRequest(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_SET_ASICFPGA_GAMMACORRECTION));
+
+        int writes = RequestCount(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_SET_ASICFPGA_GAMMACORRECTION);
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_GET_ASICFPGA_GAMMACORRECTION, 0, Bytes(new byte[] { 0xFF }, coefficients));
+        mHurricane.VisualCamera.EnableGammaCorrection(true);
+        Assert.Equal(writes, RequestCount(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_SET_ASICFPGA_GAMMACORRECTION));
+
+        mHurricane.VisualCamera.ConfigHDRChannelGains(1.5f, 1f, 2.25f);
+        Assert.Equal(Bytes(BinConvert.FloatToBytes(1.5f), BinConvert.FloatToBytes(1f), BinConvert.FloatToBytes(2.25f)),
+            LastRequest(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_SET_ASICFPGA_HDRGAIN));
+    }
+
     private bool SpinWaitForRequest(byte fi, ushort funct)
     {
         return System.Threading.SpinWait.SpinUntil(() => RequestCount(fi, funct) > 0, 2000);

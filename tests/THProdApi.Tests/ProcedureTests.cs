@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -9,6 +10,7 @@ using Brimeto.TJ.THFiWrapper.Collimator;
 using Brimeto.TJ.THFiWrapper.IM;
 using Brimeto.TJ.THFiWrapper.Profiler;
 using Brimeto.TJ.THProdApi;
+using Angle = Brimeto.TJ.THFiWrapper.Angle;
 using HotPixelCheck;
 using Xunit;
 
@@ -156,6 +158,168 @@ public class ProcedureTests : StandInTestBase
         // The blind spot past the last scanned step is interpolated between its ends.
         Assert.Equal(100, lut.CTable[1010]);
         Assert.True(lut.ValidTable.All(v => v));
+    }
+
+    /// <summary>The collimator's spot search is answered as started, and then its stop as done.</summary>
+    private void AnswerSpotSearch()
+    {
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_SEARCH_SPOT, EventFollows);
+        Stand.AfterRequest(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_SEARCH_SPOT, p => Stand.SetResponse(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_SEARCH_SPOT, 0));
+    }
+
+    /// <summary>
+    /// The mirror spot is measured with the collimator lit for the mirror and then as it was: its
+    /// quality is how far (px) the spot moved between the two.
+    /// </summary>
+    [Fact]
+    public void TheMirrorSpotQualityIsTheShiftOfTheSpotBetweenTheTwoIlluminations()
+    {
+        var tornado = Connect(new TornadoInstrument());
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_SUBSYSTEM_GET_VARIABLE, 0,
+            Bytes(new[] { FIColli.FI_COLLI }, BinConvert.UInt16ToBytes(142), new byte[] { (byte)VarTypeID.ID_U8 }, BinConvert.BytesToBytesOfOrionArray(new byte[] { 60 })));
+        AnswerColliMeasure(1000, -40);
+        Stand.AfterRequest(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_MEASURE, p => AnswerColliMeasure(1030, -40));
+
+        Assert.Equal(0.3, new AutoCorrection(tornado).MeasureMirrorSpotQuality(1500000), 6);
+
+        Assert.Equal(1500000u, BinConvert.BytesToUInt32(LastRequest(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_POSITION), 5));
+        Assert.Equal(2, RequestCount(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_MEASURE));
+        // The collimator's exposure control is put back as it was.
+        Assert.Equal(Bytes(new[] { FIColli.FI_COLLI }, BinConvert.UInt16ToBytes(142), new byte[] { (byte)VarTypeID.ID_U8, 0, 2, 60 }),
+            LastRequest(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_SUBSYSTEM_SET_STORE_VARIABLE));
+    }
+
+    /// <summary>
+    /// The lower stop of the stand-in's vertical axis is at 10 gon, and the collimator sees the
+    /// laser from 30 gon on: the stop is found, stored, and the axis searched upwards for the laser.
+    /// </summary>
+    [Fact]
+    public void TheLowerStopIsStoredAndTheAxisTurnedUntilTheCollimatorSeesTheLaser()
+    {
+        var tornado = ConnectTornadoWithCdmc();
+        byte[] tamVariable = Bytes(new byte[] { 10 }, BinConvert.UInt16ToBytes((ushort)CFI_ID.CFI_ID_TAM_ORI_ANGLE_V), new byte[] { (byte)VarTypeID.ID_FLOAT });
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_SUBSYSTEM_GET_VARIABLE, 0, Bytes(tamVariable, BinConvert.BytesToBytesOfOrionArray(BinConvert.FloatToBytes(1234567f))));
+        AnswerSpotSearch();
+        using (var axes = new SimulatedAxes(Stand, ImFI, 0, 200000, 100000, 3900000))
+        using (Stand.SendEventEvery(ImFI, (ushort)FUNCID_FI_SHARED_IM.EV_COLLI_SEARCH_SPOT_COMPLETED, 50, () => new[] { axes.V >= 300000 ? (byte)200 : (byte)10 }))
+        {
+            var procedure = new MoveOutOfBlindSpots(tornado);
+
+            procedure.Test();
+
+            Assert.True(procedure.Result);
+            Assert.Equal(0, procedure.Issue);
+            Assert.InRange(axes.V, 300000, 500000);
+            // The stop is stored as the orientation of the vertical axis.
+            Assert.Equal(Bytes(tamVariable, new byte[] { 1, 5 }, BinConvert.FloatToBytes(100000f)), LastRequest(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_SUBSYSTEM_SET_STORE_VARIABLE));
+        }
+    }
+
+    /// <summary>
+    /// The profiler may work above 9 Hz of the deflection unit, and the collimator never sees the
+    /// laser: the checks with the laser off pass, the first with the laser on fails the test as a
+    /// misaligned deflection unit.
+    /// </summary>
+    [Fact]
+    public void ALaserTheCollimatorCannotSeeAtSpeedFailsTheLaserSafetyTest()
+    {
+        var tornado = ConnectTornadoWithCdmc();
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_SUBSYSTEM_GET_VARIABLE, 0,
+            Bytes(new byte[] { 55 }, BinConvert.UInt16ToBytes(202), new byte[] { (byte)VarTypeID.ID_DOUBLE }, BinConvert.BytesToBytesOfOrionArray(BinConvert.DoubleToBytes(2.5))));
+        AnswerSpotSearch();
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_TORNADO_IM.F_PROFILER_GET_SPEED_OK, 0, new byte[] { (byte)T_Status.T_OFF });
+        Stand.AfterRequest(Cdmc, (ushort)FiTornadoCdmcFunctionId.F_TORNADO_CDMC_SET_SPEED, p => Stand.SetResponse(ImFI, (ushort)FUNCID_FI_TORNADO_IM.F_PROFILER_GET_SPEED_OK, 0,
+            new byte[] { (byte)(BinConvert.BytesToFloat(p, 0) > 9f ? T_Status.T_ON : T_Status.T_OFF) }));
+        int before = RequestCount(Cdmc, (ushort)FiTornadoCdmcFunctionId.F_TORNADO_CDMC_SET_SPEED);
+        var test = new EdmLaserSafety(tornado);
+
+        using (Stand.SendEventEvery(ImFI, (ushort)FUNCID_FI_SHARED_IM.EV_COLLI_SEARCH_SPOT_COMPLETED, 50, () => new byte[] { 10 }))
+            test.Test();
+
+        Assert.False(test.Result);
+        Assert.Equal(11, test.Issue);
+        var speeds = Stand.Requests.Where(r => r.Item1 == Cdmc && r.Item2 == (ushort)FiTornadoCdmcFunctionId.F_TORNADO_CDMC_SET_SPEED).Skip(before).Select(r => BinConvert.BytesToFloat(r.Item3, 0));
+        Assert.Equal(new[] { 0f, 0f, 8.3f - 1, 9.3f + 1, 9.3f + 1, 0f }, speeds);
+        // The software switch-off of the profiler was lowered to 2 Hz for the checks.
+        byte[] threshold = Bytes(new byte[] { 55 }, BinConvert.UInt16ToBytes(202), new byte[] { (byte)VarTypeID.ID_DOUBLE, 0, 9 }, BinConvert.DoubleToBytes(2.0));
+        Assert.Contains(Stand.Requests, r => r.Item2 == (ushort)FUNCID_FI_SHARED_IM.F_SUBSYSTEM_SET_STORE_VARIABLE && r.Item3.SequenceEqual(threshold));
+        Assert.Equal(new byte[] { 1, 0, 0 }, LastRequest(ImFI, (ushort)FUNCID_FI_TORNADO_IM.F_TSL_SET_RGB_COLOR).Take(3).ToArray());
+    }
+
+    [Fact]
+    public void TheEncoderParametersOfTheInitiationDataAreWrittenIntoTheAngleUnit()
+    {
+        const byte hz = (byte)Angle.FIAngle.EFIAngle.FI_TORNADO_ANGLE_HZ, v = (byte)Angle.FIAngle.EFIAngle.FI_TORNADO_ANGLE_V;
+        Stand.AddUnit(hz, hz + 1, 5020);
+        Stand.AddUnit(v, v + 1, 5025);
+        var tornado = Connect(new TornadoInstrument());
+        var stored = new Angle.FIAngle_ProdData { ucLengthOfProdData = 22, uiRowstrt0 = 10, uiRowstrt1 = 20, siAmp2ndOrder = 99, siPha4thOrder = -7 };
+        Stand.SetVariable(hz, (ushort)Angle.VarIDs.VI_SYS_PROD_DATA, AngleCalibration.Get(stored));
+        var values = new AngleCalibration.CalibAngleSystemValues(5, 15, "001002003004");
+
+        Assert.True(new AngleCalibration(tornado).SetEncoderParameter(ref values, true));
+
+        var written = AngleCalibration.Get(Stand.GetVariable(hz, (ushort)Angle.VarIDs.VI_SYS_PROD_DATA));
+        Assert.Equal(new short[] { 1, 2, 3, 4 }, new[] { written.siAmp2ndOrder, written.siPha2ndOrder, written.siAmp4thOrder, written.siPha4thOrder });
+        Assert.Equal(new ushort[] { 10, 20 }, new[] { written.uiRowstrt0, written.uiRowstrt1 });
+        Assert.Equal(1, RequestCount(hz, (ushort)Angle.FunctIDs.FI_ID_ANGLE_F_CIS1_INIT));
+    }
+
+    /// <summary>
+    /// A scan of two deflection unit angles: at each the telescope is turned to the calibration
+    /// angles, a shot fired, and the collimator's spot taken with the angle the shot reports.
+    /// </summary>
+    [Fact]
+    public void AChipsScanTakesTheSpotAndTheShotAngleAtEachGridAngle()
+    {
+        var tornado = ConnectTornadoWithCdmc();
+        SetImVariable(VARID_FI_SHARED_IM.VAR_V_I_PROD, BinConvert.Int32ToBytes(1000000));
+        SetImVariable(VARID_FI_SHARED_IM.VAR_H_P_COLLI_PROD, BinConvert.UInt32ToBytes(3000000));
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_MEASURE, EventFollows, null, (ushort)FUNCID_FI_SHARED_IM.EV_COLLI_MEASURE_COMPLETED,
+            Bytes(new byte[] { 0 }, BinConvert.Int32ToBytes(-120), BinConvert.Int32ToBytes(340), new byte[] { 200, 5, 12, 2 }));
+        int shot = 0;
+        Stand.AfterRequest(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_MEASURE, p =>
+        {
+            shot++;
+            Stand.SendEvent(ImFI, (ushort)FUNCID_FI_TORNADO_IM.EV_PROFILER_SHOOT,
+                Bytes(new byte[] { 0 }, BinConvert.Int32ToBytes(80), BinConvert.DoubleToBytes(0), BinConvert.DoubleToBytes(Conversion.Gon2Rad(50.01 * shot))));
+            Stand.SendEvent(ImFI, (ushort)FUNCID_FI_TORNADO_IM.EV_PROFILER_LASER_SHOOT_COMPLETED, new byte[257]);
+        });
+        var scan = new ChipsScan(tornado);
+        var points = new List<ChipsScanMeasure>();
+        scan.OnNewMeasurement += (s, m) => points.Add(m);
+
+        Assert.True(scan.Scan(50, 150, 1, 2, 1, F_COLLI_SET_MODE_PARAM0.COLLIMODE_LASER_TORNADO, 1, 10, 20f, false, true, false));
+
+        Assert.True(scan.ValidScan);
+        Assert.Equal(new[] { 50.0, 100.0 }, points.Select(p => p.DuTargetAngle));
+        Assert.Equal(new[] { 50.01, 100.02 }, points.Select(p => Math.Round(p.DuActualAngle, 9)));
+        Assert.All(points, p => Assert.Equal(new[] { -120, 340 }, new[] { p.Ux, p.Uy }));
+        Assert.Equal(new[] { Conversion.Gon2Rad(50), Conversion.Gon2Rad(100) },
+            Stand.Requests.Where(r => r.Item2 == (ushort)FUNCID_FI_TORNADO_IM.F_PROFILER_LASER_SHOOT).Select(r => BinConvert.BytesToDouble(r.Item3, 0)));
+        Assert.Equal(new uint[] { 1500000, 2000000 },
+            Stand.Requests.Where(r => r.Item2 == (ushort)FUNCID_FI_SHARED_IM.F_POSITION).Select(r => BinConvert.BytesToUInt32(r.Item3, 5)));
+        Assert.Equal(20f, BinConvert.BytesToFloat(LastRequest(Cdmc, (ushort)FiTornadoCdmcFunctionId.F_TORNADO_CDMC_SET_SPEED), 0));
+    }
+
+    /// <summary>The warm-up shoots at the rotation angle of the mirror while the deflection unit spins.</summary>
+    [Fact]
+    public void TheWarmUpShootsAtTheMirrorWhileTheDeflectionUnitSpins()
+    {
+        var tornado = ConnectTornadoWithCdmc();
+        SetImVariable(VARID_FI_SHARED_IM.VAR_V_I_PROD, BinConvert.Int32ToBytes(1000000));
+        SetImVariable(VARID_FI_SHARED_IM.VAR_H_P_COLLI_PROD, BinConvert.UInt32ToBytes(3000000));
+        SetImVariable(VARID_FI_SHARED_IM.VAR_V_P_MIRROR_PROD, BinConvert.UInt32ToBytes(1500000));
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_TORNADO_IM.F_PROFILER_LASER_SHOOT_STOP, (byte)FI_STATE.TS_BUSY, null,
+            (ushort)FUNCID_FI_TORNADO_IM.EV_PROFILER_LASER_SHOOT_COMPLETED, new byte[257]);
+
+        new ChipsScan(tornado).Warmup(20f, 0, 0, 0.5);
+
+        Assert.Equal(Bytes(new byte[] { (byte)F_POSITION_AXIS.PHV_BOTH }, BinConvert.UInt32ToBytes(3000000), BinConvert.UInt32ToBytes(1500000), new byte[4]),
+            LastRequest(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_POSITION));
+        Assert.Equal(Conversion.Gon2Rad(50), BinConvert.BytesToDouble(LastRequest(ImFI, (ushort)FUNCID_FI_TORNADO_IM.F_PROFILER_LASER_SHOOT), 0), 12);
+        Assert.Equal(20f, BinConvert.BytesToFloat(LastRequest(Cdmc, (ushort)FiTornadoCdmcFunctionId.F_TORNADO_CDMC_SET_SPEED), 0));
+        Assert.Equal(2, RequestCount(ImFI, (ushort)FUNCID_FI_TORNADO_IM.F_PROFILER_LASER_SHOOT_STOP));
     }
 
     private void AnswerDefectivePixels(params byte[][] pixels)

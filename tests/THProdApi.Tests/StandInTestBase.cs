@@ -73,14 +73,25 @@ public abstract class StandInTestBase : IDisposable
         return Stand.Requests.Count(r => r.Item1 == fiId && r.Item2 == functId);
     }
 
-    /// <summary>Runs the action once the stand-in has received the nth request of the function.</summary>
-    protected System.Threading.Tasks.Task OnRequest(byte fiId, ushort functId, int nth, Action action)
+    private readonly Dictionary<Tuple<byte, ushort>, List<Tuple<int, Action>>> _onRequest = new Dictionary<Tuple<byte, ushort>, List<Tuple<int, Action>>>();
+
+    /// <summary>Runs the action once the stand-in has answered the nth request of the function.</summary>
+    protected void OnRequest(byte fiId, ushort functId, int nth, Action action)
     {
-        return System.Threading.Tasks.Task.Run(() =>
+        var key = Tuple.Create(fiId, functId);
+        if (!_onRequest.TryGetValue(key, out var actions))
         {
-            if (System.Threading.SpinWait.SpinUntil(() => RequestCount(fiId, functId) >= nth, 30000))
-                action();
-        });
+            _onRequest[key] = actions = new List<Tuple<int, Action>>();
+            int count = 0;
+            Stand.AfterRequest(fiId, functId, _ =>
+            {
+                count++;
+                foreach (var a in actions.ToArray())
+                    if (a.Item1 == count)
+                        a.Item2();
+            });
+        }
+        actions.Add(Tuple.Create(nth, action));
     }
 
     protected static byte[] Bytes(params byte[][] parts)

@@ -5,7 +5,11 @@ using System.Text;
 using Brimeto.TJ.Common.FiWrapper.Common;
 using Brimeto.TJ.THFiWrapper.Cdmc;
 using Brimeto.TJ.THFiWrapper.IM;
+using Brimeto.TJ.THFiWrapper.CdmcTrace;
+using Brimeto.TJ.THFiWrapper.TAM;
 using Brimeto.TJ.THProdApi;
+using Brimeto.TJ.THProdApi.FIAccess;
+using Brimeto.TJ.TornadoFiWrapper.Mems;
 using Xunit;
 
 public class TornadoComponentTests : StandInTestBase
@@ -128,6 +132,76 @@ public class TornadoComponentTests : StandInTestBase
             Stand.SetResponse(hz, (ushort)Brimeto.TJ.THFiWrapper.Angle.FunctIDs.FI_ID_ANGLE_F_MEASURE, (byte)FI_STATE.TS_NOT_ALLOWED);
             var ex = Assert.Throws<CommunicationException>(() => angle.StartMeasure());
             Assert.Equal(FI_STATE.TS_NOT_ALLOWED, ex.ReqResState);
+        }
+    }
+
+    [Fact]
+    public void TheCdmcTraceUnitReportsVdAndAnglesAndTakesTheMotorVoltage()
+    {
+        const byte trace = FITornadoCdmcTrace.FI_TORNADO_CDMC_TRACE;
+        Stand.AddUnit(trace, FITornadoCdmcTrace.FI_TORNADO_CDMC_TRACE_DRV, 5104);
+        var tornado = Connect(new TornadoInstrument());
+        using (var fi = new CdmcTraceFI(tornado))
+        {
+            Stand.SetResponse(trace, (ushort)FiTornadoCdmcTraceFunctionId.F_TORNADO_CDMC_TRACE_GET_V_D, EventFollows, BinConvert.FloatToBytes(24.5f),
+                (ushort)F_CDMCTRACE_EVT.F_CDMC_TRACE_GET_VD_END, new byte[] { 0 });
+            Assert.Equal(24.5f, fi.GetVd());
+
+            Stand.SetResponse(trace, (ushort)FiTornadoCdmcTraceFunctionId.F_TORNADO_CDMC_TRACE_GET_ANGLE, 0, Bytes(BinConvert.FloatToBytes(90f), BinConvert.FloatToBytes(89.5f)));
+            float nominal = 0, current = 0;
+            Assert.Equal(FI_STATE.TS_OK, fi.GetAngle(ref nominal, ref current));
+            Assert.Equal(new[] { 90f, 89.5f }, new[] { nominal, current });
+
+            fi.SetMotorSupplyVoltage(36f);
+            Assert.Equal(BinConvert.FloatToBytes(36f), Stand.GetVariable(trace, 0x87));
+
+            Stand.SetResponse(trace, (ushort)FiTornadoCdmcTraceFunctionId.F_TORNADO_CDMC_TRACE_SET_V_D, (byte)FI_STATE.TS_BUSY);
+            var ex = Assert.Throws<CommunicationException>(() => fi.SetVd(1f));
+            Assert.Equal(FI_STATE.TS_BUSY, ex.ReqResState);
+        }
+    }
+
+    [Fact]
+    public void TheTamUnitBeepsAndReinitialisesAndOnlyLogsARefusal()
+    {
+        const byte tam = FiTAM.FI_TORNADO_TAM;
+        Stand.AddUnit(tam, FiTAM.FI_TORNADO_TAM_DRV, 5010);
+        var tornado = Connect(new TornadoInstrument());
+        using (var fi = new TamFI(tornado))
+        {
+            fi.Beep(2000, 150);
+            Assert.Equal(Bytes(BinConvert.UInt32ToBytes(2000), BinConvert.UInt32ToBytes(150)), LastRequest(tam, (ushort)FiTornadoTAMFunctionId.F_TAM_BEEP));
+
+            Stand.SetResponse(tam, (ushort)FiTornadoTAMFunctionId.F_TAM_BEEP, (byte)FI_STATE.TS_BUSY);
+            fi.Beep(440, 10);
+            fi.ReInitialize();
+            Assert.Equal(2, RequestCount(tam, (ushort)FiTornadoTAMFunctionId.F_TAM_BEEP));
+            Assert.Equal(1, RequestCount(tam, (ushort)FiTornadoTAMFunctionId.F_TAM_REINITIALIZE));
+        }
+    }
+
+    /// <summary>The access to a MEMS as a caller derives it, for the alidade's MEMS.</summary>
+    private class AlidadeMems : Brimeto.TJ.THProdApi.FIAccess.FIMems
+    {
+        public AlidadeMems(Instrument instrument) : base(instrument, new FIMemsAlidate())
+        {
+        }
+    }
+
+    [Fact]
+    public void AMemsReportsItsTemperatureInHalfDegrees()
+    {
+        const byte mems = FIMemsAlidate.FI_MEMS_A;
+        const ushort getTemperature = 0xCC;
+        Stand.AddUnit(mems, FIMemsAlidate.FI_MEMS_A_DRV, 5090);
+        var tornado = Connect(new TornadoInstrument());
+        using (var fi = new AlidadeMems(tornado))
+        {
+            Stand.SetResponse(mems, getTemperature, 0, BinConvert.Int16ToBytes(47));
+            Assert.Equal(23.5f, fi.GetTemperature());
+
+            Stand.SetResponse(mems, getTemperature, (byte)FI_STATE.TS_BUSY);
+            Assert.Equal(FI_STATE.TS_BUSY, Assert.Throws<CommunicationException>(() => fi.GetTemperature()).ReqResState);
         }
     }
 
