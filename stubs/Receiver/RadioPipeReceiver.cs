@@ -5,6 +5,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Threading;
 
 namespace ReceiverStandIn
 {
@@ -52,6 +53,7 @@ namespace ReceiverStandIn
                     }
                     if (sum == input[total - 2] && input[total - 1] == 0x03)
                     {
+                        Thread.Sleep(HandlingTime);
                         Command(input.Take(total).ToArray());
                         return total;
                     }

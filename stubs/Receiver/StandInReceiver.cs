@@ -51,8 +51,9 @@ namespace ReceiverStandIn
     public class StandInReceiver : IDisposable
     {
         private static readonly Encoding Latin1 = Encoding.Latin1;
-        /// <summary>Milliseconds that the receiver takes to handle a command before it answers.</summary>
-        private const int HandlingTime = 20;
+        /// <summary>Milliseconds that the receiver takes to handle a command before it answers (text and
+        /// binary); the loader sets a command's status to Sent only after writing it.</summary>
+        protected const int HandlingTime = 50;
         private const string DatPrefix = "$PASHS,FIL,WRT,DAT,";
 
         private readonly Pty _pty = new Pty();
