@@ -33,6 +33,20 @@ public class PingTests
     }
 
     [Fact]
+    public void MulticastPingGoesOnPastAnAddressThatDoesNotAnswer()
+    {
+        var timeout = new Timer();
+        var passed = new Timer();
+        List<Brimeto.TJ.Ping.MulticastData> answered = null;
+        var multicast = new Brimeto.TJ.Ping.Multicast(list => answered = list, ref timeout, ref passed,
+            msg => { }, (s, e) => { }, (s, e) => { }, ok => { }, 300);
+        // 192.0.2.77 lies in a documentation subnet: nothing answers it.
+        multicast.MulticastPing(new List<IPAddress> { IPAddress.Parse("192.0.2.77"), IPAddress.Loopback });
+        Assert.Single(answered);
+        Assert.Equal(IPAddress.Loopback, answered[0].IPAddress);
+    }
+
+    [Fact]
     public void ListenerMatchesDhcpServersOnlyInTheInstrumentSubnetAndComparesByAddress()
     {
         // No adapter of this machine gets its address from a DHCP server in a documentation subnet.

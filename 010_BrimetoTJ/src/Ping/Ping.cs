@@ -66,9 +66,9 @@ namespace Brimeto.TJ.Ping
                     {
                         RaisePingStatusMsgChangedEvt("Trying to ping client with address: " + SingleClient + (RepeatPing == true ? ", attempt: " + i.ToString() + " of " + Repeat.ToString() : ""));
 
-                        // This blocks until PingCompletedCallback sets the waiter or _Timeout ms
-                        // pass, so PingSucceeded is read only after this attempt has had the
-                        // chance to finish.
+                        // This blocks until PingCompletedCallback sets the waiter, which the ping
+                        // does by itself after _Timeout ms, so PingSucceeded is read only after this
+                        // attempt has finished.
                         PingAsync(ClientPing, SingleClient, _Timeout, buffer, Options, waiter);
 
                         if (PingSucceeded == true)
@@ -217,9 +217,9 @@ namespace Brimeto.TJ.Ping
             // release this wait early.
             EvWait.Reset();
             ClientPing.SendAsync(Client, TimeOut, PingDataBuffer, PingOptions, EvWait);
-            // If the wait runs out first, the reply can still arrive later and change
-            // _PingSucceeded while the next attempt is running.
-            EvWait.WaitOne(TimeOut);
+            // The ping ends by itself after TimeOut, and its completion sets the event, so the wait
+            // lasts until then: the next attempt can send, and a late reply cannot change its result.
+            EvWait.WaitOne();
         }
 
         public void PingOnce(IPAddress Client, bool RepeatPing = true, int TimeOut = 12000)
