@@ -28,18 +28,8 @@ namespace RentaDexExample
                 operations.OnReportResult += result => Console.WriteLine("Result: {0}", result);
 
                 string logFolder = Path.Combine(Path.GetTempPath(), "RentaDexExample");
-                bool succeeded;
-                try
-                {
-                    succeeded = operations.GetReceiverInfo(receiver.PortName, logFolder);
-                }
-                catch (NullReferenceException)
-                {
-                    // After the result, the last step looks the port up in the Windows registry,
-                    // which this machine does not have.
-                    Console.WriteLine("Port type: no Windows registry here.");
-                    succeeded = true;
-                }
+                bool succeeded = operations.GetReceiverInfo(receiver.PortName, logFolder);
+                Console.WriteLine("GetReceiverInfo: {0}", succeeded);
                 return succeeded ? 0 : 1;
             }
         }

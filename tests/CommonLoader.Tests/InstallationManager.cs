@@ -49,18 +49,12 @@ namespace CommonLoader.Tests
         }
 
         /// <summary>
-        /// GetReceiverInfo, whose last step asks the Windows registry for the port type: here it
-        /// stops there, after the result was reported.
+        /// GetReceiverInfo, which the installation manager runs before every other operation (it
+        /// returns false for a receiver without a radio, whose configuration it cannot read).
         /// </summary>
         public void Detect(string portName)
         {
-            try
-            {
-                Operations.GetReceiverInfo(portName, LogFolder);
-            }
-            catch (NullReferenceException)
-            {
-            }
+            Operations.GetReceiverInfo(portName, LogFolder);
         }
 
         private void OnResult(string xml)

@@ -34,13 +34,12 @@ namespace CommonLoader.Tests
         }
 
         [Fact]
-        public void GetReceiverInfo_ReportsTheReceiverItsOptionsAndRadio_ThenStopsAtTheWindowsRegistry()
+        public void GetReceiverInfo_ReportsTheReceiverItsOptionsAndRadio_AndReturnsTrue()
         {
             using (StandInReceiver receiver = Sps785WithRadio())
             using (InstallationManager manager = new InstallationManager())
             {
-                // The last step maps the port in the Windows registry, which this machine lacks.
-                Assert.Throws<NullReferenceException>(() => InstallationManager.Operations.GetReceiverInfo(receiver.PortName, manager.LogFolder));
+                Assert.True(InstallationManager.Operations.GetReceiverInfo(receiver.PortName, manager.LogFolder));
 
                 XElement result = manager.LastResult;
                 Assert.Equal(Success, InstallationManager.ErrorCode(result));

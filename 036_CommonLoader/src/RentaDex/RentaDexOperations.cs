@@ -1662,8 +1662,10 @@ namespace RentaDex
         {
             // The SERIALCOMM registry key maps device names to COM port names. The device name of
             // the matching port tells whether it is Bluetooth, USB or plain serial. A port not
-            // listed there gives Unknown.
-            RegistryKey kLM = Registry.LocalMachine.CreateSubKey(@"HARDWARE\DEVICEMAP\SERIALCOMM", RegistryKeyPermissionCheck.ReadSubTree);
+            // listed there, or a machine without the map, gives Unknown.
+            RegistryKey kLM = Registry.LocalMachine?.CreateSubKey(@"HARDWARE\DEVICEMAP\SERIALCOMM", RegistryKeyPermissionCheck.ReadSubTree);
+            if (kLM == null)
+                return Receiver.SerialPortTypesEnum.Unknown;
             string[] knames = kLM.GetValueNames();
             for (int count = 0; count < knames.Length; count++)
             {
