@@ -1946,7 +1946,7 @@ namespace Brimeto.InstallManager.Installer
         {
             get
             {
-                return string.Format("Laitteen lisenssejä voi luovuttaa kolmen kuukauden sisällä aktivoinnista.");
+                return string.Format("Laitteen lisenssejä ei voi luovuttaa kolmen kuukauden sisällä aktivoinnista.");
             }
         }
         
