@@ -60,12 +60,15 @@ namespace Brimeto.TJ.PingWrapperLib
 		/// <returns></returns>
 		public ICollection<InstrumentLogOnEventArgs> Init()
 		{
-			mDetectedInstrumentIpAdresses.Clear();
-			foreach (InstrumentLogOnEventArgs addr in this.FindConnectedInstruments())
+			lock (this)
 			{
-				AddInstrumentAddress(addr.IP, addr.NetworkAdapter);
+				mDetectedInstrumentIpAdresses.Clear();
+				foreach (InstrumentLogOnEventArgs addr in this.FindConnectedInstruments())
+				{
+					AddInstrumentAddress(addr.IP, addr.NetworkAdapter);
+				}
+				return new List<InstrumentLogOnEventArgs>(mDetectedInstrumentIpAdresses);
 			}
-			return mDetectedInstrumentIpAdresses;
 		}
 
 		private ICollection<InstrumentLogOnEventArgs> FindConnectedInstruments()
@@ -121,7 +124,7 @@ namespace Brimeto.TJ.PingWrapperLib
 
 		/// <summary>
 		/// This handler runs on a system thread whenever any address changes. The lock serialises
-		/// overlapping calls, but Init does not take it.
+		/// overlapping calls and calls to Init.
 		/// </summary>
 		private void OnNetworkAddressChanged(object sender, EventArgs args)
 		{
