@@ -145,6 +145,9 @@ namespace FileTransfer
                         }
                     }
                     
+                    if (read == 0)
+                        throw new EndOfStreamException("Connection closed before the reply was complete");
+
                     totalBytesRead += read;
 
                     //write out the data
@@ -179,6 +182,12 @@ namespace FileTransfer
                                 // Once acknowledged, the header check can run in this same pass if
                                 // enough bytes are already here.
                                 state = readPosition;
+                            }
+                            else
+                            {
+                                LogFile.Default.WriteLine("File get request: Cannot find response: {0} Command: {1}",
+                                                          ACK_RESPONSE, Command);
+                                Failed = true;
                             }
                         }
                     }
