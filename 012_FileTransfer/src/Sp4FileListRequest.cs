@@ -81,6 +81,11 @@ namespace FileTransfer
 				do
 				{
 					count = this.Connection.InputStream.Read(buffer, 0, buffer_size);
+					if (count == 0)
+					{
+						this.Failed = true;
+						break;
+					}
 					totalCount += count;
 					this.ResponseStream.Seek(0, SeekOrigin.End);
 					for (int i = 0; i < count; i++)
@@ -92,7 +97,7 @@ namespace FileTransfer
 					this.ResponseStream.Seek(0, SeekOrigin.Begin);
 					sr = new StreamReader(this.ResponseStream);
 					s = sr.ReadToEnd();
-					if (s.Contains("NAK"))
+					if (s.Contains("NAK") && !s.Contains("PASHR,FIL,LST"))
 					{
 						this.Failed = true;
 					}

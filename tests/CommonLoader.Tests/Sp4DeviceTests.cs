@@ -72,6 +72,27 @@ namespace CommonLoader.Tests
         }
 
         [Fact]
+        public void GetFileList_OfAFileNamedWithNAK_Succeeds()
+        {
+            using (StandInReceiver receiver = new StandInReceiver("SP60", "990660-10", "5830A00777", "4.12"))
+            {
+                receiver.AddFile("0", "SNAKE.txt", new byte[3]);
+                Sp4Device device = new Sp4Device(new SerialConnection(receiver.PortName, 115200));
+                try
+                {
+                    device.Connect();
+                    AsyncRequest list = Run(device.GetFileListAsync("0"));
+                    Assert.True(list.Succeeded);
+                    Assert.Equal(new[] { "0\\SNAKE.txt" }, device.GetFileList(list).Select(f => f.FullName));
+                }
+                finally
+                {
+                    device.Disconnect();
+                }
+            }
+        }
+
+        [Fact]
         public void RemoteFileCopy_WritesAndGetsFiles_AndDeleteFileRemovesOne()
         {
             string folder = Path.Combine(Path.GetTempPath(), "CommonLoaderTests", Guid.NewGuid().ToString("N"));
