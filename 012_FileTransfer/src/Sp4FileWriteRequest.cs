@@ -132,6 +132,9 @@ namespace FileTransfer
             }
           }
 
+          if (bytesRead == 0)
+            throw new EndOfStreamException();
+
           totalBytes += bytesRead;
 
           // New bytes are appended and the whole buffer is decoded again, so a reply split across
