@@ -217,7 +217,18 @@ namespace FIWrapper
             Monitor.Enter((object)_PendReqList);
             _PendReqList.Add(entry);
             Monitor.Exit((object)_PendReqList);
-            SNPMasterMCPP.SNPFIMsg respMsg = this.ReqRes(ReqMsg, SendTOut, RespTOut);
+            SNPMasterMCPP.SNPFIMsg respMsg;
+            try
+            {
+                respMsg = this.ReqRes(ReqMsg, SendTOut, RespTOut);
+            }
+            catch
+            {
+                Monitor.Enter((object)_PendReqList);
+                _PendReqList.Remove(entry);
+                Monitor.Exit((object)_PendReqList);
+                throw;
+            }
             RespMsg = respMsg;
             if (!entry.Wait(EventTOut))
             {
@@ -428,7 +439,18 @@ namespace FIWrapper
             Monitor.Exit((object)_PendReqList);
             // The response is matched against SpecialRespMsg, while the event is matched by
             // EventFunctID through the entry registered above.
-            SNPMasterMCPP.SNPFIMsg respMsg = this.ReqRes_Special(ReqMsg, SpecialRespMsg, SendTOut, RespTOut);
+            SNPMasterMCPP.SNPFIMsg respMsg;
+            try
+            {
+                respMsg = this.ReqRes_Special(ReqMsg, SpecialRespMsg, SendTOut, RespTOut);
+            }
+            catch
+            {
+                Monitor.Enter((object)_PendReqList);
+                _PendReqList.Remove(entry);
+                Monitor.Exit((object)_PendReqList);
+                throw;
+            }
             RespMsg = respMsg;
             if (!entry.Wait(EventTOut))
             {

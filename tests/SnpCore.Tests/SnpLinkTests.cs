@@ -157,6 +157,18 @@ public class SnpLinkTests : IDisposable
     }
 
     [Fact]
+    public void AnEventAfterAFailedReqResEvtIsUnexpected()
+    {
+        OpenIm();
+        _instrument.RemoveUnit(ImFI);
+        SNPFIMsg res = null, evt = null;
+        Assert.Throws<SNPException>(() => _im.ReqResEvt(new FStop_Req(0), 1000, 300, ref res, 301, 300, ref evt));
+        _instrument.AddUnit(ImFI, ImDrv, 1001);
+        _instrument.SendEvent(ImFI, 301, new byte[] { 1 });
+        Assert.Equal(301, Take(_unexpectedEvents).FunctID);
+    }
+
+    [Fact]
     public void ReqResEvtLegacyAlsoWaitsAfterAnOkResponseAndTimesOutWithoutTheEvent()
     {
         OpenIm();
