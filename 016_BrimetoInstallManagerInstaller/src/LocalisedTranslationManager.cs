@@ -155,13 +155,13 @@ namespace Brimeto.InstallManager.Installer
         /// </summary>
         public string ReadyToDownloadFirmware { get { return "$(ProductFullName) alkalmazás letöltésre kész.\r\n"
                     + "Válassza ki a letöltendő alkalmazást:"; } }
-        public string ReadyToInstallSoftware { get { return "Készen áll $(TermékTeljesNeve) szoftver telepítésére.\r\n"
+        public string ReadyToInstallSoftware { get { return "Készen áll $(ProductFullName) szoftver telepítésére.\r\n"
                     + "Válassza ki a telepítendő alkalmazásokat:"; } }
         public string ReadyToInstallFirmware { get { return "$(ProductFullName) alkalmazás telepítésre kész.\r\n" 
                     + "Válassza ki a telepítendő alkalmazást:"; } }
         public string ReadyToInstallLicenses { get { return "$(ProductFullName) licencek telepíthetők.\r\n"
                     + "Válassza ki a telepítendő licenceket:"; } }
-        public string ReadyToInstallOptions { get { return "Készen áll $(TermékTeljesNeve) szoftver telepítésére.\r\n"
+        public string ReadyToInstallOptions { get { return "Készen áll $(ProductFullName) szoftver telepítésére.\r\n"
                     + "Válassza ki a telepítendő alkalmazásokat:"; } }
         public string ReleaseNotes { get { return "Release notes"; } }
         public string ResettingDevice { get { return "Eszköz reszetelése"; } }
@@ -334,7 +334,7 @@ namespace Brimeto.InstallManager.Installer
         public string CreatingLicenses { get { return "Licensz létrehozása további alkalmazásokhoz..."; } }
         public string SelectAdditionalApplications { get { return "Válasszon további alkalmazásokat a következőkhöz "
                 + "licensz létrehozása érdekében:"; } }
-        public string SelectApplicationsToEnableForInstalling { get { return "Odaberite aplikacije za omogućivanje instalacije:"; } }
+        public string SelectApplicationsToEnableForInstalling { get { return "Válassza ki a telepítéshez engedélyezendő alkalmazásokat:"; } }
         public string UnableToCreateLicense { get { return "Lehetetlen licenszet létrehozni további alkalmazásokhoz. "
                 + "Kérjük, keresse a Brimeto támogatást."; } }
         public string Trials { get { return "Próbaverziók"; } }
@@ -600,7 +600,7 @@ namespace Brimeto.InstallManager.Installer
         public string FirmwareInvalidOrCorrupted { get { return "A firmware állomány érvénytelen, vagy sérült."; } }
         public string ReceiverCommunicationError { get { return "Kommunikációs hiba lépett fel a vevőkészülékkel."; } }
         public string ReceiverMissingSerialNumber { get { return "A csatlakoztatott vevőnek nincs sorszáma."; } }
-        public string ReceiverIsInMonitorMode { get { return "A vevőkészülék nincs monitor módban."; } }
+        public string ReceiverIsInMonitorMode { get { return "A vevőkészülék monitor módban van."; } }
         public string ReceiverRejectedOptionKey { get { return "A vevőkészülék elutasította a választott kulcsot."; } }
         public string CannotOpenRadioConfigurationFile { get { return "Rádió konfigurációs állomány nem nyitható meg."; } }
         public string RadioConfigurationInsideReceiverIsCorrupted { get { return "A vevőkészülékben található rádió konfiguráció elromlott."; } }
