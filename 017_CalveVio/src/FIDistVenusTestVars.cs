@@ -133,7 +133,7 @@ namespace CalveVio {
         
         VenusDeltOffsetint = 192,
         
-        VenusGWStatus = 194,
+        VenusGWStatus = 193,
         
         VenusPDLaserClass = 194,
     }
