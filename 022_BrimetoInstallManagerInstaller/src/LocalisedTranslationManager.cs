@@ -577,7 +577,7 @@ namespace Brimeto.InstallManager.Installer
         {
             get
             {
-                return "Lejupielādei gatava $ (ProductFullName) programmaparatūra.\r\nAtlasiet lejupielādējamo programmaparatūru:";
+                return "Lejupielādei gatava $(ProductFullName) programmaparatūra.\r\nAtlasiet lejupielādējamo programmaparatūru:";
             }
         }
 
