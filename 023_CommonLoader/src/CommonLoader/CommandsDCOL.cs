@@ -55,12 +55,12 @@ namespace CommonLoader
                 return false;
             }
 
-            // The receiver is treated as unknown only when every one of these positions differs
-            // from both expected names. Any answer that passes this test returns true, even if
-            // neither name below matches and productTypes is left as the caller passed it.
-            if ((myAnswer[6] != 'P') && (myAnswer[7] != 'r') && (myAnswer[8] != 'o') && (myAnswer[9] != 'M') && (myAnswer[10] != 'a') &&
-                  (myAnswer[11] != 'r') && (myAnswer[12] != 'k') && (myAnswer[13] != '7') && (myAnswer[14] != '0') && (myAnswer[15] != '0') &&
-                  (myAnswer[6] != 'M') && (myAnswer[7] != 'M') && (myAnswer[8] != '3') && (myAnswer[9] != '0') && (myAnswer[10] != '0'))
+            // The receiver is treated as unknown when the answer matches neither expected name.
+            // Any answer that passes this test returns true, with productTypes set from the
+            // matching name below.
+            if (!((myAnswer[6] == 'P') && (myAnswer[7] == 'r') && (myAnswer[8] == 'o') && (myAnswer[9] == 'M') && (myAnswer[10] == 'a') &&
+                  (myAnswer[11] == 'r') && (myAnswer[12] == 'k') && (myAnswer[13] == '7') && (myAnswer[14] == '0') && (myAnswer[15] == '0')) &&
+                  !((myAnswer[6] == 'M') && (myAnswer[7] == 'M') && (myAnswer[8] == '3') && (myAnswer[9] == '0') && (myAnswer[10] == '0')))
             {
                 productTypes = Receiver.ProductTypesEnum.NONE;
                 return false;
@@ -602,9 +602,8 @@ namespace CommonLoader
             if (!GetAnswer(isCancel, 40))
                 return CommandResultsEnum.NoAnswer;
 
-            // The answer is rejected only when both byte 0 and byte 2 differ from the expected
-            // values.
-            if (myAnswer[0] != 0x02 &&
+            // The answer is rejected when byte 0 or byte 2 differs from the expected values.
+            if (myAnswer[0] != 0x02 ||
                  myAnswer[2] != 0x4B)
                 return CommandResultsEnum.BadAnswer;
 
