@@ -679,7 +679,7 @@ namespace RadioTester
                     }
                 }
 
-                if (hostLimitConfiguration != HostLimitEnum.None)
+                if (hostLimitConfiguration != HostLimitEnum.None && !myIsBootLoader)
                 {
                     // Precedence of the host option: the model's full TX default applies, Current
                     // replaces it with the limit read at load, and Defined replaces it with the
