@@ -279,7 +279,7 @@ namespace Brimeto.InstallManager.Installer
 
         public string InstallationComplete
         {
-            get { return "Суулгалт дутуу"; }
+            get { return "Суулгалт дууссан"; }
         }
 
         public string Installing
@@ -378,10 +378,9 @@ namespace Brimeto.InstallManager.Installer
 
         public string ReadyToDownloadFirmware
         {
-            // The token in this string is spelled in Cyrillic rather than as $(ProductFullName).
-            // Substitution matches on exact text, so a substitution looking for the Latin token
-            // will not find this one.
-            get { return "$(БүтээгдэхүүнНэр) фирмварийг татахад бэлэн.\r\nТатахын тулд фирмварийг сонго:"; }
+            // The token in this string is spelled as $(ProductFullName). Substitution matches on
+            // exact text, so the token must keep its Latin spelling.
+            get { return "$(ProductFullName) фирмварийг татахад бэлэн.\r\nТатахын тулд фирмварийг сонго:"; }
         }
 
         public string ReadyToInstallSoftware
