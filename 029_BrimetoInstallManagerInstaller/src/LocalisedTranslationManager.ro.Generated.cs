@@ -293,7 +293,7 @@ namespace Brimeto.InstallManager.Installer
 		}
 		public string Password
 		{
-			get { return "Ofset V"; }
+			get { return "Parolă"; }
 		}
 		public string Product
 		{
