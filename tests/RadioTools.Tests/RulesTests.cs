@@ -86,6 +86,17 @@ namespace RadioTools.Tests
         }
 
         [Fact]
+        public void RadioRecords_MayBeDisposedTwice()
+        {
+            IDisposable[] records = { new SFRLWrapperSRadioGlobalInfo(), new SFRLWrapperSRadioConfiguration(), new SFRLWrapperSRadioMetadata(), new SFRLWrapperSBluetoothInfo() };
+            foreach (IDisposable record in records)
+            {
+                record.Dispose();
+                record.Dispose();
+            }
+        }
+
+        [Fact]
         public void GetReceiverInfo_RefusesARadioModelThatIsNotKnown()
         {
             using (RadioPipeReceiver receiver = InstallationManager.Receiver(new SfrlRadio(7, "4711X00007", "1.0.0.40")))

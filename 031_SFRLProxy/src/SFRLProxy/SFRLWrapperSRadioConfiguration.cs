@@ -6,7 +6,7 @@ namespace SFRLProxy
     /// <summary>
     /// Wraps a native sRadioConfiguration that this object owns. Every property reads or writes the
     /// struct directly, with no copy. Dispose deletes pStruct, so neither the pointer nor
-    /// GetpStruct results may be used afterwards, and Dispose should run only once.
+    /// GetpStruct results may be used afterwards.
     /// </summary>
     public class SFRLWrapperSRadioConfiguration : IDisposable
     {
@@ -741,7 +741,11 @@ namespace SFRLProxy
 
         private unsafe void FreeStruct()
         {
-            Module1.delete(pStruct);
+            if (pStruct != null)
+            {
+                Module1.delete(pStruct);
+                pStruct = null;
+            }
         }
 
         public void Dispose()
