@@ -54,7 +54,11 @@ namespace SFRLProxy
         /// </summary>
         private unsafe void ReleaseNativeStruct()
         {
-            Module1.delete(this.pStruct);
+            if (this.pStruct != null)
+            {
+                Module1.delete(this.pStruct);
+                this.pStruct = null;
+            }
         }
 
         public unsafe string SFRLVersion
