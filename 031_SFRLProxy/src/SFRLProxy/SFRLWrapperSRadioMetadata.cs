@@ -256,7 +256,11 @@ namespace SFRLProxy
 
         private unsafe void FreeStruct()
         {
-            Module1.delete(pStruct);
+            if (pStruct != null)
+            {
+                Module1.delete(pStruct);
+                pStruct = null;
+            }
         }
 
         public void Dispose()
