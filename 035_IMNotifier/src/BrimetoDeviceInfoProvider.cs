@@ -517,7 +517,7 @@ public class BrimetoDeviceInfoProvider : Device
             if (File.Exists(verLocationPath))
             {
                 System.Version verVersion;
-                if (System.Version.TryParse(verLocationPath, out verVersion))
+                if (System.Version.TryParse(System.Diagnostics.FileVersionInfo.GetVersionInfo(verLocationPath).FileVersion, out verVersion))
                 {
                     return verVersion;
                 }
@@ -797,7 +797,7 @@ public class BrimetoDeviceInfoProvider : Device
                         if (File.Exists(version_str))
                         {
                             System.Version verVersion;
-                            if (System.Version.TryParse(version_str, out verVersion))
+                            if (System.Version.TryParse(System.Diagnostics.FileVersionInfo.GetVersionInfo(version_str).FileVersion, out verVersion))
                             {
                                 return verVersion;
                             }

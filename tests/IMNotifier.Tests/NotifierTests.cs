@@ -151,6 +151,12 @@ public sealed class NotifierTests : IClassFixture<NotifierTests.ServerFixture>, 
     }
 
     [Fact]
+    public void InstalledVersion_OfALocalPath_IsTheFilesVersion()
+    {
+        Assert.Equal(new Version(1, 0, 0, 0), new BrimetoDeviceInfoProvider().GetInstalledVersion("local_path", typeof(NotifierForm).Assembly.Location, ""));
+    }
+
+    [Fact]
     public void Exit_UnregistersTheDevices_AndEndsTheProgram()
     {
         Notifier.SeedReceiver(company, "6.10");
