@@ -403,6 +403,7 @@ public class NotifierForm : Form
 
     private void notifyIcon_DoubleClick(object sender, EventArgs e)
     {
+        tmrDoubleClickTimer.Enabled = false;
         RunTormeroLink();
     }
 

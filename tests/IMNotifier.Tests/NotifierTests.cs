@@ -151,6 +151,21 @@ public sealed class NotifierTests : IClassFixture<NotifierTests.ServerFixture>, 
     }
 
     [Fact]
+    public void DoubleClick_AsTheTrayIconRaisesIt_StartsTheInstallationManagerOnce()
+    {
+        using (NotifierHost host = new NotifierHost())
+        {
+            host.Raise("notifyIcon_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            host.Raise("notifyIcon_DoubleClick", EventArgs.Empty);
+            host.Raise("notifyIcon_MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            // Past the double-click timer (the double-click speed plus 50 ms).
+            Thread.Sleep(2000);
+        }
+        string expected = System.IO.Path.GetFileName(AppStartup.GetExecutablePath()) + " not found.";
+        Assert.Equal(2, Notifier.LogSince(logStart).Split(new[] { expected }, StringSplitOptions.None).Length);
+    }
+
+    [Fact]
     public void InstalledVersion_OfALocalPath_IsTheFilesVersion()
     {
         Assert.Equal(new Version(1, 0, 0, 0), new BrimetoDeviceInfoProvider().GetInstalledVersion("local_path", typeof(NotifierForm).Assembly.Location, ""));
