@@ -90,11 +90,11 @@ namespace CommonLoader
                 return false;
 
             // If product is MM300 or is PM700 continue or return false
-            if ((myAnswer[6] == 'P' || myAnswer[7] == 'r' || myAnswer[8] == 'o' || myAnswer[9] == 'M') ||
-                (myAnswer[10] == 'a' || myAnswer[11] == 'r' || myAnswer[12] == 'k') ||
-                (myAnswer[13] == '7' || myAnswer[14] == '0' || myAnswer[15] == '0') ||
-                (myAnswer[6] == 'M' || myAnswer[7] == 'M') ||
-                (myAnswer[8] == '3' || myAnswer[9] == '0' || myAnswer[10] == '0'))
+            if (((myAnswer[6] == 'P' && myAnswer[7] == 'r' && myAnswer[8] == 'o' && myAnswer[9] == 'M') &&
+                (myAnswer[10] == 'a' && myAnswer[11] == 'r' && myAnswer[12] == 'k') &&
+                (myAnswer[13] == '7' && myAnswer[14] == '0' && myAnswer[15] == '0')) ||
+                ((myAnswer[6] == 'M' && myAnswer[7] == 'M') &&
+                (myAnswer[8] == '3' && myAnswer[9] == '0' && myAnswer[10] == '0')))
             {
                 if ((myAnswer[6] == 'M' && myAnswer[7] == 'M') &&
                     (myAnswer[8] == '3' && myAnswer[9] == '0' && myAnswer[10] == '0'))
@@ -139,11 +139,11 @@ namespace CommonLoader
             if (!GetAnswer(isCancel, 40))
                 return CommandResultsEnum.NoAnswer;
 
-            if ((myAnswer[0] != 0x02) &&
-                 (myAnswer[1] != 0x00) &&
-                 (myAnswer[2] != 0x99) &&
-                 (myAnswer[3] != 0x09) &&
-                 (myAnswer[4] != 0x0A) &&
+            if ((myAnswer[0] != 0x02) ||
+                 (myAnswer[1] != 0x00) ||
+                 (myAnswer[2] != 0x99) ||
+                 (myAnswer[3] != 0x09) ||
+                 (myAnswer[4] != 0x0A) ||
                  (myAnswer[5] != 0xB3))
                 return CommandResultsEnum.BadAnswer;
 
@@ -158,11 +158,11 @@ namespace CommonLoader
             if (!GetAnswer(isCancel, 40))
                 return CommandResultsEnum.NoAnswer;
 
-            if ((myAnswer[0] != 0x02) &&
-                 (myAnswer[1] != 0x00) &&
-                 (myAnswer[2] != 0x99) &&
-                 (myAnswer[3] != 0x08) &&
-                 (myAnswer[4] != 0x0A) &&
+            if ((myAnswer[0] != 0x02) ||
+                 (myAnswer[1] != 0x00) ||
+                 (myAnswer[2] != 0x99) ||
+                 (myAnswer[3] != 0x08) ||
+                 (myAnswer[4] != 0x0A) ||
                  (myAnswer[5] != 0xAB))
                 return CommandResultsEnum.BadAnswer;
 
@@ -480,9 +480,8 @@ namespace CommonLoader
             if (!GetAnswer(isCancel, 40))
                 return CommandResultsEnum.NoAnswer;
 
-            // The answer is rejected only when both byte 0 and byte 2 differ from the expected
-            // values.
-            if (myAnswer[0] != 0x02 &&
+            // The answer is rejected when byte 0 or byte 2 differs from the expected values.
+            if (myAnswer[0] != 0x02 ||
                  myAnswer[2] != 0x4B)
                 return CommandResultsEnum.BadAnswer;
 
