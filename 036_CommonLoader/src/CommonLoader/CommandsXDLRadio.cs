@@ -149,7 +149,7 @@ namespace CommonLoader
                     return CommandResultsEnum.SendFailed;
                 else if (!GetAnswer(isCancel, 40))
                     return CommandResultsEnum.NoAnswer;
-                else if (myAnswer[0] != 0x01 && myAnswer[1] != 0x9D && myAnswer[2] != 0x00)
+                else if (myAnswer[0] != 0x01 || myAnswer[1] != 0x9D || myAnswer[2] != 0x00)
                     return CommandResultsEnum.BadAnswer;
                 else
                 {
@@ -298,7 +298,7 @@ namespace CommonLoader
                 return CommandResultsEnum.SendFailed;
             else if (!GetAnswer(isCancel, 40))
                 return CommandResultsEnum.NoAnswer;
-            else if (myAnswer[0] != 0x01 && myAnswer[1] != 0xB4 && myAnswer[2] != 0x40)
+            else if (myAnswer[0] != 0x01 || myAnswer[1] != 0xB4 || myAnswer[2] != 0x40)
                 return CommandResultsEnum.BadAnswer;
             else
                 return CommandResultsEnum.OK;
@@ -337,7 +337,7 @@ namespace CommonLoader
                 return CommandResultsEnum.SendFailed;
             else if (!GetAnswer(isCancel, 40))
                 return CommandResultsEnum.NoAnswer;
-            else if (myAnswer[0] != 0x01 && myAnswer[1] != 0xB3)
+            else if (myAnswer[0] != 0x01 || myAnswer[1] != 0xB3)
                 return CommandResultsEnum.BadAnswer;
 
             byte[] firmMajorByte = new byte[2];
@@ -381,7 +381,7 @@ namespace CommonLoader
                 return CommandResultsEnum.SendFailed;
             else if (!GetAnswer(isCancel, 40))
                 return CommandResultsEnum.NoAnswer;
-            else if (myAnswer[0] != 0x01 && myAnswer[1] != 0xC5)
+            else if (myAnswer[0] != 0x01 || myAnswer[1] != 0xC5)
                 return CommandResultsEnum.BadAnswer;
 
 
