@@ -72,6 +72,20 @@ namespace CommonLoader.Tests
         }
 
         [Fact]
+        public void ProcessSPARKFirmware_ReplacesWhatAnEarlierRunLeftInTheTemporaryFolder()
+        {
+            string folder = NewFolder();
+            string temporaryFolder = NewFolder();
+            foreach (string image in new[] { "A-LONGER-BD-IMAGE", "BD-IMAGE" })
+            {
+                File.WriteAllText(Path.Combine(folder, "fw"), ";2.10;3.05;rc01\r\n:10000000AA\r\n;PIC24FJ128GA306\r\n:00000001FF\r\n" + image);
+                Process.Start(new ProcessStartInfo("gzip", "-f -S .bin fw") { WorkingDirectory = folder }).WaitForExit();
+                Assert.Equal(ProcessUpgradeFileBin.SPARKFirmwareState.OK, new ProcessUpgradeFileBin().ProcessSPARKFirmware(folder, "fw.bin", temporaryFolder));
+                Assert.Equal(image, File.ReadAllText(Path.Combine(temporaryFolder, "FWBD.timg")));
+            }
+        }
+
+        [Fact]
         public void LogFile_PrefixesEachLine_AndSetsAsideAFileGrownPast200KB()
         {
             string path = Path.Combine(NewFolder(), "SN1_Loader", "20260101.log");

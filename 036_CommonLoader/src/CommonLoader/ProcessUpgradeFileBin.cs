@@ -89,7 +89,7 @@ namespace CommonLoader
                 return false;
 
             Stream standardOutputResult = p.StandardOutput.BaseStream;
-            FileStream fwOutputResult = File.OpenWrite(Path.Combine(resultPath, FirmwareSPARKName));
+            FileStream fwOutputResult = File.Create(Path.Combine(resultPath, FirmwareSPARKName));
             byte[] bytes = new byte[4096];
             long nFileLen = 0; /// Firmware nFileLen
             while (true)
