@@ -50,7 +50,7 @@ namespace CommonLoader
             
              if ((selectedFile.Contains(modelname) == true) && (selectedFile.Contains(".tar")))
             {
-                int i = modelname.Length;
+                int i = selectedFile.IndexOf(modelname) + modelname.Length;
                 int j = selectedFile.IndexOf(".tar");
                 myVersionToUpgrade = selectedFile.Substring(i, j - i);
                 int count = 0;
