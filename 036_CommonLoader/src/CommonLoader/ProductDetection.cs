@@ -237,6 +237,11 @@ namespace CommonLoader
                                 myError = true;
                             }
                         }
+                        else
+                        {
+                            myMessage = "Fail to communicate with the receiver.";
+                            myError = true;
+                        }
                     }
                 }
                 else
