@@ -1017,7 +1017,10 @@ namespace CommonLoader
             }
             finally
             {
-                mySp4Device.Disconnect();
+                if (mySp4Device != null)
+                {
+                    mySp4Device.Disconnect();
+                }
             }
         }
 
