@@ -197,7 +197,7 @@ namespace CommonLoader
             //Value inserted into incommig byte when an event Occurs.
             public char EvtChar;
             //Reserved
-            public int wReserved1;
+            public short wReserved1;
         }
         #region DLLImport
         //Retrieves information about symbolic links

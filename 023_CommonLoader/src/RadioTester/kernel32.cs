@@ -47,7 +47,7 @@ namespace RadioTester
             public char ErrorChar;
             public char EofChar;
             public char EvtChar;
-            public int wReserved1;
+            public short wReserved1;
         }
 
         /// <summary>

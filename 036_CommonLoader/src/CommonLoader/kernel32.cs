@@ -95,7 +95,7 @@ namespace CommonLoader
             public char ErrorChar;        /* Error replacement char          */
             public char EofChar;          /* End of Input character          */
             public char EvtChar;          /* Received Event character        */
-            public int wReserved1;         /* Fill for now.                   */
+            public short wReserved1;       /* Fill for now.                   */
         }
 
     }
