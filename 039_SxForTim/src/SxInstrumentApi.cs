@@ -64,7 +64,7 @@ namespace SxForTim
         private readonly bool _simulator;
         private InstrumentFinder _instrumentFinder;
         /// <summary>
-        /// Only ever grows, unless a search is asked to clear the cache or the simulator connects.
+        /// Only ever grows, unless a search is asked to clear the cache or Connect(int) runs.
         /// The list is handed out by reference from GetDiscoveredInstruments.
         /// </summary>
         private readonly ICollection<IPEndPoint> _discoveredInstruments = new List<IPEndPoint>();
@@ -174,7 +174,9 @@ namespace SxForTim
         {
             if (!_simulator)
             {
-                // search instrument
+                // search instrument, forgetting hits and signals from earlier searches
+                _discoveredInstruments.Clear();
+                _instrumentFoundEvent.Reset();
                 SearchInstrument();
                 // The timeout is given in seconds and WaitOne takes milliseconds, so the default
                 // of 20 waits 20000 ms.
@@ -192,8 +194,8 @@ namespace SxForTim
 
             System.Threading.Thread.Sleep(100);
 
-            // Uses the first endpoint in the list, so any hit left over from an earlier search
-            // wins over a fresh one. The port is always 5555, whatever port was discovered.
+            // Uses the first endpoint found by this search. The port is always 5555, whatever
+            // port was discovered.
             Connect(_discoveredInstruments.First().Address.ToString(), 5555);
         }
 
