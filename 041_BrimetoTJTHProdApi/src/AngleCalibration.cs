@@ -456,6 +456,7 @@ namespace Brimeto.TJ.THProdApi
             var positionV = 0;
             int startAngle = 0;
 
+            bool encodersHeld = false;
             _checkAngleH = checkAngleH;
             _logger.Debug($"CalibAngleSystems {(checkAngleH ? "(horizontal)" : "(vertical)")}");
             try
@@ -497,6 +498,7 @@ namespace Brimeto.TJ.THProdApi
                 }
 
                 _fiAngleHz = new FIAngleHz();
+                encodersHeld = true;
                 _fiAngleHz.AttachToSnpMasterFI(Tornado.FIIM);
                 _fiAngleHz.OnUnexpectedEvent += OnUnexpectedEvent;
                 lastErr = _fiAngleHz.GetFI(21, false, 5000);
@@ -589,6 +591,8 @@ namespace Brimeto.TJ.THProdApi
                 // Calibration Horizontal
                 if (result && !Abort)
                 {
+                    // CalibAngleSystem returns both encoder interfaces in its finally block.
+                    encodersHeld = false;
                     if (checkAngleH)
                     {
                         Status = "Calibrate HA System";
@@ -609,8 +613,29 @@ namespace Brimeto.TJ.THProdApi
 
             }
 
-            // Only the TAM interface is returned here, because CalibAngleSystem already returns
-            // both encoder interfaces.
+            // The encoder interfaces are returned here only if CalibAngleSystem did not run,
+            // because CalibAngleSystem already returns both of them.
+            if (encodersHeld)
+            {
+                try
+                {
+                    lastErr = _fiAngleHz.GiveFI(21, 10000);
+                    if (lastErr != EErrCode.EURT_OK) _logger.Error("AngleHz.GiveFI: " + lastErr.ToString());
+                    _fiAngleHz.OnUnexpectedEvent -= OnUnexpectedEvent;
+                    System.Threading.Thread.Sleep(500);
+                }
+                catch (Exception ex) { _logger.Warn("AngleHz.GiveFI: " + ex.ToString()); }
+
+                try
+                {
+                    lastErr = _fiAngleV.GiveFI(26, 10000);
+                    if (lastErr != EErrCode.EURT_OK) _logger.Error("AngleV.GiveFI: " + lastErr.ToString());
+                    _fiAngleV.OnUnexpectedEvent -= OnUnexpectedEvent;
+                    System.Threading.Thread.Sleep(500);
+                }
+                catch (Exception ex) { _logger.Warn("AngleV.GiveFI: " + ex.ToString()); }
+            }
+
             try
             {
                 lastErr = _fiTam.GiveFI(11, 10000);
@@ -958,27 +983,29 @@ namespace Brimeto.TJ.THProdApi
             }
             finally
             {
-                // Stop runs unconditionally here, so a failure earlier in the method is replaced
-                // by the outcome of Stop. The later cleanup steps run only if Stop succeeded.
-                result = Stop((byte)Angle.F_STOP_MODE.F_STOP_AXLES);
+                // Stop runs unconditionally here, and a failure earlier in the method is kept.
+                // The later cleanup steps run only if Stop succeeded.
+                bool cleanupResult = Stop((byte)Angle.F_STOP_MODE.F_STOP_AXLES);
 
-                if (result && !Abort)
+                if (cleanupResult && !Abort)
                 {
-                    result = checkAngleH ? ReduceDatarate(_fiAngleHz, 40) : ReduceDatarate(_fiAngleV, 40);
-                    if (result) { System.Threading.Thread.Sleep(100); }
+                    cleanupResult = checkAngleH ? ReduceDatarate(_fiAngleHz, 40) : ReduceDatarate(_fiAngleV, 40);
+                    if (cleanupResult) { System.Threading.Thread.Sleep(100); }
                 }
 
-                if (result && !Abort)
+                if (cleanupResult && !Abort)
                 {
-                    result = checkAngleH ? SetMode(_fiAngleHz, 0, 0, 0) : SetMode(_fiAngleV, 0, 0, 0);
-                    if (result) { System.Threading.Thread.Sleep(100); }
+                    cleanupResult = checkAngleH ? SetMode(_fiAngleHz, 0, 0, 0) : SetMode(_fiAngleV, 0, 0, 0);
+                    if (cleanupResult) { System.Threading.Thread.Sleep(100); }
                 }
 
-                if (result && !Abort)
+                if (cleanupResult && !Abort)
                 {
-                    result = Measure();
+                    cleanupResult = Measure();
                     System.Threading.Thread.Sleep(1000);
                 }
+
+                result = result && cleanupResult;
 
                 // The encoder interfaces are always returned and their handlers always detached,
                 // even after an exception. Otherwise the next procedure's GetFI or its event
@@ -1010,6 +1037,7 @@ namespace Brimeto.TJ.THProdApi
             // encoder.
             EErrCode lastErr;
             bool result = true;
+            bool drivesDisabled = false;
 
 
             var positionH = 0;
@@ -1138,6 +1166,7 @@ namespace Brimeto.TJ.THProdApi
                 {
                     // Drives are disabled so the TAM tool can move the axes with the calibration
                     // current. They are re-enabled in the finally block.
+                    drivesDisabled = true;
                     Brimeto.TJ.THFiWrapper.TAM.FEnableDrives_Res res =
                         new Brimeto.TJ.THFiWrapper.TAM.FEnableDrives_Res(_fiTam.ReqRes(new Brimeto.TJ.THFiWrapper.TAM.FEnableDrives_Req(false), 1000, 5000));
                     if (res.Status != FI_STATE.EURT_OK)
@@ -1205,14 +1234,14 @@ namespace Brimeto.TJ.THProdApi
             finally
             {
                 // Disable Current
-                if (result && !Abort)
+                if (drivesDisabled && !Abort)
                 {
-                    result = EnableCurrentTamTool(Brimeto.TJ.THFiWrapper.TAMTool.F_TAM_TOOL_TEST_ENABLE_CURRENT_AXIS.F_TAM_TOOL_TEST_ENABLE_CURRENT_H_V_AXIS, false);
+                    result = EnableCurrentTamTool(Brimeto.TJ.THFiWrapper.TAMTool.F_TAM_TOOL_TEST_ENABLE_CURRENT_AXIS.F_TAM_TOOL_TEST_ENABLE_CURRENT_H_V_AXIS, false) && result;
                     System.Threading.Thread.Sleep(500);
                 }
 
                 // Enable Drives
-                if (result && !Abort)
+                if (drivesDisabled && !Abort)
                 {
                     Brimeto.TJ.THFiWrapper.TAM.FEnableDrives_Res res =
                         new Brimeto.TJ.THFiWrapper.TAM.FEnableDrives_Res(_fiTam.ReqRes(new Brimeto.TJ.THFiWrapper.TAM.FEnableDrives_Req(true), 1000, 5000));
@@ -1426,11 +1455,12 @@ namespace Brimeto.TJ.THProdApi
             }
             finally
             {
+                bool cleanupResult = true;
                 // Stop
-                if (result && !Abort)
+                if (cleanupResult && !Abort)
                 {
-                    result = Stop((byte)Angle.F_STOP_MODE.F_STOP_AXLES);
-                    if (result)
+                    cleanupResult = Stop((byte)Angle.F_STOP_MODE.F_STOP_AXLES);
+                    if (cleanupResult)
                     {
                         // Do
                         do { MeasureTsExEvtReceived.Reset(); }
@@ -1438,26 +1468,28 @@ namespace Brimeto.TJ.THProdApi
                     }
                 }
 
-                if (result && !Abort)
+                if (cleanupResult && !Abort)
                 {
-                    result = checkAngleH ? ReduceDatarate(_fiAngleHz, 40) : ReduceDatarate(_fiAngleV, 40);
-                    if (result) { System.Threading.Thread.Sleep(100); }
+                    cleanupResult = checkAngleH ? ReduceDatarate(_fiAngleHz, 40) : ReduceDatarate(_fiAngleV, 40);
+                    if (cleanupResult) { System.Threading.Thread.Sleep(100); }
                 }
 
-                if (result && !Abort)
+                if (cleanupResult && !Abort)
                 {
-                    result = checkAngleH ? SetMode(_fiAngleHz, 0, 0, 0) : SetMode(_fiAngleV, 0, 0, 0);
-                    if (result) { System.Threading.Thread.Sleep(100); }
+                    cleanupResult = checkAngleH ? SetMode(_fiAngleHz, 0, 0, 0) : SetMode(_fiAngleV, 0, 0, 0);
+                    if (cleanupResult) { System.Threading.Thread.Sleep(100); }
                 }
 
-                if (result && !Abort)
+                if (cleanupResult && !Abort)
                 {
-                    result = Measure();
-                    if (result)
+                    cleanupResult = Measure();
+                    if (cleanupResult)
                     {
                         System.Threading.Thread.Sleep(300);
                     }
                 }
+
+                result = result && cleanupResult;
 
                 lastErr = _fiAngleHz.GiveFI(21, 10000);
                 if (lastErr != EErrCode.EURT_OK) _logger.Error("AngleHz.GiveFI: " + lastErr.ToString());
