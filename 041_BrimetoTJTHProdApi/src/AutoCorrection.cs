@@ -2105,6 +2105,7 @@ namespace Brimeto.TJ.THProdApi
                 // Restore failures are only logged so they do not hide the original exception.
                 try
                 {
+                    tTornado.TurnConstSpeed(0, 0);
                     tTornado.Profiler.LaserShotStop(false);
                     tTornado.PopCorrections();
                     log.Info("System state restored.");
