@@ -191,7 +191,7 @@ namespace Brimeto.TJ.THProdApi
                 // cMirror and iMirror are differences between two positions; xMP and yMP are the
                 // midpoints of those positions. All four are in pixels, since no period factor is
                 // applied.
-                cMirror = (u2Hz_1 - u1Hz_1) / 200.0;
+                cMirror = (u1Hz_2 - u1Hz_1) / 200.0;
                 xMP = (u1Hz_2 + u1Hz_1) / 200.0;
                 iMirror = (u1Vz_2 - u1Vz_1) / 200.0;
                 yMP = (u1Vz_2 + u1Vz_1) / 200.0;

@@ -63,7 +63,7 @@ public class ProcedureTests : StandInTestBase
         Assert.Equal(4, RequestCount(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_COLLI_MEASURE));
         // Positions 1 (Hz, Dz) and 4 (Hz, Dz + 200 gon) measure (400, -200), 2 and 3 measure (600, -100).
         Assert.Equal(50.0 / 2 * (-600 - 600 + 400 + 400) / 400.0, k, 9);
-        Assert.Equal(0.0, cMirror, 9);
+        Assert.Equal(1.0, cMirror, 9);
         Assert.Equal(5.0, xMP, 9);
         Assert.Equal(0.5, iMirror, 9);
         Assert.Equal(-1.5, yMP, 9);
