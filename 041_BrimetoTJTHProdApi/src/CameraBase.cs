@@ -1160,6 +1160,11 @@ namespace Brimeto.TJ.THProdApi
             Log.Info(nameof(SwitchOnOff).ToString() + ": " + CameraId.ToString() + " switched to " +
                 (SwitchStatusTo == T_Status.T_Status_On ? "ON" : "OFF"));
 
+            lock (_lockCameraIsPowered)
+            {
+                CameraIsPowered = SwitchStatusTo == T_Status.T_Status_On;
+            }
+
             // Each power switch is followed by a fixed 1 s wait before the caller continues.
             System.Threading.Thread.Sleep(TimeSpan.FromSeconds(1));
         }
