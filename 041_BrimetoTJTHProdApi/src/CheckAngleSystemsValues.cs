@@ -45,7 +45,7 @@ namespace Brimeto.TJ.THProdApi {
                 CheckValues[c] = false;
             }
             ValuesOK = true;
-            Aborted = true;
+            Aborted = false;
         }
 
         public void CompareValues(TestMeasureTs_Evt evt, int index) {
