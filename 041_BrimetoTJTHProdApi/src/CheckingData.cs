@@ -104,8 +104,7 @@ namespace Brimeto.TJ.THProdApi
 		public string NumberOfFatalErrorsAsString { get { return string.Format("FatalErrors = {0}", NumberOfFatalErrors); } }
 
 		/// <summary>
-		/// Fatal errors may reach the maximum, while failed measurements must stay strictly below
-		/// it.
+		/// Fatal errors may reach the maximum, and so may failed measurements.
 		/// </summary>
 		public bool NumberOfFatalErrorsInTolerance { get { return (NumberOfFatalErrors <= NumberOfFatalErrorsMax); } }
 
@@ -137,9 +136,9 @@ namespace Brimeto.TJ.THProdApi
 		public string NumberOfFailedMeasurements0AsString { get { return string.Format("FailedMeasurements0 = {0}", NumberOfFailedMeasurements0); } }
 
 		/// <summary>
-		/// Strictly below: with a maximum of 0 this check never passes.
+		/// The count may reach the maximum.
 		/// </summary>
-		public bool NumberOfFailedMeasurements0InTolerance { get { return (NumberOfFailedMeasurements0 < NumberOfFailedMeasurementsMax); } }
+		public bool NumberOfFailedMeasurements0InTolerance { get { return (NumberOfFailedMeasurements0 <= NumberOfFailedMeasurementsMax); } }
 
 		public string NumberOfFailedMeasurements0OutOfToleranceAsString
 		{
@@ -164,7 +163,7 @@ namespace Brimeto.TJ.THProdApi
 
 		public string NumberOfFailedMeasurements1AsString { get { return string.Format("FailedMeasurements1 = {0}", NumberOfFailedMeasurements1); } }
 
-		public bool NumberOfFailedMeasurements1InTolerance { get { return (NumberOfFailedMeasurements1 < NumberOfFailedMeasurementsMax); } }
+		public bool NumberOfFailedMeasurements1InTolerance { get { return (NumberOfFailedMeasurements1 <= NumberOfFailedMeasurementsMax); } }
 
 		public string NumberOfFailedMeasurements1OutOfToleranceAsString
 		{
