@@ -901,7 +901,7 @@ namespace Brimeto.TJ.THProdApi
                 var du = Conversion.NormalizeAngleGon(dugon0 + duStep * (i - 1));
                 // 0.390625 gon is 400/1024, the width of one table bin. Example: DU 100 gon maps
                 // to index 256.
-                int idx = (int)Math.Round(du / 0.390625);
+                int idx = (int)Math.Round(du / 0.390625) % 0x400;
                 tableC[idx] = (int)Math.Round(chscan2du0[0, i]);
                 tableI[idx] = (int)Math.Round(chscan2du0[1, i]);
                 validTable[idx] = true;
@@ -925,9 +925,9 @@ namespace Brimeto.TJ.THProdApi
                 for (int i = 1; i < missnum; i++)
                 {
                     // calculate LUT-values
-                    tableC[i + missidx] = (int)Math.Round(chscan2du0[0, n] + i * ihr);
-                    tableI[i + missidx] = (int)Math.Round(chscan2du0[1, n] + i * icr);
-                    validTable[i + missidx] = true;
+                    tableC[(i + missidx) % 0x400] = (int)Math.Round(chscan2du0[0, n] + i * ihr);
+                    tableI[(i + missidx) % 0x400] = (int)Math.Round(chscan2du0[1, n] + i * icr);
+                    validTable[(i + missidx) % 0x400] = true;
                 }
             }
 
@@ -956,7 +956,7 @@ namespace Brimeto.TJ.THProdApi
                     float cy = (float)(tuy * tScaleColli + derr);
 
                     double tang = Conversion.NormalizeAngleGon(dugon0 + duStep * (tableIndex - 1));
-                    int idx = (int)Math.Round(tang / 0.390625);
+                    int idx = (int)Math.Round(tang / 0.390625) % 0x400;
                     tableC[idx] = (int)Math.Round(cx);
                     tableI[idx] = (int)Math.Round(cy);
                     validTable[idx] = true;
@@ -1004,9 +1004,9 @@ namespace Brimeto.TJ.THProdApi
                             string[] toks = line.Split(new char[] { ';', '#', ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
                             if (toks.Length == 3 && toks[1] == "=")
                             {
-                                // Parsed with the current culture.
+                                // k is parsed with the current culture, T with the invariant culture.
                                 if (toks[0] == "k") { k = double.Parse(toks[2]); }
-                                else if (toks[0] == "T") { temp = double.Parse(toks[2]); }
+                                else if (toks[0] == "T") { temp = double.Parse(toks[2], CultureInfo.InvariantCulture); }
                                 else log.Warn("Ignored value assignment " + toks[0] + toks[1] + toks[2]);
                             }
                         }

@@ -160,6 +160,25 @@ public class ProcedureTests : StandInTestBase
         Assert.True(lut.ValidTable.All(v => v));
     }
 
+    /// <summary>A grid that ends just below 400 gon fills its last bins and the blind spot past 0 gon.</summary>
+    [Fact]
+    public void AScanGridEndingJustBelowAFullTurnWrapsIntoTheFirstBins()
+    {
+        var tornado = Connect(new TornadoInstrument());
+        SetImVariable(VARID_FI_SHARED_IM.VAR_SCALE_COLLI_PROD, BinConvert.FloatToBytes(50f));
+        const int n = 1000;
+        var scan = Enumerable.Range(0, n + 2).Select(i =>
+        {
+            double target = 0.2 + 0.390625 * (Math.Max(0, Math.Min(n, i) - 1) + 24);
+            return new ChipsScanMeasure(i, true, target, target, 0, 0, 0, 200, 30, 12, 2, 21f, 20f);
+        }).ToList();
+
+        var lut = new ChipsScan(tornado).CalcLutFromScanData(scan, 100.0);
+
+        Assert.True(lut.ValidTable.All(v => v));
+        Assert.All(lut.CTable, c => Assert.Equal(100, c));
+    }
+
     /// <summary>The collimator's spot search is answered as started, and then its stop as done.</summary>
     private void AnswerSpotSearch()
     {
