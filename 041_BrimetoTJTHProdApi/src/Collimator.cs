@@ -518,7 +518,7 @@ namespace Brimeto.TJ.THProdApi
             int anzahl = 0;
             // hotpixels is null when DefectivePixel took its plain-OK path. Only pixels strictly
             // above the limit are counted.
-            foreach (var px in hotpixels)
+            foreach (var px in hotpixels ?? new SColliDefPixel[0])
                 if (px.Value > CollimatorHotPixelIntensityMax)
                 {
                     ++anzahl;
@@ -683,6 +683,7 @@ namespace Brimeto.TJ.THProdApi
             catch (Exception ex)
             {
                 log.Error($"{ex.Message}");
+                throw;
             }
         }
 
@@ -727,13 +728,13 @@ namespace Brimeto.TJ.THProdApi
             public double TempDriftY_Sq { get; set; }
 
             /// <summary>
-            /// The output has the form Name=Value pairs separated by ';'. Values use the current
-            /// culture, while the string constructor parses with the invariant culture.
+            /// The output has the form Name=Value pairs separated by ';'. Values use the invariant
+            /// culture, which the string constructor also parses with.
             /// </summary>
             public override string ToString()
             {
                 PropertyInfo[] pi = GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
-                return string.Join(";", pi.Select(p => p.Name + "=" + p.GetValue(this)));
+                return string.Join(";", pi.Select(p => p.Name + "=" + Convert.ToString(p.GetValue(this), CultureInfo.InvariantCulture)));
             }
 
             public void Parse(string str, IFormatProvider format)
