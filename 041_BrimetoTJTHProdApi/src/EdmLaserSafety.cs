@@ -114,15 +114,14 @@ namespace Brimeto.TJ.THProdApi
                 Thread.Sleep(5000);
                 Tornado.Profiler.EnableLaser(true);
                 Thread.Sleep(5000);
-                float tSpeed = LaserSecHwSwitchOffMin;
+                float tSpeed = LaserSecHwSwitchOffMax;
                 try
                 {
                     CheckAbort();
                     tResult = false;
-                    // Starts at LaserSecHwSwitchOffMin, and the condition stops the loop once
-                    // tSpeed drops below it. With the default step of 0.1 this checks essentially
-                    // one speed, the minimum. The cut-off counts as found when the spot is dark
-                    // and ValidSpeed is false.
+                    // Starts at LaserSecHwSwitchOffMax and steps down, and the condition stops the
+                    // loop once tSpeed drops below LaserSecHwSwitchOffMin. The cut-off counts as
+                    // found when the spot is dark and ValidSpeed is false.
                     for (; (tSpeed >= LaserSecHwSwitchOffMin) && !tResult; tSpeed -= CDMCStepResolution)
                     {
                         Tornado.CDMC.SetSpeed(tSpeed, false);
@@ -195,6 +194,7 @@ namespace Brimeto.TJ.THProdApi
                 // failure, green on pass.
                 Tornado.Collimator.SearchSpot(false);                
                 Tornado.CDMC.SetSpeed(CDMCSpeed, false);
+                Tornado.SetSubSystemVariable((byte)FunctionInterfaceID.FI_PROFILER, (ushort)THFiWrapper.Profiler.VARID_FI_PROFILER.FI_SECHW_ROTATION_AVG_FREQ, tSoftwareSpeedThresholdROR, false);
                 Tornado.StatusLight.SetRgbColor(!Result, Result, false, 100, 100, 1.0f);                
             }              
         }
