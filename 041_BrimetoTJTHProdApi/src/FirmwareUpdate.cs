@@ -30,6 +30,7 @@ namespace Brimeto.TJ.THProdApi
         private AutoResetEvent _FWUpdateEvt = new AutoResetEvent(false);
         private object _FWUpdateProgressing = new object();
         private bool _FWUpdateTHCompleted = false;
+        private bool _FWUpdateTHFailed = false;
 
         /// <summary>
         /// Runs on the event thread. Every event, known or unknown, pulses the waiter in
@@ -91,8 +92,9 @@ namespace Brimeto.TJ.THProdApi
             {
                 TH_Update_Completed_Evt _evt = new TH_Update_Completed_Evt(evt);
                 log.Info($"[FWUpdate] (THCompleted)    [{_evt.Status}]");
-                // This is set whatever Status reports, so a completed event that reports a failure
-                // still ends the wait as completed.
+                // This is set whatever Status reports; a reported failure is recorded separately
+                // so the waiter can treat it as a failed update.
+                _FWUpdateTHFailed = _evt.Status != Common.FiWrapper.Common.FI_STATE.OK;
                 _FWUpdateTHCompleted = true;
             }
             else
@@ -120,6 +122,7 @@ namespace Brimeto.TJ.THProdApi
                 Progress = 0;
                 log.Info("[START] Firmware Update");
                 _FWUpdateTHCompleted = false;
+                _FWUpdateTHFailed = false;
                 if (!File.Exists(tLocalPath))
                     throw new FileNotFoundException(string.Format(Loca.lize("The firmware package file {0} does not exist."), tLocalPath));
                 var tFWFileSize = new FileInfo(tLocalPath).Length;
@@ -169,6 +172,8 @@ namespace Brimeto.TJ.THProdApi
                         while (!_FWUpdateTHCompleted)
                             if (!Monitor.Wait(_FWUpdateProgressing, 60000))
                                 throw new TimeoutException("Update timed out after 1 minute.");
+                        if (_FWUpdateTHFailed)
+                            throw new Exception("FW update reported a failure on completion.");
                         log.Info("[SUCCESS] Firmware Update");
                     }
                     log.Info("FW updated to " + tFileName);
