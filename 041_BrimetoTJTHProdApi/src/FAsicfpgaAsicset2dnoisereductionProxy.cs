@@ -45,7 +45,8 @@ namespace Brimeto.TJ.THProdApi
         {
             var msgRes = new FGetAsicfpgaAsicset2dnoisereduction_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FGetAsicfpgaAsicset2dnoisereduction_Req(), SendTimeout, ResponseTimeout));
-            // Nothing is copied and the base call is skipped unless the status is Ok.
+            // Nothing but Status is copied and the base call is skipped unless the status is Ok.
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;
@@ -63,6 +64,7 @@ namespace Brimeto.TJ.THProdApi
             // Argument order must match the request constructor.
             var msgRes = new FSetAsicfpgaAsicset2dnoisereduction_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FSetAsicfpgaAsicset2dnoisereduction_Req(NoiseLevel, NRPixels, FilterStrength2D, Options), SendTimeout, ResponseTimeout));
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;

@@ -74,6 +74,7 @@ namespace Brimeto.TJ.THProdApi
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaAutoexposure_Res resFGetAsicfpgaAutoexposure = new FGetAsicfpgaAutoexposure_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaAutoexposure_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaAutoexposure.Status;
             if (resFGetAsicfpgaAutoexposure.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaAutoexposure.Status;
@@ -92,6 +93,7 @@ namespace Brimeto.TJ.THProdApi
                 base.ReadFpgaGroup();
             }
             FGetAsicfpgaAutoexposurerodata_Res resFGetAsicfpgaAutoexposurerodata = new FGetAsicfpgaAutoexposurerodata_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaAutoexposurerodata_Req(), SendTimeout, ResponseTimeout));
+            this.StatusRO = resFGetAsicfpgaAutoexposurerodata.Status;
             if (resFGetAsicfpgaAutoexposurerodata.Status == FI_STATE.RES_SUCCESS)
             {
                 this.StatusRO = resFGetAsicfpgaAutoexposurerodata.Status;
@@ -106,6 +108,7 @@ namespace Brimeto.TJ.THProdApi
         {
             // Ysum is never sent, and the argument order must match the request's parameter order.
             FSetAsicfpgaAutoexposure_Res resFSetAsicfpgaAutoexposure = new FSetAsicfpgaAutoexposure_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaAutoexposure_Req(this.AutoExposureStartX, this.AutoExposureStartY, this.AutoExposureEndX, this.AutoExposureEndY, this.B0Avc, this.B1Avc, this.B2Avc, this.B3Avc, this.B4Avc, this.B5Avc), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaAutoexposure.Status;
             if (resFSetAsicfpgaAutoexposure.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaAutoexposure.Status;

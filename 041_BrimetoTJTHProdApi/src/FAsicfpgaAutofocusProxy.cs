@@ -84,6 +84,7 @@ namespace Brimeto.TJ.THProdApi
         {
             var msgRes = new FGetAsicfpgaAutofocus_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FGetAsicfpgaAutofocus_Req(), SendTimeout, ResponseTimeout));
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;
@@ -97,12 +98,12 @@ namespace Brimeto.TJ.THProdApi
                 WindowBEndY = msgRes.WindowBEndY;
                 Coring = msgRes.Coring;
                 Control = msgRes.Control;
-                base.ReadFpgaGroup();
             }
 
 			// Runs even when the settings read failed, so the sums may be newer than the settings.
 			var msgRoRes = new FGetAsicfpgaAutofocusrodata_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FGetAsicfpgaAutofocusrodata_Req(), SendTimeout, ResponseTimeout));
+            StatusRO = msgRoRes.Status;
             if (msgRoRes.Status == FI_STATE.Ok)
             {
                 StatusRO = msgRoRes.Status;
@@ -111,6 +112,8 @@ namespace Brimeto.TJ.THProdApi
                 WindowBHPF1sum = msgRoRes.WindowBHPF1sum;
                 WindowBHPF2sum = msgRoRes.WindowBHPF2sum;
 			}
+            if (msgRes.Status == FI_STATE.Ok)
+                base.ReadFpgaGroup();
 		}
 
 
@@ -121,6 +124,7 @@ namespace Brimeto.TJ.THProdApi
         {
             var msgRes = new FSetAsicfpgaAutofocus_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FSetAsicfpgaAutofocus_Req(WindowAStartX, WindowAStartY, WindowAEndX, WindowAEndY, WindowBStartX, WindowBStartY, WindowBEndX, WindowBEndY, Coring, Control), SendTimeout, ResponseTimeout));
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;

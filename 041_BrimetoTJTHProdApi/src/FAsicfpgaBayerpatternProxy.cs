@@ -22,11 +22,12 @@ namespace Brimeto.TJ.THProdApi
         public FAsicfpgaBayerpatternProxy(HurricaneInstrument pHurFi) : base(pHurFi) { }
 
         /// <summary>
-        /// A failed read leaves BayerPattern and Status as they were, and the base read is skipped.
+        /// A failed read leaves BayerPattern as it was, and the base read is skipped.
         /// </summary>
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaBayerpattern_Res resFGetAsicfpgaBayerpattern = new FGetAsicfpgaBayerpattern_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaBayerpattern_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaBayerpattern.Status;
             if (resFGetAsicfpgaBayerpattern.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaBayerpattern.Status;
@@ -39,6 +40,7 @@ namespace Brimeto.TJ.THProdApi
         {
             // The byte is sent unchanged. Any range check would have to happen on the device side.
             FSetAsicfpgaBayerpattern_Res resFSetAsicfpgaBayerpattern = new FSetAsicfpgaBayerpattern_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaBayerpattern_Req(this.BayerPattern), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaBayerpattern.Status;
             if (resFSetAsicfpgaBayerpattern.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaBayerpattern.Status;

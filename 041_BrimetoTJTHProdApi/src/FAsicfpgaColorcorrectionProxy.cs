@@ -54,6 +54,7 @@ namespace Brimeto.TJ.THProdApi
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaColorcorrection_Res resFGetAsicfpgaColorcorrection = new FGetAsicfpgaColorcorrection_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaColorcorrection_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaColorcorrection.Status;
             if (resFGetAsicfpgaColorcorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaColorcorrection.Status;
@@ -75,6 +76,7 @@ namespace Brimeto.TJ.THProdApi
             // The coefficients are sent in index order 0 to 8. Reordering them transposes or
             // scrambles the matrix.
             FSetAsicfpgaColorcorrection_Res resFSetAsicfpgaColorcorrection = new FSetAsicfpgaColorcorrection_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaColorcorrection_Req(this.Matrix0, this.Matrix1, this.Matrix2, this.Matrix3, this.Matrix4, this.Matrix5, this.Matrix6, this.Matrix7, this.Matrix8), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaColorcorrection.Status;
             if (resFSetAsicfpgaColorcorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaColorcorrection.Status;

@@ -26,6 +26,7 @@ namespace Brimeto.TJ.THProdApi
             // The request carries no data.
             var msgRes = new FSetAsicfpgaDefaults_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FSetAsicfpgaDefaults_Req(), SendTimeout, ResponseTimeout));
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;

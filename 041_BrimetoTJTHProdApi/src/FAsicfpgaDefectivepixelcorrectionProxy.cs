@@ -52,6 +52,7 @@ namespace Brimeto.TJ.THProdApi
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaDefectivepixelcorrection_Res resFGetAsicfpgaDefectivepixelcorrection = new FGetAsicfpgaDefectivepixelcorrection_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaDefectivepixelcorrection_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaDefectivepixelcorrection.Status;
             if (resFGetAsicfpgaDefectivepixelcorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaDefectivepixelcorrection.Status;
@@ -70,6 +71,7 @@ namespace Brimeto.TJ.THProdApi
             // The thresholds array is passed by reference to the request, so edits made to it
             // after this call are not isolated from it.
             FSetAsicfpgaDefectivepixelcorrection_Res resFSetAsicfpgaDefectivepixelcorrection = new FSetAsicfpgaDefectivepixelcorrection_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaDefectivepixelcorrection_Req(this.CorrectionMode, this.DefectAddress, this.DefectXPos, this.DefectYPos, this.ResolutionEnhance, this.CorrectionThresholds), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaDefectivepixelcorrection.Status;
             if (resFSetAsicfpgaDefectivepixelcorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaDefectivepixelcorrection.Status;

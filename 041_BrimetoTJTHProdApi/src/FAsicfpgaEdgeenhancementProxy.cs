@@ -42,7 +42,8 @@ namespace Brimeto.TJ.THProdApi
         {
             var msgRes = new FGetAsicfpgaEdgeenhancement_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FGetAsicfpgaEdgeenhancement_Req(), SendTimeout, ResponseTimeout));
-            // Properties and Status are updated only on Ok; otherwise the earlier values stay.
+            // Properties are updated only on Ok; otherwise the earlier values stay.
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;
@@ -60,6 +61,7 @@ namespace Brimeto.TJ.THProdApi
             // Argument order must match the request constructor.
             var msgRes = new FSetAsicfpgaEdgeenhancement_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FSetAsicfpgaEdgeenhancement_Req(NoiseThreshold, EnhanceLevel, EdgeLimit, HpfRate), SendTimeout, ResponseTimeout));
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;

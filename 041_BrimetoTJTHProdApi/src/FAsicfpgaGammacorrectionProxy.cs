@@ -34,6 +34,7 @@ namespace Brimeto.TJ.THProdApi
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaGammacorrection_Res resFGetAsicfpgaGammacorrection = new FGetAsicfpgaGammacorrection_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaGammacorrection_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaGammacorrection.Status;
             if (resFGetAsicfpgaGammacorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaGammacorrection.Status;
@@ -50,6 +51,7 @@ namespace Brimeto.TJ.THProdApi
         public override void WriteFpgaGroup()
         {
             FSetAsicfpgaGammacorrection_Res resFSetAsicfpgaGammacorrection = new FSetAsicfpgaGammacorrection_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaGammacorrection_Req(this.Control, this.Coefficients), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaGammacorrection.Status;
             if (resFSetAsicfpgaGammacorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaGammacorrection.Status;

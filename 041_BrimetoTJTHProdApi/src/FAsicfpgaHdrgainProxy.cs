@@ -28,12 +28,12 @@ namespace Brimeto.TJ.THProdApi
         public FAsicfpgaHdrgainProxy(HurricaneInstrument pHurFi) : base(pHurFi) { }
 
         /// <summary>
-        /// On a failed read every property keeps its previous value, and so does Status. A
-        /// non-success reply therefore leaves no visible trace in Status.
+        /// On a failed read every property keeps its previous value; Status shows the reply.
         /// </summary>
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaHdrgain_Res resFGetAsicfpgaHdrgain = new FGetAsicfpgaHdrgain_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaHdrgain_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaHdrgain.Status;
             if (resFGetAsicfpgaHdrgain.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaHdrgain.Status;
@@ -50,6 +50,7 @@ namespace Brimeto.TJ.THProdApi
             // The three gains are sent together in R, G, B order, so the group is always written
             // as a whole.
             FSetAsicfpgaHdrgain_Res resFSetAsicfpgaHdrgain = new FSetAsicfpgaHdrgain_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaHdrgain_Req(this.HDRGainR, this.HDRGainG, this.HDRGainB), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaHdrgain.Status;
             if (resFSetAsicfpgaHdrgain.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaHdrgain.Status;

@@ -74,6 +74,7 @@ namespace Brimeto.TJ.THProdApi
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaHighlightshadowcompensation_Res resFGetAsicfpgaHighlightshadowcompensation = new FGetAsicfpgaHighlightshadowcompensation_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaHighlightshadowcompensation_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaHighlightshadowcompensation.Status;
             if (resFGetAsicfpgaHighlightshadowcompensation.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaHighlightshadowcompensation.Status;
@@ -86,23 +87,25 @@ namespace Brimeto.TJ.THProdApi
                 this.ShadowRangeMult = resFGetAsicfpgaHighlightshadowcompensation.ShadowRangeMult;
                 this.HighlightStrengthMult = resFGetAsicfpgaHighlightshadowcompensation.HighlightStrengthMult;
                 this.HighlightRangeMult = resFGetAsicfpgaHighlightshadowcompensation.HighlightRangeMult;
-            
-                base.ReadFpgaGroup();
             }
             // Unlike the other two-part read, success here does not call the base read.
             FGetAsicfpgaShadowhighlightcompensationrodata_Res resFGetAsicfpgaShadowhighlightcompensationrodata = new FGetAsicfpgaShadowhighlightcompensationrodata_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaShadowhighlightcompensationrodata_Req(), SendTimeout, ResponseTimeout));
+            this.StatusRO = resFGetAsicfpgaShadowhighlightcompensationrodata.Status;
             if (resFGetAsicfpgaShadowhighlightcompensationrodata.Status == FI_STATE.RES_SUCCESS)
             {
                 this.StatusRO = resFGetAsicfpgaShadowhighlightcompensationrodata.Status;
                 this.HighlightStrength = resFGetAsicfpgaShadowhighlightcompensationrodata.HighlightStrength;
                 this.ShadowStrength = resFGetAsicfpgaShadowhighlightcompensationrodata.ShadowStrength;
             }
+            if (resFGetAsicfpgaHighlightshadowcompensation.Status == FI_STATE.RES_SUCCESS)
+                base.ReadFpgaGroup();
         }
         public override void WriteFpgaGroup()
         {
             // The argument order follows the register order B0 to B8. HighlightStrength and
             // ShadowStrength are never sent.
             FSetAsicfpgaHighlightshadowcompensation_Res resFSetAsicfpgaHighlightshadowcompensation = new FSetAsicfpgaHighlightshadowcompensation_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaHighlightshadowcompensation_Req(this.ShadowHighlightConfig, this.SetShadowStrength, this.SetShadowRange, this.SetHighlightStrength, this.SetHighlightRange, this.ShadowStrengthMult, this.ShadowRangeMult, this.HighlightStrengthMult, this.HighlightRangeMult), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaHighlightshadowcompensation.Status;
             if (resFSetAsicfpgaHighlightshadowcompensation.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaHighlightshadowcompensation.Status;

@@ -111,11 +111,12 @@ namespace Brimeto.TJ.THProdApi
         public FAsicfpgaLensshadingcorrectionProxy(HurricaneInstrument pHurFi) : base(pHurFi) { }
 
         /// <summary>
-        /// A failed read leaves all 24 values and Status unchanged.
+        /// A failed read leaves all 24 values unchanged.
         /// </summary>
         public override void ReadFpgaGroup()
         {
             FGetAsicfpgaLensshadingcorrection_Res resFGetAsicfpgaLensshadingcorrection = new FGetAsicfpgaLensshadingcorrection_Res(Hurricane.FIIM.ReqRes(new FGetAsicfpgaLensshadingcorrection_Req(), SendTimeout, ResponseTimeout));
+            this.Status = resFGetAsicfpgaLensshadingcorrection.Status;
             if (resFGetAsicfpgaLensshadingcorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFGetAsicfpgaLensshadingcorrection.Status;
@@ -152,6 +153,7 @@ namespace Brimeto.TJ.THProdApi
             // The 24 arguments must stay in this exact order. A swap between two floats would
             // still compile but would write the wrong registers.
             FSetAsicfpgaLensshadingcorrection_Res resFSetAsicfpgaLensshadingcorrection = new FSetAsicfpgaLensshadingcorrection_Res(Hurricane.FIIM.ReqRes(new FSetAsicfpgaLensshadingcorrection_Req(this.LensShadingEnable, this.OffsetX, this.OffsetY, this.RAcoeff, this.RBcoeff, this.RCcoeff, this.RDcoeff, this.REcoeff, this.RGcoeff, this.GAcoeff, this.GBcoeff, this.GCcoeff, this.GDcoeff, this.GEcoeff, this.GGcoeff, this.BAcoeff, this.BBcoeff, this.BCcoeff, this.BDcoeff, this.BEcoeff, this.BGcoeff, this.MaxRed, this.MaxGreen, this.MaxBlue), SendTimeout, ResponseTimeout));
+            this.Status = resFSetAsicfpgaLensshadingcorrection.Status;
             if (resFSetAsicfpgaLensshadingcorrection.Status == FI_STATE.RES_SUCCESS)
             {
                 this.Status = resFSetAsicfpgaLensshadingcorrection.Status;

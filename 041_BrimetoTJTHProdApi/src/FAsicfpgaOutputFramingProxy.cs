@@ -35,6 +35,7 @@ namespace Brimeto.TJ.THProdApi
             // Bank 7, offset 0.
             var msgRes0 = new FAsicfpgaReadrawregister32_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FAsicfpgaReadrawregister32_Req(7, 0), SendTimeout, ResponseTimeout));
+            StatusHsyncStart = msgRes0.Status;
             if (msgRes0.Status == FI_STATE.Ok)
             {
                 StatusHsyncStart = msgRes0.Status;
@@ -45,6 +46,7 @@ namespace Brimeto.TJ.THProdApi
 			// Bank 7, offset 2; done even if the first read failed.
 			var msgRes1 = new FAsicfpgaReadrawregister32_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FAsicfpgaReadrawregister32_Req(7, 2), SendTimeout, ResponseTimeout));
+            StatusHsyncLen = msgRes1.Status;
             if (msgRes1.Status == FI_STATE.Ok)
             {
                 StatusHsyncLen = msgRes1.Status;

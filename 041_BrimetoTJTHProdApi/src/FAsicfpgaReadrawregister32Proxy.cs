@@ -37,6 +37,7 @@ namespace Brimeto.TJ.THProdApi
         {
             var msgRes = new FAsicfpgaReadrawregister32_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FAsicfpgaReadrawregister32_Req(Bank, Offset), SendTimeout, ResponseTimeout));
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;
@@ -53,6 +54,7 @@ namespace Brimeto.TJ.THProdApi
             // used.
             var msgRes = new THFiWrapper.IM.FSetAsicfpgaDefaults_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new THFiWrapper.IM.FAsicfpgaWriterawregister32_Req(Bank, Offset, Value), SendTimeout, ResponseTimeout));
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;

@@ -60,8 +60,8 @@ namespace Brimeto.TJ.THProdApi
         {
             var msgRes = new FGetAsicfpgaYcbcrcontrol_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FGetAsicfpgaYcbcrcontrol_Req(), SendTimeout, ResponseTimeout));
-            // On any status other than Ok every property, Status included, keeps its previous
-            // value, so a failed read is not visible here.
+            // On any status other than Ok every property but Status keeps its previous value.
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;
@@ -87,7 +87,8 @@ namespace Brimeto.TJ.THProdApi
             // reordering arguments writes values to the wrong registers.
             var msgRes = new FSetAsicfpgaYcbcrcontrol_Res(((FIWrapper.FIWrapper)Hurricane.FIIM)
                 .ReqRes(new FSetAsicfpgaYcbcrcontrol_Req(Control, C44to422FilteringMode, YBrightness, YContrast, CbSaturation, CrSaturation, SpecialMode, SepiaCb, SepiaCr, SolarThres), SendTimeout, ResponseTimeout));
-            // A failed write leaves Status unchanged and skips the base call.
+            // A failed write skips the base call.
+            Status = msgRes.Status;
             if (msgRes.Status == FI_STATE.Ok)
             {
                 Status = msgRes.Status;

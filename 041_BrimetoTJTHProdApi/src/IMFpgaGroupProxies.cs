@@ -166,8 +166,9 @@ namespace Brimeto.TJ.THProdApi
         public override void ReadFpgaGroup()
         {
             // Properties change only on an OK status. On any other status they keep their previous
-            // values, Status included, and no read event fires.
+            // values, except Status, and no read event fires.
             THFiWrapper.IM.FGetAsicfpgaAutowhitebalancerodata_Res res = new THFiWrapper.IM.FGetAsicfpgaAutowhitebalancerodata_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FGetAsicfpgaAutowhitebalancerodata_Req(), SendTimeout, ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -313,8 +314,9 @@ namespace Brimeto.TJ.THProdApi
         /// </summary>
         public override void ReadFpgaGroup()
         {
-            // On a non-OK response nothing is updated and OnFpgaGroupRead is not raised.
+            // On a non-OK response nothing but Status is updated and OnFpgaGroupRead is not raised.
             THFiWrapper.IM.FGetAsicfpgaAutowhitebalance_Res res = new THFiWrapper.IM.FGetAsicfpgaAutowhitebalance_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FGetAsicfpgaAutowhitebalance_Req(), SendTimeout, ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -344,8 +346,8 @@ namespace Brimeto.TJ.THProdApi
             // Sends all twelve window coordinates in one request from the current property values,
             // so read or set every field before writing.
             THFiWrapper.IM.FSetAsicfpgaAutowhitebalance_Res res = new THFiWrapper.IM.FSetAsicfpgaAutowhitebalance_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FSetAsicfpgaAutowhitebalance_Req(this.Window1StartX, this.Window1StartY, this.Window1EndX, this.Window1EndY, this.Window2StartX, this.Window2StartY, this.Window2EndX, this.Window2EndY, this.Window3StartX, this.Window3StartY, this.Window3EndX, this.Window3EndY), this.SendTimeout, this.ResponseTimeout));
-            // Status changes only on success, so after a failed write it still shows the last OK
-            // result.
+            // Status records the result of every write.
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -495,6 +497,7 @@ namespace Brimeto.TJ.THProdApi
             // Every timing field is updated only on an OK response; otherwise all keep their old
             // values.
             THFiWrapper.IM.FGetAsicfpgaTiming_Res res = new THFiWrapper.IM.FGetAsicfpgaTiming_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FGetAsicfpgaTiming_Req(), SendTimeout, ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -526,6 +529,7 @@ namespace Brimeto.TJ.THProdApi
             // Writes the whole timing group at once. The argument order must match the request
             // constructor, which takes fourteen values of mixed byte and ushort type.
             THFiWrapper.IM.FSetAsicfpgaTiming_Res res = new THFiWrapper.IM.FSetAsicfpgaTiming_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FSetAsicfpgaTiming_Req(this.Control, this.FHBlkLineOn, this.TotalHpixels, this.TotalVlines, this.ActStartPixel, this.ActPixelWidth, this.ActStartLine, this.ActLineHeight, this.FactStartPixel, this.FactPixelWidth, this.FactStartLine, this.FactLineHeight, this.OutHsyncStart, this.OutHsyncLen), this.SendTimeout, this.ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -590,6 +594,7 @@ namespace Brimeto.TJ.THProdApi
         {
             // Both fields update only on an OK response.
             THFiWrapper.IM.FGetAsicfpgaTestpattern_Res res = new THFiWrapper.IM.FGetAsicfpgaTestpattern_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FGetAsicfpgaTestpattern_Req(), SendTimeout, ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -604,9 +609,9 @@ namespace Brimeto.TJ.THProdApi
         /// </summary>
         public override void WriteFpgaGroup()
         {
-            // Sends the current TestPattern and TPGHsize together. On failure Status is left
-            // unchanged.
+            // Sends the current TestPattern and TPGHsize together.
             THFiWrapper.IM.FSetAsicfpgaTestpattern_Res res = new THFiWrapper.IM.FSetAsicfpgaTestpattern_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FSetAsicfpgaTestpattern_Req(this.TestPattern, this.TPGHsize), this.SendTimeout, this.ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -685,6 +690,7 @@ namespace Brimeto.TJ.THProdApi
         {
             // The four clamp values update only on an OK response.
             THFiWrapper.IM.FGetAsicfpgaClamp_Res res = new THFiWrapper.IM.FGetAsicfpgaClamp_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FGetAsicfpgaClamp_Req(), SendTimeout, ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -703,6 +709,7 @@ namespace Brimeto.TJ.THProdApi
         {
             // Argument order R, Gr, Gb, B must match the request constructor.
             THFiWrapper.IM.FSetAsicfpgaClamp_Res res = new THFiWrapper.IM.FSetAsicfpgaClamp_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FSetAsicfpgaClamp_Req(this.ClampR, this.ClampGr, this.ClampGb, this.ClampB), this.SendTimeout, this.ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -819,6 +826,7 @@ namespace Brimeto.TJ.THProdApi
             // The configuration and the read-only averages are two separate requests, so one can
             // succeed while the other fails.
             THFiWrapper.IM.FGetAsicfpgaBlacksummation_Res res = new THFiWrapper.IM.FGetAsicfpgaBlacksummation_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FGetAsicfpgaBlacksummation_Req(), SendTimeout, ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
@@ -826,22 +834,24 @@ namespace Brimeto.TJ.THProdApi
                 WinStartY = res.WinStartY;
                 BlackCols = res.BlackCols;
                 BlackRows = res.BlackRows;
-                // OnFpgaGroupRead fires after the configuration read but before the averages are
-                // fetched, so handlers see the averages from the previous read.
-                base.ReadFpgaGroup();
             }
             // Runs even when the first request failed. StatusRO tracks this request apart from
             // Status.
             THFiWrapper.IM.FGetAsicfpgaBlacksummationrodata_Res resro = new THFiWrapper.IM.FGetAsicfpgaBlacksummationrodata_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FGetAsicfpgaBlacksummationrodata_Req(), SendTimeout, ResponseTimeout));
+            StatusRO = resro.Status;
             if (resro.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
-                // StatusRO and the averages change only on an OK response.
+                // The averages change only on an OK response.
                 StatusRO = resro.Status;
                 BlackAverageR = resro.BlackAverageR;
                 BlackAverageGr = resro.BlackAverageGr;
                 BlackAverageGb = resro.BlackAverageGb;
                 BlackAverageB = resro.BlackAverageB;
             }
+            // OnFpgaGroupRead fires after the averages are fetched, when the configuration read
+            // succeeded.
+            if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
+                base.ReadFpgaGroup();
         }
 
         /// <summary>
@@ -853,6 +863,7 @@ namespace Brimeto.TJ.THProdApi
             // stay within 0 to 15. This write sends only the configuration; the averages are
             // read-only.
             THFiWrapper.IM.FSetAsicfpgaBlacksummation_Res res = new THFiWrapper.IM.FSetAsicfpgaBlacksummation_Res(Hurricane.FIIM.ReqRes(new THFiWrapper.IM.FSetAsicfpgaBlacksummation_Req(this.WinStartX, this.WinStartY, this.BlackCols, this.BlackRows), SendTimeout, ResponseTimeout));
+            Status = res.Status;
             if (res.Status == Common.FiWrapper.Common.FI_STATE.OK)
             {
                 Status = res.Status;
