@@ -103,7 +103,8 @@ namespace Brimeto.TJ.THProdApi
                 // Data events that arrived before this capture event were queued because no buffer
                 // existed yet. Replay them now in arrival order, and stop at the first failure,
                 // since the buffer has been dropped by then.
-                while (_postponedDataEvents != null && _postponedDataEvents.Count > 0)
+                var pending = _postponedDataEvents != null ? _postponedDataEvents.Count : 0;
+                while (pending-- > 0)
                 {
                     CamTakeImageData_Evt pDataEvt = _postponedDataEvents[0];
                     error = ProcessCapturedImageData(pDataEvt, ref image);
@@ -158,12 +159,17 @@ namespace Brimeto.TJ.THProdApi
                                         switch (Format)
                                         {
                                             case F_FI_HURRICANE_IM_STILLIMAGE_FORMAT.GREY_8BIT:
-                                                fixed (byte* pbuf = _imageArray)
                                                 {
-                                                    // The bitmap wraps the pinned array with stride
-                                                    // equal to width, so it assumes one byte per pixel
-                                                    // and a buffer at least width*height bytes long.
-                                                    image = new Bitmap(ImageWidth, ImageHeight, ImageWidth, PixelFormat.Format8bppIndexed, (IntPtr)pbuf);
+                                                    // The bitmap gets its own copy of the array, row by
+                                                    // row, so it assumes one byte per pixel and a buffer
+                                                    // at least width*height bytes long.
+                                                    image = new Bitmap(ImageWidth, ImageHeight, PixelFormat.Format8bppIndexed);
+                                                    var greyData = image.LockBits(new Rectangle(0, 0, ImageWidth, ImageHeight), ImageLockMode.WriteOnly, image.PixelFormat);
+                                                    for (var row = 0; row < ImageHeight; row++)
+                                                    {
+                                                        System.Runtime.InteropServices.Marshal.Copy(_imageArray, row * ImageWidth, new IntPtr(greyData.Scan0.ToInt64() + (long)row * greyData.Stride), ImageWidth);
+                                                    }
+                                                    image.UnlockBits(greyData);
                                                     var pcolorpalette = image.Palette;
                                                     // Replaces the indexed palette with a linear grey
                                                     // ramp, so each byte value maps to an equal grey
@@ -243,11 +249,12 @@ namespace Brimeto.TJ.THProdApi
                                                         var b = (byte) Math.Min(Math.Max(0, (int) Math.Round(1.164 * Y + 2.018 * U + 0 * V - 276.928)), 255);
 
                                                         // Format32bppArgb stores bytes as B,G,R,A, hence
-                                                        // offsets 2, 1 and 0. Alpha stays 0 from the zeroed
-                                                        // array.
+                                                        // offsets 2, 1 and 0. Alpha at offset 3 is set
+                                                        // to fully opaque.
                                                         data[length * bmData.Stride + (siz + 0) * 4 + 2] = r;
                                                         data[length * bmData.Stride + (siz + 0) * 4 + 1] = g;
                                                         data[length * bmData.Stride + (siz + 0) * 4 + 0] = b;
+                                                        data[length * bmData.Stride + (siz + 0) * 4 + 3] = 255;
 
                                                         var r2 = (byte) Math.Min(Math.Max(0, (int) Math.Round(1.164 * Y2 + 0 * U + 1.596 * V - 222.912)), 255);
                                                         var g2 = (byte) Math.Min(Math.Max(0, (int) Math.Round(1.164 * Y2 - 0.391 * U - 0.813 * V + 135.488)), 255);
@@ -256,10 +263,12 @@ namespace Brimeto.TJ.THProdApi
                                                         data[length * bmData.Stride + (siz + 1) * 4 + 2] = r2;
                                                         data[length * bmData.Stride + (siz + 1) * 4 + 1] = g2;
                                                         data[length * bmData.Stride + (siz + 1) * 4 + 0] = b2;
+                                                        data[length * bmData.Stride + (siz + 1) * 4 + 3] = 255;
                                                     }
                                                 }
                                                 System.Runtime.InteropServices.Marshal.Copy(data, 0, bmData.Scan0, data.Length);
                                                 image.UnlockBits(bmData);
+                                                _imageArray = null;
                                                 break;
                                         }
                                     }

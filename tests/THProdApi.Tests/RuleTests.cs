@@ -103,3 +103,26 @@ public class InitiationDataTests
         Assert.Equal(new short[] { 1, 2, 3, 4 }, new[] { a, b, c, d });
     }
 }
+
+public class ImageDataTests
+{
+    private class Evt : SNPMasterMCPP.SNPFIMsg
+    {
+        public Evt(params byte[][] parts) : base(EMsgType.Event, 0) { AddSNPData(parts.SelectMany(p => p).ToArray()); }
+    }
+
+    [Fact]
+    public void ABlockQueuedBeyondTheImageStaysQueued()
+    {
+        const uint size = 184 * 120;
+        var image = new ImageData(F_FI_HURRICANE_IM_CAPTURE_MODE.ACTIVE_TARGET, 0, F_FI_HURRICANE_IM_STILLIMAGE_FORMAT.GREY_8BIT, size);
+        System.Drawing.Bitmap bitmap = null;
+        var block = new CamTakeImageData_Evt(new Evt(new byte[1], BitConverter.GetBytes(0u), new byte[] { 1 }, BitConverter.GetBytes(size), new byte[size]));
+        image.ProcessCapturedImageData(block, ref bitmap);
+        image.ProcessCapturedImageData(block, ref bitmap);
+        var capture = new CaptureStillimageCompleted_Evt(new Evt(new byte[] { 0, (byte)F_FI_HURRICANE_IM_CAPTURE_MODE.ACTIVE_TARGET, 0, (byte)F_FI_HURRICANE_IM_STILLIMAGE_FORMAT.GREY_8BIT }, BitConverter.GetBytes(size), new byte[23]));
+
+        Assert.True(System.Threading.Tasks.Task.Run(() => image.ProcessCaptureCompleted(capture, ref bitmap)).Wait(5000));
+        Assert.Equal(184, bitmap.Width);
+    }
+}
