@@ -324,8 +324,8 @@ namespace Brimeto.TJ.THProdApi
         /// </summary>
         public void Adjust()
         {
-            // Unlike SetPosition there is no retry, and the completion status is not checked, so a
-            // failed adjust event still returns normally after it is signalled.
+            // Unlike SetPosition there is no retry; a failed adjust event throws after it is
+            // signalled.
             CommandCompleted.Reset();
             log.Debug($"Adjust of {DriveID} drive ");
             THFiWrapper.IM.FZoomFocusCmd_Res resp = new THFiWrapper.IM.FZoomFocusCmd_Res(
@@ -334,6 +334,8 @@ namespace Brimeto.TJ.THProdApi
             {
                 if (!CommandCompleted.WaitOne(40000))
                     throw new TimeoutException($"Adjust of ZoomFocus drive {DriveID} timed out.");
+                if (mEventCompletedStatus != Common.FiWrapper.Common.FI_STATE.OK)
+                    throw new CommunicationException($"Adjust of ZoomFocus drive {DriveID} failed with event status {mEventCompletedStatus}.", resp.Status, mEventCompletedStatus);
             }
             else if (resp.Status != Common.FiWrapper.Common.FI_STATE.OK)
                 throw new CommunicationException($"Adjust of ZoomFocus drive {DriveID} failed.", resp.Status, Common.FiWrapper.Common.FI_STATE.NOT_EXECUTED);
