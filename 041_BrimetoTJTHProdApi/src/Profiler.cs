@@ -246,6 +246,8 @@ namespace Brimeto.TJ.THProdApi
             }
             catch (Exception e)
             {
+                mSinglePointMeasuresDistMedian = double.NaN;
+                mSinglePointMeasuresLumMedian = double.NaN;
                 log.Error("Distance: "+e.ToString());
             }
         }
