@@ -421,9 +421,9 @@ namespace Brimeto.TJ.THProdApi
 
                     if (this.TopoCheckerPath != "")
                     {
-                        this.TopoCheck(Path.Combine(this.TopoCheckerPath, "TopoCheckerCommandLine.exe"),
+                        int tExitCode = this.TopoCheck(Path.Combine(this.TopoCheckerPath, "TopoCheckerCommandLine.exe"),
                             frequencyPath, this.TopoCheckerIniFile, out _, out _, fileHS, fileHS2);  // Topocheck
-                        return true;
+                        return tExitCode == 0;
                     }
                     log.Error("Download and TopoCheck: No TopoChecker path defined");
                     return false;
@@ -461,10 +461,11 @@ namespace Brimeto.TJ.THProdApi
 
                 lProcess.Start();
                 log.Debug("Wait for " + lProcess.ProcessName + " to exit.");
-                lProcess.WaitForExit();
-                log.Debug(String.Format("{0} finished after {1:F0}s with exit code {2}", lProcess.ProcessName, lProcess.TotalProcessorTime.TotalSeconds, lProcess.ExitCode));
+                var tStdErrTask = lProcess.StandardError.ReadToEndAsync();
                 stdout = lProcess.StandardOutput.ReadToEnd();
-                stderr = lProcess.StandardError.ReadToEnd();
+                lProcess.WaitForExit();
+                stderr = tStdErrTask.Result;
+                log.Debug(String.Format("{0} finished after {1:F0}s with exit code {2}", lProcess.ProcessName, lProcess.TotalProcessorTime.TotalSeconds, lProcess.ExitCode));
                 return lProcess.ExitCode;	// Returns 0 if ok. 1 for critical error, 2 for deviation exceeded.
             }
         }
@@ -496,9 +497,10 @@ namespace Brimeto.TJ.THProdApi
                 log.Info(lProcess.StartInfo.FileName + " " + lProcess.StartInfo.Arguments);
                 lProcess.Start();
                 log.Info("Wait for " + lProcess.ProcessName + " to exit.");
-                lProcess.WaitForExit();
+                var tStdErrTask = lProcess.StandardError.ReadToEndAsync();
                 log.Info(lProcess.StandardOutput.ReadToEnd());
-                log.Error(lProcess.StandardError.ReadToEnd());
+                lProcess.WaitForExit();
+                log.Error(tStdErrTask.Result);
                 log.Info(String.Format("{0} finished with exit code {1}", lProcess.ProcessName, lProcess.ExitCode));
                 return lProcess.ExitCode;
             }
