@@ -442,10 +442,10 @@ namespace Brimeto.TJ.THProdApi
 			// Half the spread of the channel difference over the turn, e.g. max 300 and min 100
 			// give TkEx 100 and Diff 200.
 			TkEx = (maxAngle - minAngle) / 2.0;
-			TkExInTolerance = (TkEx <= TkExMax);
+			TkExInTolerance = (maxAngle >= minAngle) && (TkEx <= TkExMax);
 
 			Diff = (maxAngle + minAngle) / 2.0;
-			DiffInTolerance = (Diff >= DiffMin && Diff <= DiffMax);
+			DiffInTolerance = (maxAngle >= minAngle) && (Diff >= DiffMin && Diff <= DiffMax);
 
 			// Flash and average amplitude are the midpoint of the range, not the mean of all
 			// readings.

@@ -104,6 +104,15 @@ public class InitiationDataTests
     }
 }
 
+public class SetTests
+{
+    [Fact]
+    public void ARunWithoutAnErrorFreeReadingIsOutOfTolerance()
+    {
+        Assert.False(new Set(1, -1, 1, 0, 255, 0, 0, 200).Calculate());
+    }
+}
+
 public class ImageDataTests
 {
     private class Evt : SNPMasterMCPP.SNPFIMsg
