@@ -275,6 +275,11 @@ namespace Brimeto.TJ.THProdApi
                                                     _btrackerMeasureCompletedEvt = true;
                                                 }
                                             }
+                                            if (_trackerResults.Count >= _doNumberOfMeasurements)
+                                            {
+                                                _trackerMeasureCompletedEvt?.Set();
+                                                _btrackerMeasureCompletedEvt = true;
+                                            }
                                         }
                                     }
                                 }
@@ -771,9 +776,9 @@ namespace Brimeto.TJ.THProdApi
 
             var cont = true;
 
-            // Up to three attempts are made; the loop continues only on FI_BUSY. Each attempt
-            // still waits for the mode-set event, so a busy reply that never produces that event
-            // ends in a timeout.
+            // Up to three attempts are made; the loop continues only on FI_BUSY. A busy reply
+            // skips the wait for the mode-set event and tries again, and a third one throws; other
+            // accepted replies wait for that event.
             for (var retries = 0; retries < 3 && cont; retries++)
             {
                 cont = false;
@@ -787,6 +792,8 @@ namespace Brimeto.TJ.THProdApi
                     cont = true;
                     retrysetinstrmode++;
                     log.Info(string.Format("FSetinstrMode_Res status is busy! try again!"));
+                    Thread.Sleep(TRACKER_FUNCTION_DELAY);
+                    continue;
                 }
                 else if (response.Status != FI_STATE.FI_OK && response.Status != FI_STATE.FI_TIMEOUT) //Asynchronous return message :Time-out
                 {
@@ -803,6 +810,8 @@ namespace Brimeto.TJ.THProdApi
                     throw new TimeoutException(Message);
                 }
             }
+            if (cont)
+                throw new CommunicationException("Could not unlock the target!", FI_STATE.FI_BUSY, FI_STATE.FI_INVALID_VALUE);
         }
 
         /// <summary>
