@@ -74,12 +74,12 @@ namespace Brimeto.TJ.CommonApi.NetworkHandling
 
     public IEnumerator<INetwork> GetEnumerator()
     {
-      return _networks.GetEnumerator();
+      return GetNetworks().GetEnumerator();
     }
 
     IEnumerator IEnumerable.GetEnumerator()
     {
-      return _networks.GetEnumerator();
+      return GetNetworks().GetEnumerator();
     }
 
     public void AddNetworkProvider(INetworkProvider provider)
