@@ -102,8 +102,7 @@ namespace Brimeto.TJ.Common.FiWrapper.Common
             foreach (FieldInfo fi in this._Fields)
             {
                 // Only nested field types are written as a placeholder; a plain array field, not
-                // being nested, goes through ToString and records its type name instead of its
-                // items.
+                // being nested, records its items separated by ';'.
                 if (!fi.FieldType.IsNested)
                 {
                     XmlElement xField = doc.CreateElement("Field");
@@ -112,7 +111,8 @@ namespace Brimeto.TJ.Common.FiWrapper.Common
                     xField.SetAttribute("Name", fi.Name);
                     // Throws on a null field value, for example a string or array field that was
                     // never set.
-                    xField.SetAttribute("Value", fi.GetValue(this._ProdData).ToString());
+                    object fieldValue = fi.GetValue(this._ProdData);
+                    xField.SetAttribute("Value", fi.FieldType.IsArray ? String.Join(";", ((IEnumerable)fieldValue).Cast<object>()) : fieldValue.ToString());
 
                     if (fi.IsDefined(typeof(IgnoreOnImportAttribute), false))
                     {
@@ -214,10 +214,10 @@ namespace Brimeto.TJ.Common.FiWrapper.Common
 
                     if (typeof(IEnumerable).IsAssignableFrom(value.GetType()))
                     {
-                        // Every item is converted to double, so this branch only works for numeric
-                        // arrays; a string[] field throws a FormatException. Example: int[] {1, 2,
+                        // Every non-string item is converted to double; string items are written
+                        // as they are. Example: int[] {1, 2,
                         // 3} becomes "1;2;3".
-                        var itemsList = ((IEnumerable)value).Cast<object>().Select(d => Convert.ToDouble(d)).ToList();
+                        var itemsList = ((IEnumerable)value).Cast<object>().Select(d => d is string ? d : (object)Convert.ToDouble(d)).ToList();
 
                         for (int i = 0; i < itemsList.Count; i++)
                         {
