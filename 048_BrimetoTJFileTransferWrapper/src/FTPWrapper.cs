@@ -95,6 +95,7 @@ namespace Brimeto.TJ.FileTransferWrapper
         public void FileUpload(string LocalPath, List<string> Files, string RemotePath, int BlockDelayMS = 0)
         {            
             string strLastAction = "";
+            string RemoteFolder = (RemotePath ?? "").Trim('/');
             try
             {
                 foreach (string FileName in Files)
@@ -107,7 +108,7 @@ namespace Brimeto.TJ.FileTransferWrapper
                         TransferStartTime = DateTime.Now;
 
                         strLastAction = "Create Webrequest";
-                        var temp = WebRequest.Create(new Uri("ftp://" + IPAddress + "/" + FileName)) as FtpWebRequest;
+                        var temp = WebRequest.Create(new Uri("ftp://" + IPAddress + "/" + (RemoteFolder.Length == 0 ? "" : RemoteFolder + "/") + FileName)) as FtpWebRequest;
                         Req = (FtpWebRequest)temp;
                         Req.Proxy = null;
                         Req.Credentials = new NetworkCredential(Username, UserPassword);

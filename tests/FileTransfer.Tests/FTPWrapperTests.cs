@@ -44,6 +44,25 @@ namespace FileTransfer.Tests
         }
 
         [Fact]
+        public void FileUpload_StoresTheFilesInTheRemoteFolder()
+        {
+            var folder = Prefix + "dir";
+            Direct.CreateDirectory(folder);
+            File.WriteAllBytes(Path.Combine(Local, Prefix + "c.bin"), Server.Data(100, 10));
+            var ftp = new FTPWrapper(Server.Host, Server.User, Server.Password);
+            try
+            {
+                ftp.FileUpload(Local, new List<string> { Prefix + "c.bin" }, folder);
+
+                Assert.Equal(Server.Data(100, 10), Direct.ReadAllBytes(folder + "/" + Prefix + "c.bin"));
+            }
+            finally
+            {
+                Server.RemoveRemote(Direct, folder);
+            }
+        }
+
+        [Fact]
         public void FileDownload_CopiesIntoTheStream()
         {
             var data = Server.Data(50000, 9);
