@@ -124,6 +124,14 @@ public class UnitJobTests : NetworkTestBase, IAngleDataTarget, ITAMRpBridgeMessa
     }
 
     [Fact]
+    public void CdmcTraceReadsSerialDriverInformationWithoutPoolData()
+    {
+        Answer(FiName.FI_TORNADO_CDMC_TRACE, 230, Bytes(BinConvert.UInt32ToBytes(12), new byte[56]));
+        var info = Unit<ITornadoCdmcTrace>(FiName.FI_TORNADO_CDMC_TRACE).GetSerialDriverInformation();
+        Assert.Equal(new[] { 12u, uint.MaxValue }, new[] { info.MessagesSent, info.MaxRxBuffersPool0 });
+    }
+
+    [Fact]
     public void ImuReportsTiltAndItsOrientationParameters()
     {
         const FiName fi = FiName.FI_IMU;

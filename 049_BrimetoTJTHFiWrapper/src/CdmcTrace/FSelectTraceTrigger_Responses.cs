@@ -735,7 +735,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
                 // reading past the payload, so callers must treat uint.MaxValue as absent rather
                 // than as a count. The fixed part ends with FiFoFullErrors at offset 57, which
                 // makes it 61 bytes, so pool 0 starts at offset 61.
-                if (Payload.Length <= 60) return uint.MaxValue;
+                if (Payload.Length <= 64) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 61);
             }
         }
@@ -750,7 +750,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
                 // Same rule as MaxRxBuffersPool0, shifted by 4 bytes. Each further pool field
                 // moves both the length threshold and the read offset by 4, and the two must stay
                 // in step when fields are added.
-                if (Payload.Length <= 64) return uint.MaxValue;
+                if (Payload.Length <= 68) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 65);
             }
         }
@@ -764,7 +764,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
             {
                 // Optional field at offset 69. It yields uint.MaxValue when the payload does not
                 // extend this far.
-                if (Payload.Length <= 68) return uint.MaxValue;
+                if (Payload.Length <= 72) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 69);
             }
         }
@@ -778,7 +778,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
             {
                 // Pool 1 follows the three pool 0 fields, so its first field sits at 61 + 3 * 4 =
                 // 73.
-                if (Payload.Length <= 72) return uint.MaxValue;
+                if (Payload.Length <= 76) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 73);
             }
         }
@@ -791,7 +791,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
             get
             {
                 // Optional field at offset 77. It yields uint.MaxValue when absent.
-                if (Payload.Length <= 76) return uint.MaxValue;
+                if (Payload.Length <= 80) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 77);
             }
         }
@@ -804,7 +804,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
             get
             {
                 // Optional field at offset 81. It yields uint.MaxValue when absent.
-                if (Payload.Length <= 80) return uint.MaxValue;
+                if (Payload.Length <= 84) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 81);
             }
         }
@@ -817,7 +817,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
             get
             {
                 // Pool 2 starts at 73 + 3 * 4 = 85.
-                if (Payload.Length <= 84) return uint.MaxValue;
+                if (Payload.Length <= 88) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 85);
             }
         }
@@ -830,7 +830,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
             get
             {
                 // Optional field at offset 89. It yields uint.MaxValue when absent.
-                if (Payload.Length <= 88) return uint.MaxValue;
+                if (Payload.Length <= 92) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 89);
             }
         }
@@ -844,7 +844,7 @@ namespace Brimeto.TJ.THFiWrapper.CdmcTrace
             {
                 // This is the last optional field, at offset 93, so a response carrying all pool
                 // data is 97 bytes long.
-                if (Payload.Length <= 92) return uint.MaxValue;
+                if (Payload.Length <= 96) return uint.MaxValue;
                 else return BinConvert.BytesToUInt32(Payload, 93);
             }
         }

@@ -311,11 +311,10 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                // Pool counters were appended after byte 60; a shorter payload yields
-                // UInt32.MaxValue as a "not reported" marker rather than reading past the end. The
-                // test is Length <= 60 while the read ends at byte 64, so the guard alone does not
-                // prove the whole field is present.
-                if (Payload.Length <= (60))
+                // Pool counters were appended after byte 60; a payload that ends before the whole
+                // field yields UInt32.MaxValue as a "not reported" marker rather than reading past
+                // the end.
+                if (Payload.Length <= (64))
                 {
                     return UInt32.MaxValue;
                 }
@@ -327,9 +326,9 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                // Each later pool field moves both the guard and the offset on by 4, e.g. guard 64
+                // Each later pool field moves both the guard and the offset on by 4, e.g. guard 68
                 // with read at 65; the same UInt32.MaxValue marker applies.
-                if (Payload.Length <= (64))
+                if (Payload.Length <= (68))
                 {
                     return UInt32.MaxValue;
                 }
@@ -341,7 +340,7 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                if (Payload.Length <= (68))
+                if (Payload.Length <= (72))
                 {
                     return UInt32.MaxValue;
                 }
@@ -353,7 +352,7 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                if (Payload.Length <= (72))
+                if (Payload.Length <= (76))
                 {
                     return UInt32.MaxValue;
                 }
@@ -365,7 +364,7 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                if (Payload.Length <= (76))
+                if (Payload.Length <= (80))
                 {
                     return UInt32.MaxValue;
                 }
@@ -377,7 +376,7 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                if (Payload.Length <= (80))
+                if (Payload.Length <= (84))
                 {
                     return UInt32.MaxValue;
                 }
@@ -389,7 +388,7 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                if (Payload.Length <= (84))
+                if (Payload.Length <= (88))
                 {
                     return UInt32.MaxValue;
                 }
@@ -401,7 +400,7 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                if (Payload.Length <= (88))
+                if (Payload.Length <= (92))
                 {
                     return UInt32.MaxValue;
                 }
@@ -413,7 +412,7 @@ namespace Brimeto.TJ.THFiWrapper.TAMTool
         {
             get
             {
-                if (Payload.Length <= (92))
+                if (Payload.Length <= (96))
                 {
                     return UInt32.MaxValue;
                 }
