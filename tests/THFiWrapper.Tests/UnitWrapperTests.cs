@@ -117,6 +117,19 @@ public class UnitWrapperTests : InstrumentTestBase
     }
 
     [Fact]
+    public void TornadoImReadsTheFullLegacyConfiguration()
+    {
+        var im = OpenIm(new FITornadoIM());
+        // After the status byte, the legacy layout up to the end of the RTOS block: 375 bytes in all.
+        byte[] legacy = new byte[374];
+        BinConvert.UInt16ToBytes(899).CopyTo(legacy, 0);
+        legacy[246] = (byte)FGetConfiguration_Res.EFIState.Active;
+        Instrument.SetResponse(ImFI, (ushort)FUNCID_FI_SHARED_IM.F_GET_CONFIGURATION, 0, legacy);
+        var config = new FGetConfiguration_Res(im.ReqRes(new FGetConfiguration_Req()));
+        Assert.Equal(new object[] { (ushort)899, FGetConfiguration_Res.EFIState.Active }, new object[] { config.ModelNumber, config.TAM_Status });
+    }
+
+    [Fact]
     public void TornadoImHandsUnsolicitedEventsToItsListeners()
     {
         OpenIm(new FITornadoIM());

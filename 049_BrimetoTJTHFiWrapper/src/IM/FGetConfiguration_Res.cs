@@ -58,10 +58,11 @@ namespace Brimeto.TJ.THFiWrapper.IM
         {
             get
             {
-                // Only payloads longer than 359 bytes carry a struct version, as a UInt32 at
-                // offset 1. Shorter payloads are treated as the legacy layout, so the version is
-                // not read from bytes that belong to the model number.
-                if (Payload.Length > 359)
+                // Only payloads longer than 379 bytes (the end of the RTOS block in the newer
+                // layout) carry a struct version, as a UInt32 at offset 1. Shorter payloads are
+                // treated as the legacy layout, so the version is not read from bytes that belong
+                // to the model number.
+                if (Payload.Length > 379)
                 {
                     return (F_GET_CONFIGURATION_STRUCTVERSION)BinConvert.BytesToUInt32(Payload, 1);
                 }
