@@ -58,9 +58,9 @@ namespace Brimeto.TJ.THFiWrapper.IM
         public double VAngleCorr
             {
             get {
-                // All three correction fields are gated by the same length check as PulseWidth.
+                // Each correction field is gated by a length check that covers its own 8 bytes.
                 // They sit at offsets 29, 37 and 45, so the full form ends at byte 53.
-                if (Payload.Length >= 26)
+                if (Payload.Length >= 37)
                     return (BinConvert.BytesToDouble(Payload, 29));
                 else
                     return (0.0);
@@ -69,7 +69,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         public double HAngleCorr
             {
             get {
-                if (Payload.Length >= 26)
+                if (Payload.Length >= 45)
                     return (BinConvert.BytesToDouble(Payload, 37));
                 else
                     return (0.0);
@@ -78,7 +78,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
         public double DistanceCorr
             {
             get {
-                if (Payload.Length >= 26)
+                if (Payload.Length >= 53)
                     return (BinConvert.BytesToDouble(Payload, 45));
                 else
                     return (0.0);
