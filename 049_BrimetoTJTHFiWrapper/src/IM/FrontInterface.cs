@@ -162,16 +162,16 @@ namespace Brimeto.TJ.THFiWrapper.IM
         public float CrosshairY { get => BinConvert.BytesToFloat(Payload, 22); }
 
         /// <summary>
-        /// Older senders may end the payload before this byte. A payload shorter than 25 bytes
+        /// Older senders may end the payload before this byte. A payload shorter than 27 bytes
         /// yields ZF_LENSPOS_UNDEFINED instead of throwing.
         /// </summary>
-        public FI_HURRICANE_IM_ZFLENSPOS ZFLensPos { get => Payload.Length >= 25 ? (FI_HURRICANE_IM_ZFLENSPOS)Payload[24] : FI_HURRICANE_IM_ZFLENSPOS.ZF_LENSPOS_UNDEFINED; }
+        public FI_HURRICANE_IM_ZFLENSPOS ZFLensPos { get => Payload.Length >= 27 ? (FI_HURRICANE_IM_ZFLENSPOS)Payload[26] : FI_HURRICANE_IM_ZFLENSPOS.ZF_LENSPOS_UNDEFINED; }
         /// <summary>
-        /// Timestamp is read from bytes 25-28 and is only present when the payload has at least 29
+        /// Timestamp is read from bytes 27-30 and is only present when the payload has at least 31
         /// bytes. Otherwise it reads as 0, so a 0 timestamp can mean either absent or a genuine
         /// zero.
         /// </summary>
-        public UInt32 Timestamp { get => Payload.Length >= 29 ? BinConvert.BytesToUInt32(Payload, 25) : 0; }
+        public UInt32 Timestamp { get => Payload.Length >= 31 ? BinConvert.BytesToUInt32(Payload, 27) : 0; }
 
         public override string ToString()
         {
