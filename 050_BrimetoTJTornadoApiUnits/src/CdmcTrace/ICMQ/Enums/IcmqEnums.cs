@@ -660,8 +660,8 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace.ICMQ.Enums
         TemporalTrackingError = 0x100,
         LineCountError = 0x200,
         /// <summary>
-        /// All is 0x23F, which leaves out LossOfTracking (0x080) and TemporalTrackingError (0x100).
-        /// Combining every named flag therefore gives 0x3FF, not All.
+        /// All is 0x23F, which leaves out ConfigurationError (0x040), LossOfTracking (0x080) and
+        /// TemporalTrackingError (0x100). Combining every named flag therefore gives 0x3FF, not All.
         /// </summary>
         All = 0x23F
     }
