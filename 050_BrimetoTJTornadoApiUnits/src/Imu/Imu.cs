@@ -128,8 +128,8 @@ namespace Brimeto.TJ.TornadoApi.Units.Imu
                     .Setup()
                     .Execute();
 
-                // The eighth argument passes response.ReadingsError into the RegAccessError slot.
-                return new ImuStatistics(response.ReadingsSuccess, response.ReadingsTimeout, response.ReadingsError, response.ReadingsBusy, response.ReadingsScrambled, response.RegAccessSuccess, response.RegAccessTimeout, response.ReadingsError, response.RegAccessBusy, response.FiFoEmptyCount);
+                // The eighth argument passes response.RegAccessError into the RegAccessError slot.
+                return new ImuStatistics(response.ReadingsSuccess, response.ReadingsTimeout, response.ReadingsError, response.ReadingsBusy, response.ReadingsScrambled, response.RegAccessSuccess, response.RegAccessTimeout, response.RegAccessError, response.RegAccessBusy, response.FiFoEmptyCount);
             }
         }
 
