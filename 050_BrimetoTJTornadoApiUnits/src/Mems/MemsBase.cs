@@ -19,7 +19,7 @@ namespace Brimeto.TJ.TornadoApi.Units.Mems
         public MemsBase(INetwork network, FIWrapper.FIWrapper masterFiWrapper, ulong deviceSerialNumber, uint deviceLocalAddress, FiName fiId) : base(network, fiId, deviceSerialNumber, deviceLocalAddress, masterFiWrapper, true)
         {
             // Any unit name other than the alidate one is treated as Telescope.
-            Location = (fiId == FiName.TornadoMemsAlidate) ? MemsLocation.Base : MemsLocation.Telescope;
+            Location = (fiId == FiName.TornadoMemsAlidate) ? MemsLocation.Alidade : MemsLocation.Telescope;
         }
     }
 }
