@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Reflection;
 
@@ -159,6 +160,9 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
 
     	public IList<TaskInfo> GetTaskInfo()
     	{
+        	lock (AccessLock)
+        	{
+        	var spinCts = new CancellationTokenSource();
         	// A fresh list and lock for each call keep concurrent callers from mixing their
         	// results.
         	var results = new List<TaskInfo>();
@@ -182,7 +186,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
 				// arrive later on another thread through the handler. This task spins until the
 				// list holds that many entries. If NumberOfEvents is zero, the loop ends at once
 				// and an empty list is returned.
-				var task = Task.Factory.StartNew(() => { while (results.Count < TAMTool_Result.NumberOfEvents) { } });
+				var task = Task.Factory.StartNew(() => { while (!spinCts.IsCancellationRequested && results.Count < TAMTool_Result.NumberOfEvents) { } });
 				// The wait is bounded at 3000 ms. If fewer events than announced have arrived by
 				// then, the check below turns the shortfall into an exception rather than
 				// returning a partial list.
@@ -200,9 +204,11 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
             	// Unsubscribing in finally removes the handler on both success and timeout.
             	// Otherwise events arriving late would keep adding to a list that has already been
             	// returned or abandoned.
+            	spinCts.Cancel();
             	TaskInfo -= eventHanlder;
         	}
         	return results;
+        	}
     	}
 
     	public HeapInfo GetHeapInfo()
@@ -225,6 +231,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
         	lock (AccessLock)
         	{
             	var results = new List<TaskStackInfo>();
+            	var spinCts = new CancellationTokenSource();
             	var listLock = new Object();
             	EventHandler<TaskStackInfoEventArgs> eventHanlder = (sender, args) =>
             	{
@@ -239,7 +246,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
                 	
 					// This works the same way as GetTaskInfo. It waits until as many TaskStackInfo
 					// events have been gathered as the answer announced.
-					var task = Task.Factory.StartNew(() => { while (results.Count < TAMTool_Result.NumberOfEvents) { } });
+					var task = Task.Factory.StartNew(() => { while (!spinCts.IsCancellationRequested && results.Count < TAMTool_Result.NumberOfEvents) { } });
 					// This wait is shorter than the 3000 ms used for task info. Raising the limit
 					// lengthens the time AccessLock stays held.
 					task.Wait(2000);
@@ -252,6 +259,7 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
             	{
                 	// Unsubscribing in finally detaches the handler even when the count check
                 	// throws.
+                	spinCts.Cancel();
                 	TaskStackInfo -= eventHanlder;
             	}
             	return results;
@@ -612,6 +620,8 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
 
     	public PredictiveTrackingParameters GetPredictiveTrackingParameters()
     	{
+        	lock (AccessLock)
+        	{
         	var res = new FunctionCall<FGetPredictiveTrackingParameters_Req, FGetPredictiveTrackingParameters_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
 				.Setup()
 				.Execute();
@@ -619,15 +629,19 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTool
         	// SetPredictiveTrackingParameters, and a get followed by a set round-trips only while
         	// both lists match.
         	return new PredictiveTrackingParameters(res.FilterCoefficientSpeed0, res.FilterCoefficientSpeed1, res.FilterCoefficientSpeed2, res.FilterCoefficientSize0, res.FilterCoefficientSize1, res.FilterCoefficientSize2, res.PredictionThreshold, res.FallbackThreshold, res.MinSightedTime, res.MinRefetchTime, res.MaxMissedTime, res.MaxPredictionTime, res.WeightPosX, res.WeightPosY, res.WeightSpeedX, res.WeightSpeedY, res.WeightSize);
+        	}
     	}
 
     	public void SetPredictiveTrackingParameters(PredictiveTrackingParameters parameters)
     	{
+        	lock (AccessLock)
+        	{
 			// Every parameter is written at once. To change one value, read the current set,
 			// modify it and write it back.
 			new FunctionCall<FSetPredictiveTrackingParameters_Req, FSetPredictiveTrackingParameters_Res>(this, $"{MethodBase.GetCurrentMethod().DeclaringType.Name}.{MethodBase.GetCurrentMethod().Name}")
 				.Setup(parameters.FilterCoefficientSpeed0, parameters.FilterCoefficientSpeed1, parameters.FilterCoefficientSpeed2, parameters.FilterCoefficientSize0, parameters.FilterCoefficientSize1, parameters.FilterCoefficientSize2, parameters.PredictionThreshold, parameters.FallbackThreshold, parameters.MinSightedTime, parameters.MinRefetchTime, parameters.MaxMissedTime, parameters.MaxPredictionTime, parameters.WeightPosX, parameters.WeightPosY, parameters.WeightSpeedX, parameters.WeightSpeedY, parameters.WeightSize)
 				.Execute();
+        	}
     	}
 
     	public void SnoopStartStopAngle(InstrumentAxis axis, Boolean startOrStop)
