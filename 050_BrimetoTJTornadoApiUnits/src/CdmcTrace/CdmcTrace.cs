@@ -67,6 +67,10 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace
         /// </summary>
         public ITornadoCdmcAnalogTraceDataTarget AnalogTraceDataTarget { get; set; }
 
+        private readonly object traceDeliveryLock = new object();
+
+        private Task traceDeliveryTask = Task.FromResult(0);
+
 
         /// <summary>
         /// Constructor 
@@ -746,15 +750,15 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace
                 case 100:
                     // The handler is copied to a local first, so a concurrent change of DataTarget
                     // cannot swap or null the target between the check and the call inside the
-                    // task.
+                    // task. Deliveries are chained to keep their order.
                     var dataTarget = DataTarget;
                     if (dataTarget != null)
-                        Task.Factory.StartNew(() =>
+                        lock (traceDeliveryLock) traceDeliveryTask = traceDeliveryTask.ContinueWith(_ =>
                         {
                             EvTraceEx_Evt traceDataEvent = new EvTraceEx_Evt(message);
                             TraceData traceData = new TraceData(traceDataEvent.Timestamp, traceDataEvent.TriggerId, traceDataEvent.RawValues);
                             dataTarget.OnTraceData(traceData);
-                        });
+                        }, TaskScheduler.Default);
                     // The event counts as consumed even when no data target is registered, so
                     // trace data with no handler is dropped here and never passed on.
                     eventConsumed = true;
@@ -774,14 +778,14 @@ namespace Brimeto.TJ.TornadoApi.Units.CdmcTrace
                     // data is decoded and delivered on a task-pool thread.
                     var analogTarget = AnalogTraceDataTarget;
                     if (analogTarget != null)
-                        Task.Factory.StartNew(() =>
+                        lock (traceDeliveryLock) traceDeliveryTask = traceDeliveryTask.ContinueWith(_ =>
                         {
                             EvAmsAnalogData traceDataEvent = new EvAmsAnalogData(message);
                             CdmcAnalogTraceData traceData = new CdmcAnalogTraceData(traceDataEvent.Status, traceDataEvent.Timestamp, traceDataEvent.Sequence,
                                                                                     traceDataEvent.DataIdentifier, traceDataEvent.NumberOfMeasurements,
                                                                                     traceDataEvent.NumberOfChannels, traceDataEvent.Data, traceDataEvent.StartIndexOfData);
                             analogTarget.OnTraceData(traceData);
-                        });
+                        }, TaskScheduler.Default);
                     // Analog events are consumed even without a registered target, so they are
                     // dropped rather than passed on.
                     eventConsumed = true;

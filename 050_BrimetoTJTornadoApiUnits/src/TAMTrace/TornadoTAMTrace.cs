@@ -21,6 +21,10 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTrace
 
         public ITornadoTAMTraceConsoleOutputTarget ConsoleOutputTargetTarget { get; set; }
 
+        private readonly object traceDeliveryLock = new object();
+
+        private Task traceDeliveryTask = Task.FromResult(0);
+
 
         public TornadoTAMTrace(INetwork network, FIWrapper.FIWrapper masterFiWrapper, ulong deviceSerial, uint deviceLocalAddress)
             : base(network, FiName.TornadoTAMTrace, deviceSerial, deviceLocalAddress, masterFiWrapper, true)
@@ -189,13 +193,16 @@ namespace Brimeto.TJ.TornadoApi.Units.TAMTrace
                         if (target != null)
                         {
                             // Trace data is decoded and delivered on a worker task, so the receive
-                            // path is not held up and delivery order is not guaranteed.
-                            Task.Factory.StartNew(() =>
+                            // path is not held up; deliveries are chained to keep their order.
+                            lock (traceDeliveryLock)
                             {
-                                var evt = new THFiWrapper.CdmcTrace.EvTraceEx_Evt(message);
-                                TraceData data = new TraceData(evt.Timestamp, evt.TriggerId, evt.RawValues);
-                                target.OnTraceData(data);
-                            });
+                                traceDeliveryTask = traceDeliveryTask.ContinueWith(_ =>
+                                {
+                                    var evt = new THFiWrapper.CdmcTrace.EvTraceEx_Evt(message);
+                                    TraceData data = new TraceData(evt.Timestamp, evt.TriggerId, evt.RawValues);
+                                    target.OnTraceData(data);
+                                }, TaskScheduler.Default);
+                            }
                         }
 
                         // Handled even when no target is set, so unrequested trace events are
