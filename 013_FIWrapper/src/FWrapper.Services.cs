@@ -96,33 +96,33 @@ namespace FIWrapper
             // The entry is registered before Send, so a response that arrives before Send returns
             // is not lost and not reported as unexpected.
             PendReqEntry entry = new PendReqEntry(this, ReqMsg, _DevID);
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Add(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             SNPMasterMCPP.EErrCode code = _SNPDll.Send(ReqMsg, SendTOut, (int)_DevID);
             if (code != SNPMasterMCPP.EErrCode.Success)
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 throw new SNPMasterMCPP.SNPException("Failed to send request - Request: " + MsgToString(ReqMsg), code);
             }
             // On timeout or send failure the entry is removed and an SNPException is thrown. This
             // method never returns null for those cases.
             if (!entry.Wait(RespTOut))
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 throw new SNPMasterMCPP.SNPException("TOut while waiting for the response on request: " + MsgToString(ReqMsg), SNPMasterMCPP.EErrCode.Timeout);
             }
             // The response is read before the entry leaves the list. A response arriving after the
             // wake call cannot replace it, because the dispatcher only wakes entries it finds in
             // the list.
             SNPMasterMCPP.SNPFIMsg respMsg = entry._RespMsg;
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Remove(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             GC.KeepAlive(this);
             return respMsg;
         }
@@ -156,28 +156,28 @@ namespace FIWrapper
             // The entry is built from SpecialRespMsg. Its FunctID, not the request's, selects the
             // response that is accepted.
             PendReqEntry entry = new PendReqEntry(this, SpecialRespMsg, _DevID);
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Add(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             SNPMasterMCPP.EErrCode code = _SNPDll.Send(ReqMsg, SendTOut, (int)_DevID);
             if (code != SNPMasterMCPP.EErrCode.Success)
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 throw new SNPMasterMCPP.SNPException("Failed to send request - Request: " + MsgToString(ReqMsg), code);
             }
             if (!entry.Wait(RespTOut))
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 throw new SNPMasterMCPP.SNPException("TOut while waiting for the response on request: " + MsgToString(ReqMsg), SNPMasterMCPP.EErrCode.Timeout);
             }
             SNPMasterMCPP.SNPFIMsg respMsg = entry._RespMsg;
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Remove(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             GC.KeepAlive(this);
             return respMsg;
         }
@@ -214,9 +214,9 @@ namespace FIWrapper
             // The event entry is registered before the request is sent, so an event that follows
             // the response immediately is still caught.
             PendReqEntry entry = new PendReqEntry(this, EventFunctID, _DevID);
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Add(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             SNPMasterMCPP.SNPFIMsg respMsg;
             try
             {
@@ -224,25 +224,25 @@ namespace FIWrapper
             }
             catch
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 throw;
             }
             RespMsg = respMsg;
             if (!entry.Wait(EventTOut))
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 ushort num6 = EventFunctID;
                 string ErrMsg = string.Format("TOut while waiting for the event with ID {0} on request: {1}", (object)num6.ToString(), (object)MsgToString(ReqMsg));
                 throw new SNPMasterMCPP.SNPException(ErrMsg, SNPMasterMCPP.EErrCode.Timeout);
             }
             EventMsg = entry._RespMsg;
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Remove(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             GC.KeepAlive(this);
         }
 
@@ -434,9 +434,9 @@ namespace FIWrapper
                 WriteLog(string.Format("ReqResEvt_Special  FIA: {0}, FIS: {1}, Msg: {2}, EVFunctID: {3}", objArray));
             }
             PendReqEntry entry = new PendReqEntry(this, EventFunctID, _DevID);
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Add(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             // The response is matched against SpecialRespMsg, while the event is matched by
             // EventFunctID through the entry registered above.
             SNPMasterMCPP.SNPFIMsg respMsg;
@@ -446,25 +446,25 @@ namespace FIWrapper
             }
             catch
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 throw;
             }
             RespMsg = respMsg;
             if (!entry.Wait(EventTOut))
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 ushort num6 = EventFunctID;
                 string ErrMsg = string.Format("TOut while waiting for the event with ID {0} on request: {1}", (object)num6.ToString(), (object)MsgToString(ReqMsg));
                 throw new SNPMasterMCPP.SNPException(ErrMsg, SNPMasterMCPP.EErrCode.Timeout);
             }
             EventMsg = entry._RespMsg;
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Remove(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             GC.KeepAlive(this);
         }
 
@@ -480,24 +480,24 @@ namespace FIWrapper
             // The entry uses this wrapper's DevID. With DevID MaxValue, an event with this FunctID
             // from any device that is sent by this FIID ends the wait.
             PendReqEntry entry = new PendReqEntry(this, FunctID, _DevID);
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Add(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             // Events that arrived before this entry was added are not delivered here. They went to
             // OnUnexpectedEvent.
             if (!entry.Wait(TOut))
             {
-                Monitor.Enter((object)_PendReqList);
+                Monitor.Enter(_PendReqList);
                 _PendReqList.Remove(entry);
-                Monitor.Exit((object)_PendReqList);
+                Monitor.Exit(_PendReqList);
                 ushort num2 = FunctID;
                 string ErrMsg = "TOut while waiting for the event with ID " + num2.ToString();
                 throw new SNPMasterMCPP.SNPException(ErrMsg, SNPMasterMCPP.EErrCode.Timeout);
             }
             SNPMasterMCPP.SNPFIMsg respMsg = entry._RespMsg;
-            Monitor.Enter((object)_PendReqList);
+            Monitor.Enter(_PendReqList);
             _PendReqList.Remove(entry);
-            Monitor.Exit((object)_PendReqList);
+            Monitor.Exit(_PendReqList);
             GC.KeepAlive(this);
             return respMsg;
         }
