@@ -108,8 +108,7 @@ namespace Brimeto.TJ.FileTransferWrapper
                         TransferStartTime = DateTime.Now;
 
                         strLastAction = "Create Webrequest";
-                        var temp = WebRequest.Create(new Uri("ftp://" + IPAddress + "/" + (RemoteFolder.Length == 0 ? "" : RemoteFolder + "/") + FileName)) as FtpWebRequest;
-                        Req = (FtpWebRequest)temp;
+                        Req = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + IPAddress + "/" + (RemoteFolder.Length == 0 ? "" : RemoteFolder + "/") + FileName));
                         Req.Proxy = null;
                         Req.Credentials = new NetworkCredential(Username, UserPassword);
                         // The chained assignment sets UseBinary, KeepAlive and
@@ -175,8 +174,7 @@ namespace Brimeto.TJ.FileTransferWrapper
             {
                 TransferStartTime = DateTime.Now;
 
-                var temp = WebRequest.Create(new Uri("ftp://" + IPAddress + "/" + RemoteFileToDownload)) as FtpWebRequest;
-                Req = (FtpWebRequest)temp;
+                Req = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + IPAddress + "/" + RemoteFileToDownload));
                 Req.Proxy = null;
                 Req.Credentials = new NetworkCredential(Username, UserPassword);
                 Req.UseBinary = Req.KeepAlive = ConnectionEstablished = true;
