@@ -17,7 +17,6 @@ namespace Brimeto.TJ.CommonApi.NetworkHandling
     public static NetworkRoot Instance { get; private set; }
 
     private bool _isDisposed;
-    private List<INetwork> _networks;
     private List<INetworkProvider> _providers;
     
     /// <summary>
@@ -31,7 +30,6 @@ namespace Brimeto.TJ.CommonApi.NetworkHandling
 
     protected NetworkRoot()
     {
-      _networks = new List<INetwork>();
       _providers = new List<INetworkProvider>();
     }
 
