@@ -166,10 +166,10 @@ namespace Brimeto.InstallManager.Installer
         public string ReleaseNotes { get { return "Release notes"; } }
         public string ResettingDevice { get { return "Eszköz reszetelése"; } }
         /// <summary>
-        /// {0} appears twice and receives the same argument in both places.
+        /// {0} and {1} take the captions of the restart-now and restart-later buttons, in that order.
         /// </summary>
         public string RestartRequired { get { return "Az installálás befejezéséhez újra kell indítsa a számítógépet. {0} Újra indítás, "
-                + "vagy {0} újraindítás később."; } }
+                + "vagy {1} újraindítás később."; } }
         public string SelectAppsToInstall { get { return "Az installáláshoz válasszon alkalmazást"; } }
         public string SelectFolderToDownloadInstallFilesTo { get { return "Válasszon mappát, hogy abba töltse le "
                 + "a telepítő fájlokat"; } }
