@@ -221,10 +221,10 @@ namespace CalveVio {
         public virtual extern void V3AvrAdc([System.Runtime.InteropServices.InAttribute()] int ucParameter);
         
         /// <summary>
-        /// Dispatch ids need not be consecutive. 241 is the id the driver registers for this
-        /// member, so it must not be renumbered to follow 211.
+        /// The V3 dispatch ids run on from V3AdjLed (209) to V3GwFindOffset (214); this member's
+        /// is 212.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(241)]
+        [System.Runtime.InteropServices.DispIdAttribute(212)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void V3GetAdc();
         

@@ -206,11 +206,11 @@ namespace CalveVio
         void V3AvrAdc([System.Runtime.InteropServices.In()] int ucParameter);
         
         /// <summary>
-        /// This DispId is 241, not 212, although the member sits between 211 and 213. Late-bound
-        /// dispatch uses this number, while vtable order still follows the declaration position.
+        /// This DispId is 212, between 211 and 213. Late-bound dispatch uses this number, while
+        /// vtable order follows the declaration position.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(241)]
+        [System.Runtime.InteropServices.DispIdAttribute(212)]
         void V3GetAdc();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
