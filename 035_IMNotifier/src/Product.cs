@@ -74,10 +74,10 @@ public class Product{
     }
 
     private void ParseInstalls(XmlNode a){
+        pendingInstalls.Clear();
         foreach (string nodeName in this.installsAvailable.Keys) {
             XmlNodeList xmlInstallNodeList = a.SelectNodes(nodeName);
             installsAvailable[nodeName].Clear();
-            pendingInstalls.Clear();
             if (xmlInstallNodeList == null) {
                 AppLogger.WriteLog(AppLogger.LogType.ERROR, string.Format("{0} node is missing.", nodeName));
             } else if (xmlInstallNodeList.Count > 0) {

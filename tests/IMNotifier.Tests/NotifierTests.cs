@@ -172,6 +172,18 @@ public sealed class NotifierTests : IClassFixture<NotifierTests.ServerFixture>, 
     }
 
     [Fact]
+    public void Product_WithAnInstalledEntitledInstall_AndNoneOnTheServer_HasPendingUpdates()
+    {
+        System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+        doc.LoadXml("<Product><latest_entitled><install><system_tray_notification>This notifier 1.0</system_tray_notification><version>1.0</version>"
+            + "<target_version_location><location><type>local_path</type></location>" + typeof(NotifierForm).Assembly.Location + "</target_version_location>"
+            + "</install><package /></latest_entitled><latest_on_server><package /></latest_on_server></Product>");
+        Product product = new Product(new BrimetoDeviceInfoProvider());
+        product.ParseResponse(doc.DocumentElement);
+        Assert.True(product.HasPendingUpdates());
+    }
+
+    [Fact]
     public void Exit_UnregistersTheDevices_AndEndsTheProgram()
     {
         Notifier.SeedReceiver(company, "6.10");
