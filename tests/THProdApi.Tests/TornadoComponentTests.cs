@@ -57,6 +57,22 @@ public class TornadoComponentTests : StandInTestBase
     }
 
     [Fact]
+    public void TheDeflectionUnitReportsTheAngleThatItsEndEventMeasured()
+    {
+        const byte cdmc = FITornadoCdmc.FI_TORNADO_CDMC;
+        Stand.AddUnit(cdmc, FITornadoCdmc.FI_TORNADO_CDMC_DRV, 5100);
+        var tornado = Connect(new TornadoInstrument());
+        using (var fi = new CdmcFI(tornado))
+        {
+            Stand.SetResponse(cdmc, (ushort)FiTornadoCdmcFunctionId.F_TORNADO_CDMC_AMS_GET_MEASURED_ANGLE, EventFollows, null,
+                (ushort)F_TORNADO_CDMC_EVT.F_CDMC_EVT_AMS_GET_MEASURED_ANGLE_END, Bytes(new byte[] { 0 }, BinConvert.FloatToBytes(123.25f)));
+            float angle = 0;
+            Assert.Equal(FI_STATE.FI_ERR_OK_EVT_PENDING, fi.GetAMSAngle(ref angle));
+            Assert.Equal(123.25f, angle);
+        }
+    }
+
+    [Fact]
     public void TheProfilerShootsAndStopsTheLaser()
     {
         var tornado = Connect(new TornadoInstrument());

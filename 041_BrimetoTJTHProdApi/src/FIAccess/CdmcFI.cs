@@ -304,9 +304,12 @@ namespace Brimeto.TJ.THProdApi.FIAccess
                getMeasureAngle.Status,
                FI_STATE.FI_ERR_FUNCT_CALL);
 
-         log.Debug(string.Format("Angle: {0}deg", getMeasureAngle.Angle));
+         // A pending status means the measured angle comes in the end event.
+         FAmsGetMeasuredAngle_Res measured = getMeasureAngle.Status == FI_STATE.FI_ERR_OK_EVT_PENDING ? new FAmsGetMeasuredAngle_Res(FiEvt) : getMeasureAngle;
 
-         angle = getMeasureAngle.Angle;
+         log.Debug(string.Format("Angle: {0}deg", measured.Angle));
+
+         angle = measured.Angle;
 
          return getMeasureAngle.Status;
       }
