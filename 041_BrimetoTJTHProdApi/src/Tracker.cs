@@ -935,12 +935,14 @@ namespace Brimeto.TJ.THProdApi
                 try
                 {
                     //Define tracker camera parameters
+                    // The instrument's capture mode is F_FI_IM_CAPTURE_MODE less 6, as in its
+                    // parameters event.
                     response = new FTrackerSetParams_Res(Instrument.FIIM.ReqRes(new FTrackerSetParams_Req(
-                        0,
+                        (byte)((byte)param.cameraCaptureMode - 6),
                         param.iRef,
                         (uint)param.expTime,
                         (uint)param.gain,
-                        (byte)200),
+                        (byte)param.threshold),
                         5000));
                 }
                 catch (Exception e)

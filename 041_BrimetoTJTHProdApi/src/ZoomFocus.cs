@@ -33,7 +33,8 @@ namespace Brimeto.TJ.THProdApi
         private AutoResetEvent _waitForZFEvent;
         /// <summary>
         /// Written both by SetZFLensPos calls and by the unexpected-event handler, and read without
-        /// a lock. It stays null until the first set-lens-position completion arrives.
+        /// a lock. It stays null until the first set-lens-position completion arrives, and
+        /// SetZFLensPos2 clears it before each try.
         /// </summary>
         private ZoomFocusSetLensPosCompleted_Evt _latestZFEvent = null;
         private CamCalibLensPos2Changed_Evt _latestCamCalibData = null;
@@ -149,8 +150,7 @@ namespace Brimeto.TJ.THProdApi
         public void SetZFPosition(F_ZOOMFOCUS_CMD_DRIVEID driveID, Int16 position, UInt16 speed, T_Status moveFromMotor)
         {
             SNPMasterMCPP.SNPFIMsg rspMsg = null, evtMsg = null;
-            // After three timeouts the loop ends without throwing, so the caller cannot tell a
-            // silently unmoved drive from success.
+            // After three timeouts the loop ends and a CommunicationException is thrown.
             for (int retry = 1; retry <= 3; retry++)
             {
                 try
@@ -202,8 +202,10 @@ namespace Brimeto.TJ.THProdApi
 
                 // OK means done with no event, and OK_WAIT means done after the event. Either way
                 // no further retry is made.
-                break;
+                return;
             }
+
+            throw new CommunicationException("SetZFPosition failed.", FI_STATE.FI_STATE_UNKNOWN);
         }
 
         public void SetZFLensPos(ushort lensPos)
@@ -247,8 +249,10 @@ namespace Brimeto.TJ.THProdApi
                     throw new CommunicationException("SetZFLensPos failed.", respCMDMsg.Status);
 
 
-                break;
+                return;
             }
+
+            throw new CommunicationException("SetZFLensPos failed.", FI_STATE.FI_STATE_UNKNOWN);
         }
         /// <summary>
         /// Returns the lens ID reported by the completion event, or 0 when the command finished at
@@ -309,9 +313,10 @@ namespace Brimeto.TJ.THProdApi
 
             for (int retry = 1; retry <= 3; retry++)
             {
-                // Cleared before the request, so a signal left over from an earlier move cannot
-                // satisfy this wait.
+                // Cleared before the request, so a signal or completion left over from an earlier
+                // move cannot satisfy this wait or give its lens ID.
                 _waitForZFEvent.Reset();
+                _latestZFEvent = null;
                 try
                 {
                     SNPMasterMCPP.SNPFIMsg rspMsg = Hurricane.FIIM.ReqRes(new FZoomFocusSetLensPos_Req(pFocusDist), 1000, 5000);
@@ -330,8 +335,8 @@ namespace Brimeto.TJ.THProdApi
                     {   // command is already completed
                         if (_latestZFEvent == null)
                         {
-                            // Plain OK with no completion ever seen gives UInt16.MaxValue as a "no
-                            // lens ID" value.
+                            // Plain OK with no completion of this move gives UInt16.MaxValue as a
+                            // "no lens ID" value.
                             return UInt16.MaxValue;
                         }
                     }
@@ -352,8 +357,7 @@ namespace Brimeto.TJ.THProdApi
 
                 break;
             }
-            // After three failed tries, a completion from an earlier move is still returned if one
-            // exists.
+            // After three failed tries no completion of this move exists, so this throws.
             if (_latestZFEvent != null)
             {
                 return _latestZFEvent.ZFLensID;
@@ -396,16 +400,14 @@ namespace Brimeto.TJ.THProdApi
                     else if (focusCmdResMsg.Status != FI_STATE.FI_STATE_OK)
                         throw new CommunicationException($"Move Zoom/Focus to  ZM={zmpos} @{zmspeed} FS={fspos} @{fsspeed} failed in focus drive.", focusCmdResMsg.Status);
 
-                    // With an empty list, because both drives answered OK, WaitAll has nothing to
-                    // wait on and does not block.
-                    if (!WaitHandle.WaitAll(waitHandles.ToArray(), 40000))
+                    // With an empty list, because both drives answered OK, there is nothing to wait on.
+                    if (waitHandles.Count > 0 && !WaitHandle.WaitAll(waitHandles.ToArray(), 40000))
                         throw new TimeoutException($"Move Zoom/Focus to  ZM={zmpos} @{zmspeed} FS={fspos} @{fsspeed} timed out on at least one drive.");
                 }
                 catch (SNPMasterMCPP.SNPException e)
                 {
-                    // A message timeout on the third try still continues, so the loop ends without
-                    // throwing. A TimeoutException on the third try is thrown again.
-                    if (e.ErrCode == SNPMasterMCPP.EErrCode.ecMsgTimeout)
+                    // A message timeout or a TimeoutException on the third try is thrown again.
+                    if (e.ErrCode == SNPMasterMCPP.EErrCode.ecMsgTimeout && retry < 3)
                     {
                         log.Warn(string.Format(Loca.lize("Try to recover stuck ZF drives by adjust (attempt {0}/3)."), retry), e);
                         ZoomDrive.Adjust();

@@ -96,6 +96,25 @@ public class HurricaneComponentTests : StandInTestBase
     }
 
     [Fact]
+    public void AZoomAndFocusMoveThatBothDrivesFinishAtOnceSucceeds()
+    {
+        int before = RequestCount(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_ZOOMFOCUS_CMD);
+        mHurricane.ZoomFocus.MoveTo(100, 1000, 200, 1000);
+        Assert.Equal(before + 2, RequestCount(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_ZOOMFOCUS_CMD));
+    }
+
+    [Fact]
+    public void ALensPositionThatIsReachedAtOnceReportsNoLensIdOfAnEarlierMove()
+    {
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_ZOOMFOCUS_SET_LENSPOS, EventFollows, null, (ushort)FUNCID_FI_HURRICANE_IM.EV_ZOOMFOCUS_SET_LENSPOS_COMPLETED,
+            Bytes(new byte[] { 0 }, BinConvert.DoubleToBytes(10.0), BinConvert.UInt16ToBytes(5)));
+        Assert.Equal(5, mHurricane.ZoomFocus.SetZFLensPos2(10.0));
+
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_ZOOMFOCUS_SET_LENSPOS, 0);
+        Assert.Equal(ushort.MaxValue, mHurricane.ZoomFocus.SetZFLensPos2(20.0));
+    }
+
+    [Fact]
     public void TheTrackerStartsAnEdmMeasurementOrStopsTheOneRunning()
     {
         Assert.Equal(FI_STATE.TS_OK, mHurricane.Tracker.StartEDMMeasure());
@@ -123,6 +142,14 @@ public class HurricaneComponentTests : StandInTestBase
         proxy.WindowBEndY = 33;
         proxy.WriteFpgaGroup();
         Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 33, 9, 10 }, LastRequest(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_SET_ASICFPGA_AUTOFOCUS));
+    }
+
+    [Fact]
+    public void TheTrackerSendsTheCaptureModeAndThresholdItIsGiven()
+    {
+        mHurricane.Tracker.SetParameters(new TrackerCameraParameter { cameraCaptureMode = F_FI_IM_CAPTURE_MODE.CM_TRK_BIN_376_240, threshold = 150 });
+        byte[] request = LastRequest(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_TRACKER_SET_PARAMS);
+        Assert.Equal(new byte[] { 1, 150 }, new[] { request[0], request[11] });
     }
 
     [Fact]
