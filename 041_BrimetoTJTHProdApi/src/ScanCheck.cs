@@ -460,12 +460,12 @@ namespace Brimeto.TJ.THProdApi
                 log.Debug(lProcess.StartInfo.FileName + " " + lProcess.StartInfo.Arguments);
 
                 lProcess.Start();
-                log.Debug("Wait for " + lProcess.ProcessName + " to exit.");
+                log.Debug("Wait for " + Path.GetFileNameWithoutExtension(lProcess.StartInfo.FileName) + " to exit.");
                 var tStdErrTask = lProcess.StandardError.ReadToEndAsync();
                 stdout = lProcess.StandardOutput.ReadToEnd();
                 lProcess.WaitForExit();
                 stderr = tStdErrTask.Result;
-                log.Debug(String.Format("{0} finished after {1:F0}s with exit code {2}", lProcess.ProcessName, lProcess.TotalProcessorTime.TotalSeconds, lProcess.ExitCode));
+                log.Debug(String.Format("{0} finished after {1:F0}s with exit code {2}", Path.GetFileNameWithoutExtension(lProcess.StartInfo.FileName), lProcess.TotalProcessorTime.TotalSeconds, lProcess.ExitCode));
                 return lProcess.ExitCode;	// Returns 0 if ok. 1 for critical error, 2 for deviation exceeded.
             }
         }
@@ -496,12 +496,12 @@ namespace Brimeto.TJ.THProdApi
 
                 log.Info(lProcess.StartInfo.FileName + " " + lProcess.StartInfo.Arguments);
                 lProcess.Start();
-                log.Info("Wait for " + lProcess.ProcessName + " to exit.");
+                log.Info("Wait for " + Path.GetFileNameWithoutExtension(lProcess.StartInfo.FileName) + " to exit.");
                 var tStdErrTask = lProcess.StandardError.ReadToEndAsync();
                 log.Info(lProcess.StandardOutput.ReadToEnd());
                 lProcess.WaitForExit();
                 log.Error(tStdErrTask.Result);
-                log.Info(String.Format("{0} finished with exit code {1}", lProcess.ProcessName, lProcess.ExitCode));
+                log.Info(String.Format("{0} finished with exit code {1}", Path.GetFileNameWithoutExtension(lProcess.StartInfo.FileName), lProcess.ExitCode));
                 return lProcess.ExitCode;
             }
         }
