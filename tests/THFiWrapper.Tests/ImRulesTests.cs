@@ -93,6 +93,15 @@ public class ImRulesTests : InstrumentTestBase
     }
 
     [Fact]
+    public void ASubsystemVariableSetFromAStringIsTaggedAsAThirtyByteString()
+    {
+        var im = OpenIm(new FITornadoIM());
+        Assert.Equal(FI_STATE.TS_OK, new FSubsystemSetStoreVariable_Res(im.ReqRes(new FSubsystemSetStoreVariable_Req(ImFI, ProductionNumber, "P-77"))).Status);
+        Assert.Equal(Bytes(new byte[] { ImFI }, BinConvert.UInt16ToBytes(ProductionNumber), new byte[] { (byte)VarTypeID.ID_STRING_30, 0, 31 }, BinConvert.String30ToBytes("P-77")),
+            LastRequest(ImFI, 242));
+    }
+
+    [Fact]
     public void TheInstrumentRefusesTheKeyOfTheUnlock()
     {
         var im = OpenIm(new FITornadoIM());

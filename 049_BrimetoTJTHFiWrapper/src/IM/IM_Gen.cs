@@ -433,7 +433,7 @@ namespace Brimeto.TJ.THFiWrapper.IM
 		public FSubsystemSetStoreVariable_Req(Byte FIID, UInt16 VarID, Int32 value, T_Status store = T_Status.T_OFF) : this(FIID, VarID, VarTypeID.VAR_TYPE_BINSINT32, BinConvert.Int32ToBytes(value), store) { }
 		public FSubsystemSetStoreVariable_Req(Byte FIID, UInt16 VarID, float value, T_Status store = T_Status.T_OFF) : this(FIID, VarID, VarTypeID.VAR_TYPE_FLOAT, BinConvert.FloatToBytes(value), store) { }
 		public FSubsystemSetStoreVariable_Req(Byte FIID, UInt16 VarID, double value, T_Status store = T_Status.T_OFF) : this(FIID, VarID, VarTypeID.VAR_TYPE_DOUBLE, BinConvert.DoubleToBytes(value), store) { }
-		public FSubsystemSetStoreVariable_Req(Byte FIID, UInt16 VarID, String str30, T_Status store = T_Status.T_OFF) : this (FIID, VarID, VarTypeID.VAR_TYPE_DOUBLE, BinConvert.String30ToBytes(str30), store) { if(str30.Length > 30) throw new ArgumentOutOfRangeException($"String '{str30}' too long."); }
+		public FSubsystemSetStoreVariable_Req(Byte FIID, UInt16 VarID, String str30, T_Status store = T_Status.T_OFF) : this (FIID, VarID, VarTypeID.ID_STRING_30, BinConvert.String30ToBytes(str30), store) { if(str30.Length > 30) throw new ArgumentOutOfRangeException($"String '{str30}' too long."); }
 		/// <summary>
 		/// Wire order is FIID (1 byte), VarID (2 bytes), type and store flag (1 byte each), a
 		/// length byte, then the data. The length byte counts the data plus one, so an Int32 value
