@@ -2,10 +2,13 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The C runtime calls of the wrapper classes: delete frees a record made by their constructors,
-/// strcpy_s copies a zero-terminated string into a field of the given size.
+/// strcpy_s copies a zero-terminated string into a field of the given size, strncpy_s with count
+/// _TRUNCATE copies as much of it as fits.
 /// </summary>
 internal static unsafe class Module1
 {
+    internal const uint _TRUNCATE = uint.MaxValue;
+
     internal static void delete(void* pointer)
     {
         NativeMemory.Free(pointer);
@@ -32,5 +35,22 @@ internal static unsafe class Module1
             destination[i] = source[i];
         }
         return 0;
+    }
+
+    /// <summary>
+    /// As the C runtime's with count _TRUNCATE: copies at most count bytes of the source and no
+    /// more than the field holds before its terminator, and returns STRUNCATE (80) when the field
+    /// cut the source.
+    /// </summary>
+    internal static int strncpy_s(sbyte* destination, uint size, sbyte* source, uint count)
+    {
+        uint length = 0;
+        while (length < count && length < size - 1 && source[length] != 0)
+        {
+            destination[length] = source[length];
+            length++;
+        }
+        destination[length] = 0;
+        return length < count && source[length] != 0 ? 80 : 0;
     }
 }

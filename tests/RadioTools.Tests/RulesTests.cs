@@ -97,6 +97,30 @@ namespace RadioTools.Tests
         }
 
         [Fact]
+        public void RadioConfiguration_KeepsWhatFitsOfALongerOwnerName_AndTakesNullAsEmpty()
+        {
+            using (SFRLWrapperSRadioConfiguration configuration = new SFRLWrapperSRadioConfiguration())
+            {
+                configuration.OwnerName = "Brimeto survey team, north region";
+                Assert.Equal("Brimeto survey team, nort", configuration.OwnerName);
+                configuration.OwnerName = null;
+                Assert.Equal("", configuration.OwnerName);
+            }
+        }
+
+        [Fact]
+        public void RadioConfiguration_KeepsWhatFitsOfALongerCallSign_AndTakesNullAsEmpty()
+        {
+            using (SFRLWrapperSRadioConfiguration configuration = new SFRLWrapperSRadioConfiguration())
+            {
+                configuration.CallSign = "BRIMETO-BASE-NORTH-7";
+                Assert.Equal("BRIMETO-BASE-NO", configuration.CallSign);
+                configuration.CallSign = null;
+                Assert.Equal("", configuration.CallSign);
+            }
+        }
+
+        [Fact]
         public void GetReceiverInfo_RefusesARadioModelThatIsNotKnown()
         {
             using (RadioPipeReceiver receiver = InstallationManager.Receiver(new SfrlRadio(7, "4711X00007", "1.0.0.40")))

@@ -58,11 +58,12 @@ namespace SFRLProxy
             {
                 IntPtr ptr;
 
-                ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value);
+                ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value ?? "");
 
-                // Size 26 is OwnerNameMaxLength (25) plus the terminator. The text is converted to
-                // ANSI with the system code page, and the temporary copy is freed right after.
-                Module1.strcpy_s(pStruct->OwnerName, (UInt32)25 + 1, (SByte*)ptr.ToPointer());
+                // Size 26 is OwnerNameMaxLength (25) plus the terminator: a longer name is cut to
+                // 25 bytes, and null is stored as an empty name. The text is converted to ANSI
+                // with the system code page, and the temporary copy is freed right after.
+                Module1.strncpy_s(pStruct->OwnerName, (UInt32)25 + 1, (SByte*)ptr.ToPointer(), Module1._TRUNCATE);
 
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
             }
@@ -399,10 +400,11 @@ namespace SFRLProxy
             {
                 IntPtr ptr;
 
-                ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value);
+                ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value ?? "");
 
-                // 16 is CallSignMaxLength (15) plus the terminator.
-                Module1.strcpy_s(pStruct->CallSign, (UInt32)15 + 1, (SByte*)ptr.ToPointer());
+                // 16 is CallSignMaxLength (15) plus the terminator: a longer call sign is cut to
+                // 15 bytes, and null is stored as an empty one.
+                Module1.strncpy_s(pStruct->CallSign, (UInt32)15 + 1, (SByte*)ptr.ToPointer(), Module1._TRUNCATE);
 
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
             }
