@@ -1,7 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using GarviRo.Diagnostics;
 using ReceiverStandIn;
 using Xunit;
@@ -39,6 +42,27 @@ namespace CommonLoader.Tests
                 {
                     Communication.MySerialPort.Close();
                 }
+            }
+        }
+
+        [Fact]
+        public void ReadAnswer_ReportsAnErrorWhenThePortClosesWhileTheAnswerIsRead()
+        {
+            using (StandInReceiver receiver = new StandInReceiver("SPS785", "990785-60", "5830A00123", "4.12"))
+            using (SerialPort port = new SerialPort(receiver.PortName))
+            {
+                port.Open();
+                port.Write("$PASHQ,RID\r\n");
+                Stopwatch watch = Stopwatch.StartNew();
+                while (port.BytesToRead == 0 && watch.ElapsedMilliseconds < 5000)
+                {
+                    Thread.Sleep(10);
+                }
+                CommandsPASH commands = new CommandsPASH();
+                Task.Delay(300).ContinueWith(t => port.Close());
+
+                Assert.False(commands.ReadAnswer(port, 1000));
+                Assert.Equal(Commands.CommandStatusEnum.Error, commands.MyCommandStatus);
             }
         }
 

@@ -139,18 +139,14 @@ namespace CommonLoader
                         }
                         while (stream.BytesToRead > 0 && myAnswerLength < myAnswer.Length);
                     }
+
+                    cancel = true;
+                    myCommandStatus = CommandStatusEnum.Received;
                 }
                 catch (System.InvalidOperationException e)
                 {
                     MyErrorMessage = e.Message;
                     myCommandStatus = CommandStatusEnum.Error;
-                }
-                finally
-                {
-                    // The finally block runs on success and on exception, so an open port always
-                    // ends with status Received and a true return.
-                    cancel = true;
-                    myCommandStatus = CommandStatusEnum.Received;
                 }
 
                 return cancel;
