@@ -49,6 +49,7 @@ namespace Brimeto.TJ.FileTransferWrapper
         // Variables
         private int _FileToUploadSize;
         private int _FileToDownloadSize;
+        private Exception _TransferError;
 
         // Properties
         private StatusMsgChangedEventHandler Status { get; set; }
@@ -358,7 +359,7 @@ namespace Brimeto.TJ.FileTransferWrapper
                                                 where name != "." && name != ".." && !(IgnoreStrings ?? new string[0]).Any(name.Contains)
                                                 select name).ToList())
                     {
-                        using (var outputFile = File.OpenWrite(GetLocalFilePath(LocalPath, remotefile)))
+                        using (var outputFile = File.Create(GetLocalFilePath(LocalPath, remotefile)))
                         {
                             SFTPClient.DownloadFile(RemotePath + remotefile, outputFile);
                         }
@@ -370,7 +371,7 @@ namespace Brimeto.TJ.FileTransferWrapper
                 {
                     foreach (var remotefile in Files)
                     {
-                        using (var outputFile = File.OpenWrite(LocalPath + remotefile))
+                        using (var outputFile = File.Create(LocalPath + remotefile))
                         {
                             SFTPClient.DownloadFile(RemotePath + remotefile, outputFile);
                         }
@@ -410,7 +411,7 @@ namespace Brimeto.TJ.FileTransferWrapper
                 sw.Start();
                 foreach (var remotefile in Files)
                 {
-                    using (var outputFile = File.OpenWrite(LocalPath + remotefile))
+                    using (var outputFile = File.Create(LocalPath + remotefile))
                     {
                         SFTPClient.DownloadFile(RemotePath + remotefile, outputFile);
                     }
@@ -446,7 +447,7 @@ namespace Brimeto.TJ.FileTransferWrapper
                 foreach (var remotefile in SFTPClient.ListDirectory(RemotePath)
                     .Where(s => !new List<string> { ".", "..", "lastbootlogbackup" }.Contains(s.Name)).Select(f => f.Name).ToList())
                 {
-                    using (var outputFile = File.OpenWrite(GetLocalFilePath(LocalPath, remotefile)))
+                    using (var outputFile = File.Create(GetLocalFilePath(LocalPath, remotefile)))
                     {
                         SFTPClient.DownloadFile(RemotePath + remotefile, outputFile);
                     }
@@ -611,6 +612,7 @@ namespace Brimeto.TJ.FileTransferWrapper
             {
                 TransferStartTime = DateTime.Now;
                 WD.Reset();
+                _TransferError = null;
 
                 byte[] FileStream = File.ReadAllBytes(LocalFileToUploadIncludingPath);
                 _FileToUploadSize = FileStream.Length;
@@ -622,6 +624,11 @@ namespace Brimeto.TJ.FileTransferWrapper
                 if (!WD.WaitOne(WDTimeOut))
                 {
                     throw new Exception($"FileUpload ran into timeout!");
+                }
+
+                if (_TransferError != null)
+                {
+                    throw _TransferError;
                 }
 
                 Result = true;
@@ -644,6 +651,7 @@ namespace Brimeto.TJ.FileTransferWrapper
             try
             {
                 WD.Reset();
+                _TransferError = null;
                 _FileToDownloadSize = (int)SFTPClient.Get(RemoteFileToDownloadIncludingPath).Length;
                 Stream = new MemoryStream(BufferSize = _FileToDownloadSize);
 
@@ -654,6 +662,11 @@ namespace Brimeto.TJ.FileTransferWrapper
                 if (!WD.WaitOne(WDTimeOut))
                 {
                     throw new Exception($"FileDownload ran into timeout!");
+                }
+
+                if (_TransferError != null)
+                {
+                    throw _TransferError;
                 }
             }
             catch (Exception ex)
@@ -673,6 +686,9 @@ namespace Brimeto.TJ.FileTransferWrapper
             {
                 lock (_SyncLock_FileUpload)
                 {
+                    // Throws the error of a failed upload, which FileUpload then throws
+                    SFTPClient.EndUploadFile(Res);
+
                     if (Res.IsCompleted)
                     {
                         // s
@@ -694,6 +710,7 @@ namespace Brimeto.TJ.FileTransferWrapper
             }
             catch (Exception ex)
             {
+                _TransferError = ex;
                 RaiseStatusMsgChangedEvt($"Exception in FileTransferToRemoteFinished, Msg: {ex}");
             }
             finally
@@ -709,6 +726,9 @@ namespace Brimeto.TJ.FileTransferWrapper
             {
                 lock (_SyncLock_FileDownload)
                 {
+                    // Throws the error of a failed download, which FileDownload then throws
+                    SFTPClient.EndDownloadFile(Res);
+
                     if (Res.IsCompleted)
                     {
                         // s
@@ -730,6 +750,7 @@ namespace Brimeto.TJ.FileTransferWrapper
             }
             catch (Exception ex)
             {
+                _TransferError = ex;
                 RaiseStatusMsgChangedEvt($"Exception in FileTransferToLocalFinished, Msg: {ex}");
             }
             finally

@@ -108,6 +108,30 @@ namespace FileTransfer.Tests
         }
 
         [Fact]
+        public void FileUpload_IntoAMissingFolderThrowsAndReportsNoFinish()
+        {
+            File.WriteAllBytes(Path.Combine(Local, "fw.bin"), Server.Data(1000, 7));
+            var finished = false;
+            var sftp = Connect(null, d => finished = true);
+
+            var ex = Assert.Throws<Exception>(() => sftp.FileUpload(Path.Combine(Local, "fw.bin"), Remote + "missing/", "fw.bin"));
+            Assert.IsType<SftpPathNotFoundException>(ex.InnerException);
+            Assert.False(finished);
+        }
+
+        [Fact]
+        public void FileDownload_OverALargerLocalFileKeepsOnlyTheRemoteBytes()
+        {
+            Direct.WriteAllBytes(Remote + "a.bin", Server.Data(500, 8));
+            var folder = Local + "/";
+            File.WriteAllBytes(folder + "a.bin", Server.Data(2000, 9));
+
+            Connect().FileDownload(Remote, folder);
+
+            Assert.Equal(Server.Data(500, 8), File.ReadAllBytes(folder + "a.bin"));
+        }
+
+        [Fact]
         public void FileDownload_IntoAStreamReportsProgressAndFinish()
         {
             var data = Server.Data(100000, 6);
