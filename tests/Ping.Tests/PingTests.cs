@@ -17,6 +17,28 @@ public class PingTests
     }
 
     [Fact]
+    public void PingOnceRepeatsOnlyWhenAskedTo()
+    {
+        var results = new List<bool>();
+        var ping = new Brimeto.TJ.Ping.Ping((s, e) => { }, ok => results.Add(ok), 300);
+        // 192.0.2.77 lies in a documentation subnet: nothing answers it.
+        ping.PingOnce(IPAddress.Parse("192.0.2.77"), true, 300);
+        Assert.Equal(5, results.Count);
+        results.Clear();
+        ping.PingOnce(IPAddress.Parse("192.0.2.77"), false, 300);
+        Assert.Single(results);
+    }
+
+    [Fact]
+    public void StartTimeoutOfAPingWithoutAShowTimeTimerRaisesTheTimeout()
+    {
+        var elapsed = new System.Threading.ManualResetEvent(false);
+        var ping = new Brimeto.TJ.Ping.Ping((s, e) => { ((Timer)s).Stop(); elapsed.Set(); }, ok => { }, 100);
+        ping.StartTimeout();
+        Assert.True(elapsed.WaitOne(5000));
+    }
+
+    [Fact]
     public void MulticastPingListsTheAddressesThatAnswered()
     {
         var timeout = new Timer();

@@ -208,7 +208,9 @@ namespace Brimeto.TJ.Ping
         public void StartTimeout()
         {
             _tTimeoutReached.Start();
-            OnNewIntervall(this);
+            // An instance built without a show-time timer starts only the timeout.
+            if (_tShowPassedTime != null)
+                OnNewIntervall(this);
         }
 
         protected void PingAsync(System.Net.NetworkInformation.Ping ClientPing, IPAddress Client, int TimeOut, byte[] PingDataBuffer, PingOptions PingOptions, ManualResetEvent EvWait)
@@ -235,9 +237,9 @@ namespace Brimeto.TJ.Ping
                 byte[] buffer = Encoding.ASCII.GetBytes(data);
                 PingOptions Options = new PingOptions(64, true);
 
-                // Both settings run the loop once or five times; here RepeatPing true gives a
-                // single attempt and false gives five.
-                for (int i = 0; i < (RepeatPing == true ? 1 : 5); i++)
+                // RepeatPing true gives up to five attempts and false exactly one; the loop stops
+                // at the first success.
+                for (int i = 0; i < (RepeatPing == true ? 5 : 1); i++)
                 {
                     PingAsync(pingSender, Client, TimeOut, buffer, Options, waiter);
 
