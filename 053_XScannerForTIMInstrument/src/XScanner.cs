@@ -632,15 +632,15 @@ namespace XScannerForTIM.Instrument
             }
             catch
             {
-                // When results are suppressed, a failure is neither reported nor followed by a
-                // disconnect. The caller sees Connected and handles it.
+                // When results are suppressed, a failure is not reported here. The disconnect
+                // clears Connected, so the caller sees the failure and reports it.
                 if (!suppressGetInstrumentInfoOperationResult)
                 {
                     string output = XmlReporter.FillXmlOperationResults(
                         TimErrorCodes.ReadingInstrumentInformationFailed, TimErrorStrings[TimErrorCodes.ReadingInstrumentInformationFailed], false).ToString();
                     ReportResult(output);
-                    Disconnect();
                 }
+                Disconnect();
             }
         }
 

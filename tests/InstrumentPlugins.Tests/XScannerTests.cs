@@ -237,6 +237,21 @@ public class XScannerRuleTests : XScannerTestBase
     }
 
     [Fact]
+    public void AReadFailingMidWayFailsTheApplyAndWritesNoKey()
+    {
+        SetDynamicConfiguration(FI_IM_DYNAMIC_CONFIGURATION.DCFG_X9_BASE_V1, true);
+        SetLicenceSlot1(XScanner.CONFIGURATION_X9_BASE_V1, 2026 << 16 | 1 << 8 | 15, "X9;CORE;1;2;3;4");
+        // The production date, read after the licence slots, fails.
+        Instrument.SetResponse(ImFI, (ushort)FUNCID_FI_BASE.F_GET_VARIABLE, (byte)FI_STATE.TS_FAIL);
+
+        Scanner.SetInstrumentOptions(1, "X9-OPT-150:X9;PREMIUM;1;2;3;4:8990042");
+
+        Assert.Equal(new[] { TimErrorCodes.ApplyingInstrumentOptionsFailed }, ErrorCodes());
+        Assert.DoesNotContain(Instrument.Requests, r => r.Item2 == (ushort)FUNCID_FI_SHARED_IM.F_CLEAR_OPTION_KEY);
+        Assert.False(Scanner.Connected);
+    }
+
+    [Fact]
     public void AnEmptyKeyFailsTheCheckAndAKeyNotInThreePartsChangesNothing()
     {
         Assert.False(Scanner.CheckInstrumentOptions(1, ""));
