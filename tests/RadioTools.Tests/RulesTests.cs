@@ -97,25 +97,17 @@ namespace RadioTools.Tests
         }
 
         [Fact]
-        public void RadioConfiguration_KeepsWhatFitsOfALongerOwnerName_AndTakesNullAsEmpty()
+        public void RadioConfiguration_KeepsWhatFitsOfALongerOwnerNameOrCallSign_AndTakesNullAsEmpty()
         {
             using (SFRLWrapperSRadioConfiguration configuration = new SFRLWrapperSRadioConfiguration())
             {
                 configuration.OwnerName = "Brimeto survey team, north region";
-                Assert.Equal("Brimeto survey team, nort", configuration.OwnerName);
-                configuration.OwnerName = null;
-                Assert.Equal("", configuration.OwnerName);
-            }
-        }
-
-        [Fact]
-        public void RadioConfiguration_KeepsWhatFitsOfALongerCallSign_AndTakesNullAsEmpty()
-        {
-            using (SFRLWrapperSRadioConfiguration configuration = new SFRLWrapperSRadioConfiguration())
-            {
                 configuration.CallSign = "BRIMETO-BASE-NORTH-7";
+                Assert.Equal("Brimeto survey team, nort", configuration.OwnerName);
                 Assert.Equal("BRIMETO-BASE-NO", configuration.CallSign);
+                configuration.OwnerName = null;
                 configuration.CallSign = null;
+                Assert.Equal("", configuration.OwnerName);
                 Assert.Equal("", configuration.CallSign);
             }
         }
