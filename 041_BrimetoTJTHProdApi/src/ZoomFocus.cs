@@ -466,6 +466,8 @@ namespace Brimeto.TJ.THProdApi
                             throw new ZoomFocusException($"{nameof(FZoomFocusCmd_Res)} status returned: {rspCMDResMsg.Status}");
                     }
                 }
+                else if (rspCMDResMsg.Status != FI_STATE.FI_STATE_OK)
+                    throw new ZoomFocusException($"{nameof(FZoomFocusCmd_Res)} status returned: {rspCMDResMsg.Status}");
             }
         }
 

@@ -104,6 +104,13 @@ public class HurricaneComponentTests : StandInTestBase
     }
 
     [Fact]
+    public void ADriveCommandThatADriveRefusesFails()
+    {
+        Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_ZOOMFOCUS_CMD, (byte)FI_STATE.TS_NOT_ALLOWED);
+        Assert.Throws<ZoomFocus.ZoomFocusException>(() => mHurricane.ZoomFocus.ExecuteCmd(F_ZOOMFOCUS_CMD_CMD.ZF_SELFTEST));
+    }
+
+    [Fact]
     public void ALensPositionThatIsReachedAtOnceReportsNoLensIdOfAnEarlierMove()
     {
         Stand.SetResponse(ImFI, (ushort)FUNCID_FI_HURRICANE_IM.F_ZOOMFOCUS_SET_LENSPOS, EventFollows, null, (ushort)FUNCID_FI_HURRICANE_IM.EV_ZOOMFOCUS_SET_LENSPOS_COMPLETED,
